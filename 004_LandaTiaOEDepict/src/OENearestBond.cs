@@ -1,0 +1,147 @@
+/* This file was automatically generated -- DO NOT EDIT */
+namespace LandaTia.OEDepict {
+
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+using LandaTia.TelriRa;
+
+public class OENearestBond : IDisposable, IEquatable<OENearestBond>
+{
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  private Dictionary<string, Object> _refs = new Dictionary<string, Object>();
+  
+  public OENearestBond(IntPtr cPtr, bool cMemoryOwn)
+  {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+  
+  public static HandleRef getCPtr(OENearestBond obj)
+  {
+    return (object) obj == null ? new HandleRef((object) null, IntPtr.Zero) : obj.swigCPtr;
+  }
+  public void ReleaseOwnership() {
+    swigCMemOwn = false;
+  }
+
+  public bool Equals(OENearestBond right) {
+    if (object.ReferenceEquals(right, null)) return false;
+    if (this.swigCPtr.Handle.Equals(right.swigCPtr.Handle)) return true;
+ 
+    return false;
+  }       
+
+  public override bool Equals(object right) {
+    if (Object.ReferenceEquals(right, null) || (GetType() != right.GetType()))
+    {
+      return false;
+    }
+
+    if (right.GetType() == typeof(OENearestBond)) {
+      return Equals(right as OENearestBond);
+    }
+
+    return false;
+  }
+
+  public override int GetHashCode()
+  {
+    return swigCPtr.Handle.GetHashCode();
+  }
+        
+  public static bool operator ==(OENearestBond left, OENearestBond right)
+  {
+    return left.Equals(right);
+  }
+
+  public static bool operator !=(OENearestBond left, OENearestBond right)
+  {
+    return !left.Equals(right);
+  }
+
+  public void SetGenericRef(string tag, Object o) {
+    if (_refs.ContainsKey(tag)) {
+      _refs[tag] = o;
+    } else {
+      _refs.Add(tag, o);
+    }
+  }
+
+  public bool HasGenericRef(string tag) {
+    return _refs.ContainsKey(tag);
+  }
+
+  public Object GetGenericRef(string tag) {
+    if (_refs.ContainsKey(tag)) {
+      return _refs[tag];
+    } else {
+      return null;
+    }
+  }
+
+  public void ClearGenericRef(string tag) {
+    if (_refs.ContainsKey(tag)) {
+      _refs.Remove(tag);
+    }
+  }
+
+  ~OENearestBond() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          OEDepictPINVOKE.delete_OENearestBond(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public OENearestBond() : this(OEDepictPINVOKE.new_OENearestBond__SWIG_0(), true) {
+  }
+
+  public OENearestBond(OEBondBase bond, double dist) : this(OEDepictPINVOKE.new_OENearestBond__SWIG_1(OEBondBase.getCPtr(bond), dist), true) {
+  }
+
+  public OENearestBond(OEBondBase bond, double dist, OE2DPoint pos) : this(OEDepictPINVOKE.new_OENearestBond__SWIG_2(OEBondBase.getCPtr(bond), dist, OE2DPoint.getCPtr(pos)), true) {
+    if (OEDepictPINVOKE.SWIGPendingException.Pending) throw OEDepictPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OENearestBond(OENearestBond arg0) : this(OEDepictPINVOKE.new_OENearestBond__SWIG_3(OENearestBond.getCPtr(arg0)), true) {
+    if (OEDepictPINVOKE.SWIGPendingException.Pending) throw OEDepictPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public OEBondBase GetBond() {
+    IntPtr cPtr = OEDepictPINVOKE.OENearestBond_GetBond(swigCPtr);
+    OEBondBase ret = (cPtr == IntPtr.Zero) ? null : new OEBondBase(cPtr, false);
+    return ret;
+  }
+
+  public double GetDist() {
+    double ret = OEDepictPINVOKE.OENearestBond_GetDist(swigCPtr);
+    return ret;
+  }
+
+  public OE2DPoint GetDisplayPosition() {
+    OE2DPoint ret = new OE2DPoint(OEDepictPINVOKE.OENearestBond_GetDisplayPosition(swigCPtr), false);
+    return ret;
+  }
+
+  public bool IsValid() {
+    bool ret = OEDepictPINVOKE.OENearestBond_IsValid(swigCPtr);
+    return ret;
+  }
+
+}
+} // namespace LandaTia.OEDepict
