@@ -9,7 +9,7 @@ namespace LandaTia.TelriRa {
 /// arguments to TelriRaPINVOKE. Those that check SWIGPendingException afterwards turn an error
 /// raised on the native side into a managed exception; those that do not check never surface one.
 /// </summary>
-public class TelriRa {
+public partial class TelriRa {
   /// <summary>
   /// Works on the molecule in place and returns nothing, so the pending-exception check is the only
   /// way a native failure reaches the caller.

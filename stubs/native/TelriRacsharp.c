@@ -32,3 +32,120 @@ void CSharp_LandaTiafTelriRa_SWIGRegisterExceptionArgumentCallbacks_TelriRa___(
 void CSharp_LandaTiafTelriRa_SWIGRegisterStringCallback_TelriRa___(StringCallback callback) {
   stringCallback = callback;
 }
+
+static void argumentNull(const char *message, const char *paramName) {
+  if (argumentCallbacks[1]) argumentCallbacks[1](message, paramName);
+}
+
+/* Licensing: the stand-in licenses nothing and accepts no licence data. */
+int CSharp_LandaTiafTelriRa_TelriRaIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafTelriRa_TelriRaIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafTelriRa_TelriRaIsLicensed__SWIG_2___(void) { return 0; }
+
+void CSharp_LandaTiafTelriRa_OEAddLicenseData___(const char *data) {
+  if (exceptionCallbacks[0]) exceptionCallbacks[0]("licence data refused");
+}
+
+/* A molecule record: a title and the atoms and bonds added to it, in order. */
+typedef struct Mol Mol;
+typedef struct Atom { Mol *mol; unsigned int idx, atomicNum; } Atom;
+typedef struct Bond { Mol *mol; unsigned int idx, order; Atom *bgn, *end; } Bond;
+struct Mol {
+  char *title;
+  Atom **atoms; unsigned int numAtoms, capAtoms;
+  Bond **bonds; unsigned int numBonds, capBonds;
+};
+typedef struct AtomIter { Mol *mol; unsigned int pos; } AtomIter;
+
+void *CSharp_LandaTiafTelriRa_new_OEGraphMol__SWIG_1___(void) {
+  Mol *mol = calloc(1, sizeof(Mol));
+  mol->title = strdup("");
+  return mol;
+}
+
+void CSharp_LandaTiafTelriRa_delete_OEGraphMol___(Mol *mol) {
+  unsigned int i;
+  for (i = 0; i < mol->numAtoms; i++) free(mol->atoms[i]);
+  for (i = 0; i < mol->numBonds; i++) free(mol->bonds[i]);
+  free(mol->atoms);
+  free(mol->bonds);
+  free(mol->title);
+  free(mol);
+}
+
+/* Single inheritance here, so every upcast keeps the address. */
+void *CSharp_LandaTiafTelriRa_OEGraphMol_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEMolBase_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEAtomBase_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEBondBase_SWIGUpcast___(void *p) { return p; }
+
+int CSharp_LandaTiafTelriRa_OEGraphMol_SetTitle___(Mol *mol, const char *title) {
+  free(mol->title);
+  mol->title = strdup(title ? title : "");
+  return 1;
+}
+
+char *CSharp_LandaTiafTelriRa_OEGraphMol_GetTitle___(Mol *mol) { return strdup(mol->title); }
+
+unsigned int CSharp_LandaTiafTelriRa_OEGraphMol_NumAtoms___(Mol *mol) { return mol->numAtoms; }
+unsigned int CSharp_LandaTiafTelriRa_OEGraphMol_NumBonds___(Mol *mol) { return mol->numBonds; }
+
+Atom *CSharp_LandaTiafTelriRa_OEGraphMol_NewAtom__SWIG_0___(Mol *mol, unsigned int atomicNum) {
+  Atom *atom = calloc(1, sizeof(Atom));
+  if (mol->numAtoms == mol->capAtoms) {
+    mol->capAtoms = mol->capAtoms ? 2 * mol->capAtoms : 8;
+    mol->atoms = realloc(mol->atoms, mol->capAtoms * sizeof(Atom *));
+  }
+  atom->mol = mol;
+  atom->idx = mol->numAtoms;
+  atom->atomicNum = atomicNum;
+  mol->atoms[mol->numAtoms++] = atom;
+  return atom;
+}
+
+/* Adds a copy of an atom; the atom to copy is required. */
+Atom *CSharp_LandaTiafTelriRa_OEGraphMol_NewAtom__SWIG_1___(Mol *mol, Atom *src) {
+  if (!src) {
+    argumentNull("OEAtomBase const & reference is null", "a");
+    return 0;
+  }
+  return CSharp_LandaTiafTelriRa_OEGraphMol_NewAtom__SWIG_0___(mol, src->atomicNum);
+}
+
+Bond *CSharp_LandaTiafTelriRa_OEGraphMol_NewBond__SWIG_0___(Mol *mol, Atom *bgn, Atom *end, unsigned int order) {
+  Bond *bond;
+  if (!bgn || !end || bgn->mol != mol || end->mol != mol) return 0;
+  bond = calloc(1, sizeof(Bond));
+  if (mol->numBonds == mol->capBonds) {
+    mol->capBonds = mol->capBonds ? 2 * mol->capBonds : 8;
+    mol->bonds = realloc(mol->bonds, mol->capBonds * sizeof(Bond *));
+  }
+  bond->mol = mol;
+  bond->idx = mol->numBonds;
+  bond->order = order;
+  bond->bgn = bgn;
+  bond->end = end;
+  mol->bonds[mol->numBonds++] = bond;
+  return bond;
+}
+
+Bond *CSharp_LandaTiafTelriRa_OEGraphMol_NewBond__SWIG_1___(Mol *mol, Atom *bgn, Atom *end) {
+  return CSharp_LandaTiafTelriRa_OEGraphMol_NewBond__SWIG_0___(mol, bgn, end, 1);
+}
+
+AtomIter *CSharp_LandaTiafTelriRa_OEGraphMol_GetAtoms__SWIG_0___(Mol *mol) {
+  AtomIter *iter = calloc(1, sizeof(AtomIter));
+  iter->mol = mol;
+  return iter;
+}
+
+void CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(AtomIter *iter) { free(iter); }
+void CSharp_LandaTiafTelriRa_OEAtomBaseIter_ToFirst___(AtomIter *iter) { iter->pos = 0; }
+int CSharp_LandaTiafTelriRa_OEAtomBaseIter_IsValid___(AtomIter *iter) { return iter->pos < iter->mol->numAtoms; }
+void CSharp_LandaTiafTelriRa_OEAtomBaseIter_Increment___(AtomIter *iter) { iter->pos++; }
+Atom *CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(AtomIter *iter) {
+  return iter->pos < iter->mol->numAtoms ? iter->mol->atoms[iter->pos] : 0;
+}
+
+unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetIdx___(Atom *atom) { return atom->idx; }
+unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetAtomicNum___(Atom *atom) { return atom->atomicNum; }
