@@ -149,3 +149,56 @@ Atom *CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(AtomIter *iter) {
 
 unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetIdx___(Atom *atom) { return atom->idx; }
 unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetAtomicNum___(Atom *atom) { return atom->atomicNum; }
+
+/* An OEMol is the same molecule record as an OEGraphMol. */
+void *CSharp_LandaTiafTelriRa_new_OEMol__SWIG_1___(void) { return CSharp_LandaTiafTelriRa_new_OEGraphMol__SWIG_1___(); }
+void CSharp_LandaTiafTelriRa_delete_OEMol___(Mol *mol) { CSharp_LandaTiafTelriRa_delete_OEGraphMol___(mol); }
+void *CSharp_LandaTiafTelriRa_OEMol_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEMCMolBase_SWIGUpcast___(void *p) { return p; }
+Atom *CSharp_LandaTiafTelriRa_OEMol_NewAtom__SWIG_0___(Mol *mol, unsigned int atomicNum) {
+  return CSharp_LandaTiafTelriRa_OEGraphMol_NewAtom__SWIG_0___(mol, atomicNum);
+}
+unsigned int CSharp_LandaTiafTelriRa_OEMolBase_NumAtoms___(Mol *mol) { return mol->numAtoms; }
+
+/* A float grid record: dimensions, midpoint, spacing and its values, zeroed when sized. */
+typedef struct Grid { unsigned int dim[3]; float mid[3]; float spacing; float *values; } Grid;
+
+void *CSharp_LandaTiafTelriRa_new_OEFloatGrid__SWIG_0___(void) { return calloc(1, sizeof(Grid)); }
+void CSharp_LandaTiafTelriRa_delete_OEFloatGrid___(Grid *grid) {
+  free(grid->values);
+  free(grid);
+}
+void *CSharp_LandaTiafTelriRa_OEFloatGrid_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEFixedFloatGrid_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEGridBase_SWIGUpcast___(void *p) { return p; }
+void *CSharp_LandaTiafTelriRa_OEGridAbstractBase_SWIGUpcast___(void *p) { return p; }
+
+int CSharp_LandaTiafTelriRa_OEFloatGrid_SetDim___(Grid *grid, unsigned int x, unsigned int y, unsigned int z) {
+  grid->dim[0] = x;
+  grid->dim[1] = y;
+  grid->dim[2] = z;
+  free(grid->values);
+  grid->values = calloc((size_t)x * y * z, sizeof(float));
+  return 1;
+}
+int CSharp_LandaTiafTelriRa_OEFloatGrid_SetMid___(Grid *grid, float x, float y, float z) {
+  grid->mid[0] = x;
+  grid->mid[1] = y;
+  grid->mid[2] = z;
+  return 1;
+}
+int CSharp_LandaTiafTelriRa_OEFloatGrid_SetSpacing___(Grid *grid, float spacing) {
+  grid->spacing = spacing;
+  return 1;
+}
+unsigned int CSharp_LandaTiafTelriRa_OEGridBase_GetXDim___(Grid *grid) { return grid->dim[0]; }
+unsigned int CSharp_LandaTiafTelriRa_OEGridBase_GetYDim___(Grid *grid) { return grid->dim[1]; }
+unsigned int CSharp_LandaTiafTelriRa_OEGridBase_GetZDim___(Grid *grid) { return grid->dim[2]; }
+float CSharp_LandaTiafTelriRa_OEGridBase_GetXMid___(Grid *grid) { return grid->mid[0]; }
+float CSharp_LandaTiafTelriRa_OEGridBase_GetYMid___(Grid *grid) { return grid->mid[1]; }
+float CSharp_LandaTiafTelriRa_OEGridBase_GetZMid___(Grid *grid) { return grid->mid[2]; }
+float CSharp_LandaTiafTelriRa_OEGridBase_GetSpacing___(Grid *grid) { return grid->spacing; }
+unsigned int CSharp_LandaTiafTelriRa_OEGridBase_GetSize___(Grid *grid) { return grid->dim[0] * grid->dim[1] * grid->dim[2]; }
+float CSharp_LandaTiafTelriRa_OEFixedFloatGrid_GetValue__SWIG_1___(Grid *grid, unsigned int x, unsigned int y, unsigned int z) {
+  return grid->values[((size_t)z * grid->dim[1] + y) * grid->dim[0] + x];
+}

@@ -1,0 +1,45 @@
+namespace LandaTia.OEOmega {
+    using System;
+    using System.Runtime.InteropServices;
+
+    public class OEFlipperOptions : LandaTia.TelriRa.OEOptions, System.IDisposable, System.IEquatable<OEFlipperOptions> {
+        private global::System.Runtime.InteropServices.HandleRef swigCPtr;
+        public OEFlipperOptions(global::System.IntPtr cPtr, bool cMemoryOwn) : base(OEOmegalibPINVOKE.OEFlipperOptions_SWIGUpcast(cPtr), cMemoryOwn) {
+            swigCPtr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+        public static global::System.Runtime.InteropServices.HandleRef getCPtr(OEFlipperOptions obj) {
+            return object.ReferenceEquals(obj, null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+        }
+        public bool Equals(OEFlipperOptions right) {
+            if (object.ReferenceEquals(right, null)) return false;
+            return this.swigCPtr.Handle.Equals(right.swigCPtr.Handle);
+        }
+        public override bool Equals(object right) {
+            if (right == null || this.GetType() != right.GetType()) return false;
+            if (right.GetType() == typeof(OEFlipperOptions)) return this.Equals(right as OEFlipperOptions);
+            return false;
+        }
+        public override int GetHashCode() {
+            return this.swigCPtr.Handle.GetHashCode();
+        }
+        public static bool operator ==(OEFlipperOptions left, OEFlipperOptions right) {
+            return left.Equals(right);
+        }
+        public static bool operator !=(OEFlipperOptions left, OEFlipperOptions right) {
+            return (!left.Equals(right));
+        }
+
+        protected override void Dispose(bool disposing) {
+          lock (this) {
+            if(this.swigCPtr.Handle != global::System.IntPtr.Zero) {
+              if (swigCMemOwn) {
+                swigCMemOwn = false;
+                OEOmegalibPINVOKE.delete_OEFlipperOptions(swigCPtr);
+              }
+              swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+            }
+            base.Dispose(disposing);
+          }
+        }
+    }
+}
