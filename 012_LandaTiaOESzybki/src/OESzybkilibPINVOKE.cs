@@ -2325,6 +2325,96 @@ partial class OESzybkilibPINVOKE {
 
   [DllImport("OESzybkilibcsharp", EntryPoint="CSharp_LandaTiafOESzybki_OEBinaryTorsionScanResultPred_SWIGUpcast___")]
   public static extern IntPtr OEBinaryTorsionScanResultPred_SWIGUpcast(IntPtr jarg1);
+
+  /// <summary>
+  /// An explicit static constructor keeps the helpers' registration ahead of the first native call.
+  /// </summary>
+  static OESzybkilibPINVOKE() {
+  }
+
+  /// <summary>
+  /// Holds one exception raised on the native side so the managed caller can rethrow it after the
+  /// call returns; wrappers check Pending right after each native call.
+  /// </summary>
+  public class SWIGPendingException {
+    [ThreadStatic]
+    private static Exception pendingException = null;
+
+    public static bool Pending {
+      get { return pendingException != null; }
+    }
+
+    public static void Set(Exception e) {
+      if (pendingException != null)
+        throw new ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
+      pendingException = e;
+    }
+
+    public static Exception Retrieve() {
+      Exception e = pendingException;
+      pendingException = null;
+      return e;
+    }
+  }
+
+  /// <summary>
+  /// Registers managed callbacks with the native module; a native error calls one of them, which
+  /// leaves the matching managed exception pending until the wrapper rethrows it.
+  /// </summary>
+  protected class SWIGExceptionHelper {
+    public delegate void ExceptionDelegate(string message);
+    public delegate void ExceptionArgumentDelegate(string message, string paramName);
+
+    static ExceptionDelegate applicationDelegate = delegate(string message) { SWIGPendingException.Set(new ApplicationException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate arithmeticDelegate = delegate(string message) { SWIGPendingException.Set(new ArithmeticException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate divideByZeroDelegate = delegate(string message) { SWIGPendingException.Set(new DivideByZeroException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate indexOutOfRangeDelegate = delegate(string message) { SWIGPendingException.Set(new IndexOutOfRangeException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate invalidCastDelegate = delegate(string message) { SWIGPendingException.Set(new InvalidCastException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate invalidOperationDelegate = delegate(string message) { SWIGPendingException.Set(new InvalidOperationException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate ioDelegate = delegate(string message) { SWIGPendingException.Set(new System.IO.IOException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate nullReferenceDelegate = delegate(string message) { SWIGPendingException.Set(new NullReferenceException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate outOfMemoryDelegate = delegate(string message) { SWIGPendingException.Set(new OutOfMemoryException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate overflowDelegate = delegate(string message) { SWIGPendingException.Set(new OverflowException(message, SWIGPendingException.Retrieve())); };
+    static ExceptionDelegate systemDelegate = delegate(string message) { SWIGPendingException.Set(new SystemException(message, SWIGPendingException.Retrieve())); };
+
+    static ExceptionArgumentDelegate argumentDelegate = delegate(string message, string paramName) { SWIGPendingException.Set(new ArgumentException(message, paramName, SWIGPendingException.Retrieve())); };
+    static ExceptionArgumentDelegate argumentNullDelegate = delegate(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new ArgumentNullException(paramName, message));
+    };
+    static ExceptionArgumentDelegate argumentOutOfRangeDelegate = delegate(string message, string paramName) {
+      Exception e = SWIGPendingException.Retrieve();
+      if (e != null) message = message + " Inner Exception: " + e.Message;
+      SWIGPendingException.Set(new ArgumentOutOfRangeException(paramName, message));
+    };
+
+    [DllImport("OESzybkilibcsharp", EntryPoint="CSharp_LandaTiafOESzybki_SWIGRegisterExceptionCallbacks_OESzybkilib___")]
+    public static extern void SWIGRegisterExceptionCallbacks_OESzybkilib(ExceptionDelegate applicationDelegate, ExceptionDelegate arithmeticDelegate, ExceptionDelegate divideByZeroDelegate, ExceptionDelegate indexOutOfRangeDelegate, ExceptionDelegate invalidCastDelegate, ExceptionDelegate invalidOperationDelegate, ExceptionDelegate ioDelegate, ExceptionDelegate nullReferenceDelegate, ExceptionDelegate outOfMemoryDelegate, ExceptionDelegate overflowDelegate, ExceptionDelegate systemDelegate);
+
+    [DllImport("OESzybkilibcsharp", EntryPoint="CSharp_LandaTiafOESzybki_SWIGRegisterExceptionArgumentCallbacks_OESzybkilib___")]
+    public static extern void SWIGRegisterExceptionArgumentCallbacks_OESzybkilib(ExceptionArgumentDelegate argumentDelegate, ExceptionArgumentDelegate argumentNullDelegate, ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
+    static SWIGExceptionHelper() {
+      SWIGRegisterExceptionCallbacks_OESzybkilib(applicationDelegate, arithmeticDelegate, divideByZeroDelegate, indexOutOfRangeDelegate, invalidCastDelegate, invalidOperationDelegate, ioDelegate, nullReferenceDelegate, outOfMemoryDelegate, overflowDelegate, systemDelegate);
+      SWIGRegisterExceptionArgumentCallbacks_OESzybkilib(argumentDelegate, argumentNullDelegate, argumentOutOfRangeDelegate);
+    }
+  }
+
+  /// <summary>
+  /// Registers the callback through which the native module makes managed strings.
+  /// </summary>
+  protected class SWIGStringHelper {
+    public delegate string SWIGStringDelegate(string message);
+    static SWIGStringDelegate stringDelegate = delegate(string cString) { return cString; };
+
+    [DllImport("OESzybkilibcsharp", EntryPoint="CSharp_LandaTiafOESzybki_SWIGRegisterStringCallback_OESzybkilib___")]
+    public static extern void SWIGRegisterStringCallback_OESzybkilib(SWIGStringDelegate stringDelegate);
+
+    static SWIGStringHelper() {
+      SWIGRegisterStringCallback_OESzybkilib(stringDelegate);
+    }
+  }
 }
 
 }

@@ -48,7 +48,7 @@ void CSharp_LandaTiafTelriRa_OEAddLicenseData___(const char *data) {
 
 /* A molecule record: a title and the atoms and bonds added to it, in order. */
 typedef struct Mol Mol;
-typedef struct Atom { Mol *mol; unsigned int idx, atomicNum; } Atom;
+typedef struct Atom { Mol *mol; unsigned int idx, atomicNum; int formalCharge; double partialCharge; } Atom;
 typedef struct Bond { Mol *mol; unsigned int idx, order; Atom *bgn, *end; } Bond;
 struct Mol {
   char *title;
@@ -149,6 +149,10 @@ Atom *CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(AtomIter *iter) {
 
 unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetIdx___(Atom *atom) { return atom->idx; }
 unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetAtomicNum___(Atom *atom) { return atom->atomicNum; }
+int CSharp_LandaTiafTelriRa_OEAtomBase_SetFormalCharge___(Atom *atom, int charge) { atom->formalCharge = charge; return 1; }
+int CSharp_LandaTiafTelriRa_OEAtomBase_GetFormalCharge___(Atom *atom) { return atom->formalCharge; }
+int CSharp_LandaTiafTelriRa_OEAtomBase_SetPartialCharge___(Atom *atom, double charge) { atom->partialCharge = charge; return 1; }
+double CSharp_LandaTiafTelriRa_OEAtomBase_GetPartialCharge___(Atom *atom) { return atom->partialCharge; }
 
 /* An OEMol is the same molecule record as an OEGraphMol. */
 void *CSharp_LandaTiafTelriRa_new_OEMol__SWIG_1___(void) { return CSharp_LandaTiafTelriRa_new_OEGraphMol__SWIG_1___(); }

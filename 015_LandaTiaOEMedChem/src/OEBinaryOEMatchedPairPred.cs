@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace LandaTia.OEMedChem {
+
+public class OEBinaryOEMatchedPairPred : IDisposable, IEquatable<OEBinaryOEMatchedPairPred> {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public OEBinaryOEMatchedPairPred(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(OEBinaryOEMatchedPairPred obj) {
+    return ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public bool Equals(OEBinaryOEMatchedPairPred right) {
+    if (ReferenceEquals(right, null))
+      return false;
+    return swigCPtr.Handle.Equals(right.swigCPtr.Handle);
+  }
+  public override bool Equals(Object right) {
+    if (right == null || GetType() != right.GetType())
+      return false;
+    return this.Equals(right as OEBinaryOEMatchedPairPred);
+  }
+  public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
+
+  ~OEBinaryOEMatchedPairPred() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          OEMedChemPINVOKE.delete_OEBinaryOEMatchedPairPred(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+}
+
+}
