@@ -364,13 +364,13 @@ public class OEMolDepiction : OEImageFileBase {
 		Pen pen = new Pen(System.Drawing.Color.FromArgb((int) p.GetForeColor().GetA(), (int) p.GetForeColor().GetR(), (int) p.GetForeColor().GetG(), (int) p.GetForeColor().GetB()), (float) p.GetLineWidth());
 
 		switch (p.GetLineCap()) {
-		case OELineCap.Flat:
+		case OELineCap.Butt:
 			pen.StartCap = LineCap.Flat;
 			pen.EndCap = LineCap.Flat;
 			pen.DashCap = DashCap.Flat;
 			break;
-		case OELineCap.Butt:
-			// OELineCap.Butt maps to a GDI+ square cap, which extends past the end point by half
+		case OELineCap.Square:
+			// OELineCap.Square maps to a GDI+ square cap, which extends past the end point by half
 			// the width. Flat is the cap that stops exactly at the end point.
 			pen.StartCap = LineCap.Square;
 			pen.EndCap = LineCap.Square;

@@ -206,3 +206,27 @@ unsigned int CSharp_LandaTiafTelriRa_OEGridBase_GetSize___(Grid *grid) { return 
 float CSharp_LandaTiafTelriRa_OEFixedFloatGrid_GetValue__SWIG_1___(Grid *grid, unsigned int x, unsigned int y, unsigned int z) {
   return grid->values[((size_t)z * grid->dim[1] + y) * grid->dim[0] + x];
 }
+
+/* A colour record: red, green, blue and alpha as given. */
+typedef struct Color { unsigned int r, g, b, a; } Color;
+
+Color *CSharp_LandaTiafTelriRa_new_OEColor__SWIG_2___(unsigned int r, unsigned int g, unsigned int b, unsigned int a) {
+  Color *color = malloc(sizeof(Color));
+  color->r = r;
+  color->g = g;
+  color->b = b;
+  color->a = a;
+  return color;
+}
+Color *CSharp_LandaTiafTelriRa_new_OEColor__SWIG_6___(Color *rhs) {
+  if (!rhs) {
+    argumentNull("OEColor const & reference is null", "rhs");
+    return 0;
+  }
+  return CSharp_LandaTiafTelriRa_new_OEColor__SWIG_2___(rhs->r, rhs->g, rhs->b, rhs->a);
+}
+void CSharp_LandaTiafTelriRa_delete_OEColor___(Color *color) { free(color); }
+unsigned int CSharp_LandaTiafTelriRa_OEColor_GetR___(Color *color) { return color->r; }
+unsigned int CSharp_LandaTiafTelriRa_OEColor_GetG___(Color *color) { return color->g; }
+unsigned int CSharp_LandaTiafTelriRa_OEColor_GetB___(Color *color) { return color->b; }
+unsigned int CSharp_LandaTiafTelriRa_OEColor_GetA___(Color *color) { return color->a; }

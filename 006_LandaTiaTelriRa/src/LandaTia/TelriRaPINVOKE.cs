@@ -16242,6 +16242,9 @@ internal partial class TelriRaPINVOKE {
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_OEExponentColorGradient_TransformValue___")]
   public static extern double OEExponentColorGradient_TransformValue(HandleRef jarg1, double jarg2);
 
+  [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_delete_OEAtomBondSetVector___")]
+  public static extern void delete_OEAtomBondSetVector(HandleRef jarg1);
+
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_OEHasGroupType_SWIGUpcast___")]
   public static extern IntPtr OEHasGroupType_SWIGUpcast(IntPtr jarg1);
 
