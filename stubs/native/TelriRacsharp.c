@@ -48,7 +48,8 @@ void CSharp_LandaTiafTelriRa_OEAddLicenseData___(const char *data) {
 
 /* A molecule record: a title and the atoms and bonds added to it, in order. */
 typedef struct Mol Mol;
-typedef struct Atom { Mol *mol; unsigned int idx, atomicNum; int formalCharge; double partialCharge; } Atom;
+typedef struct Residue { char chain; char *name; int number; } Residue;
+typedef struct Atom { Mol *mol; unsigned int idx, atomicNum; int formalCharge; double partialCharge; Residue residue; } Atom;
 typedef struct Bond { Mol *mol; unsigned int idx, order; Atom *bgn, *end; } Bond;
 struct Mol {
   char *title;
@@ -65,7 +66,10 @@ void *CSharp_LandaTiafTelriRa_new_OEGraphMol__SWIG_1___(void) {
 
 void CSharp_LandaTiafTelriRa_delete_OEGraphMol___(Mol *mol) {
   unsigned int i;
-  for (i = 0; i < mol->numAtoms; i++) free(mol->atoms[i]);
+  for (i = 0; i < mol->numAtoms; i++) {
+    free(mol->atoms[i]->residue.name);
+    free(mol->atoms[i]);
+  }
   for (i = 0; i < mol->numBonds; i++) free(mol->bonds[i]);
   free(mol->atoms);
   free(mol->bonds);
@@ -230,3 +234,42 @@ unsigned int CSharp_LandaTiafTelriRa_OEColor_GetR___(Color *color) { return colo
 unsigned int CSharp_LandaTiafTelriRa_OEColor_GetG___(Color *color) { return color->g; }
 unsigned int CSharp_LandaTiafTelriRa_OEColor_GetB___(Color *color) { return color->b; }
 unsigned int CSharp_LandaTiafTelriRa_OEColor_GetA___(Color *color) { return color->a; }
+
+/* A residue record: chain, name and number. An atom keeps its own copy of the residue set on it. */
+Residue *CSharp_LandaTiafTelriRa_new_OEResidue__SWIG_0___(void) {
+  Residue *res = calloc(1, sizeof(Residue));
+  res->name = strdup("");
+  return res;
+}
+void CSharp_LandaTiafTelriRa_delete_OEResidue___(Residue *res) {
+  free(res->name);
+  free(res);
+}
+int CSharp_LandaTiafTelriRa_OEResidue_SetChainID__SWIG_1___(Residue *res, char chain) {
+  res->chain = chain;
+  return 1;
+}
+int CSharp_LandaTiafTelriRa_OEResidue_SetName___(Residue *res, const char *name) {
+  free(res->name);
+  res->name = strdup(name ? name : "");
+  return 1;
+}
+int CSharp_LandaTiafTelriRa_OEResidue_SetResidueNumber___(Residue *res, int number) {
+  res->number = number;
+  return 1;
+}
+char CSharp_LandaTiafTelriRa_OEResidue_GetChainID___(Residue *res) { return res->chain; }
+char *CSharp_LandaTiafTelriRa_OEResidue_GetName___(Residue *res) { return strdup(res->name ? res->name : ""); }
+int CSharp_LandaTiafTelriRa_OEResidue_GetResidueNumber___(Residue *res) { return res->number; }
+
+int CSharp_LandaTiafTelriRa_OEAtomSetResidue___(Atom *atom, Residue *res) {
+  if (!atom || !res) {
+    argumentNull(atom ? "OEResidue const & reference is null" : "OEAtomBase const & reference is null", atom ? "res" : "atm");
+    return 0;
+  }
+  free(atom->residue.name);
+  atom->residue = *res;
+  atom->residue.name = strdup(res->name);
+  return 1;
+}
+Residue *CSharp_LandaTiafTelriRa_OEAtomGetResidue___(Atom *atom) { return atom ? &atom->residue : 0; }

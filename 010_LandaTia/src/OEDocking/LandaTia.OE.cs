@@ -1,4 +1,5 @@
 using System;
+using LandaTia.OEBio;
 
 namespace LandaTia.OEDocking {
 /// <summary>

@@ -142,7 +142,7 @@ public class OEDocking_OEBox : OEBoxBase, IDisposable, System.IEquatable<OEDocki
   public OEDocking_OEBox(float x1, float y1, float z1, float x2, float y2, float z2) : this(OEDockingPINVOKE.new_OEDocking_OEBox__SWIG_5(x1, y1, z1, x2, y2, z2), true) {
   }
 
-  public OEDocking_OEBox(OEDocking.OEDocking_OEBox arg0) : this(OEDockingPINVOKE.new_OEDocking_OEBox__SWIG_6(OEDocking.OEDocking_OEBox.getCPtr(arg0)), true) {
+  public OEDocking_OEBox(OEDocking_OEBox arg0) : this(OEDockingPINVOKE.new_OEDocking_OEBox__SWIG_6(OEDocking_OEBox.getCPtr(arg0)), true) {
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -232,7 +232,7 @@ public class OEDockOptions : LandaTia.TelriRa.OEOptions, IDisposable, System.IEq
   public OEDockOptions() : this(OEDockingPINVOKE.new_OEDockOptions__SWIG_0(), true) {
   }
 
-  public OEDockOptions(OEDocking.OEDockOptions arg0) : this(OEDockingPINVOKE.new_OEDockOptions__SWIG_1(OEDocking.OEDockOptions.getCPtr(arg0)), true) {
+  public OEDockOptions(OEDockOptions arg0) : this(OEDockingPINVOKE.new_OEDockOptions__SWIG_1(OEDockOptions.getCPtr(arg0)), true) {
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -339,7 +339,7 @@ public class OEFeature : LandaTia.OEBio.OEReceptorConstraintFeature, IDisposable
   public OEFeature() : this(OEDockingPINVOKE.new_OEFeature__SWIG_0(), true) {
   }
 
-  public OEFeature(OEDocking.OEFeature arg0) : this(OEDockingPINVOKE.new_OEFeature__SWIG_1(OEDocking.OEFeature.getCPtr(arg0)), true) {
+  public OEFeature(OEFeature arg0) : this(OEDockingPINVOKE.new_OEFeature__SWIG_1(OEFeature.getCPtr(arg0)), true) {
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -347,9 +347,9 @@ public class OEFeature : LandaTia.OEBio.OEReceptorConstraintFeature, IDisposable
   /// The returned iterator owns its native iterator. It also holds a reference to this feature so
   /// the feature is not collected while the spheres are still being walked.
   /// </summary>
-  public LandaTia.OEGrid.OESphereBaseIter GetSpheres() {
+  public OESphereBaseIter GetSpheres() {
     IntPtr cPtr = OEDockingPINVOKE.OEFeature_GetSpheres(swigCPtr);
-    LandaTia.OEGrid.OESphereBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEGrid.OESphereBaseIter(cPtr, true);
+    OESphereBaseIter ret = (cPtr == IntPtr.Zero) ? null : new OESphereBaseIter(cPtr, true);
       if (ret!=null) ret.SetGenericRef("__iter_owner__",this);
     return ret;
   }
@@ -358,16 +358,16 @@ public class OEFeature : LandaTia.OEBio.OEReceptorConstraintFeature, IDisposable
   /// The returned sphere does not own its native object. It stays valid only as long as this
   /// feature does, so keep the feature alive while using it.
   /// </summary>
-  public LandaTia.OEGrid.OESphereBase AddSphere(LandaTia.OEGrid.OESphereBase arg0) {
-    IntPtr cPtr = OEDockingPINVOKE.OEFeature_AddSphere__SWIG_0(swigCPtr, LandaTia.OEGrid.OESphereBase.getCPtr(arg0));
-    LandaTia.OEGrid.OESphereBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEGrid.OESphereBase(cPtr, false);
+  public OESphereBase AddSphere(OESphereBase arg0) {
+    IntPtr cPtr = OEDockingPINVOKE.OEFeature_AddSphere__SWIG_0(swigCPtr, OESphereBase.getCPtr(arg0));
+    OESphereBase ret = (cPtr == IntPtr.Zero) ? null : new OESphereBase(cPtr, false);
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public LandaTia.OEGrid.OESphereBase AddSphere() {
+  public OESphereBase AddSphere() {
     IntPtr cPtr = OEDockingPINVOKE.OEFeature_AddSphere__SWIG_1(swigCPtr);
-    LandaTia.OEGrid.OESphereBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEGrid.OESphereBase(cPtr, false);
+    OESphereBase ret = (cPtr == IntPtr.Zero) ? null : new OESphereBase(cPtr, false);
     return ret;
   }
 
@@ -591,7 +591,7 @@ public void addRightReference(LandaTia.TelriRa.OEMolBase mol) {
   public OEFeatureIter() : this(OEDockingPINVOKE.new_OEFeatureIter__SWIG_0(), true) {
   }
 
-  public OEFeatureIter(OEDocking.OEFeatureIter rhs) : this(OEDockingPINVOKE.new_OEFeatureIter__SWIG_1(OEDocking.OEFeatureIter.getCPtr(rhs)), true) {
+  public OEFeatureIter(OEFeatureIter rhs) : this(OEDockingPINVOKE.new_OEFeatureIter__SWIG_1(OEFeatureIter.getCPtr(rhs)), true) {
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -599,8 +599,8 @@ public void addRightReference(LandaTia.TelriRa.OEMolBase mol) {
   /// Appends the features from another iterator. Pending native exceptions are surfaced right after
   /// the call.
   /// </summary>
-  public void Push(OEDocking.OEFeatureIter iter) {
-    OEDockingPINVOKE.OEFeatureIter_Push(swigCPtr, OEDocking.OEFeatureIter.getCPtr(iter));
+  public void Push(OEFeatureIter iter) {
+    OEDockingPINVOKE.OEFeatureIter_Push(swigCPtr, OEFeatureIter.getCPtr(iter));
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -626,8 +626,8 @@ public void addRightReference(LandaTia.TelriRa.OEMolBase mol) {
   /// The wrapper does not own the feature, which stays valid only while the underlying container is
   /// unchanged and alive.
   /// </summary>
-  public OEDocking.OEFeature Target() {
-    OEDocking.OEFeature ret = new OEDocking.OEFeature(OEDockingPINVOKE.OEFeatureIter_Target(swigCPtr), false);
+  public OEFeature Target() {
+    OEFeature ret = new OEFeature(OEDockingPINVOKE.OEFeatureIter_Target(swigCPtr), false);
     return ret;
   }
 
@@ -656,7 +656,7 @@ public void addRightReference(LandaTia.TelriRa.OEMolBase mol) {
 /// Docking engine variant. It passes its upcast pointer to OEDock and keeps the derived pointer for
 /// its own calls.
 /// </summary>
-public class OEHybrid : OEDocking.OEDock, IDisposable, System.IEquatable<OEHybrid>
+public class OEHybrid : OEDock, IDisposable, System.IEquatable<OEHybrid>
 {
   private HandleRef swigCPtr;
 
@@ -791,7 +791,7 @@ public class OEMakeReceptorOptions : LandaTia.TelriRa.OEOptions, IDisposable, Sy
   public OEMakeReceptorOptions() : this(OEDockingPINVOKE.new_OEMakeReceptorOptions__SWIG_0(), true) {
   }
 
-  public OEMakeReceptorOptions(OEDocking.OEMakeReceptorOptions arg0) : this(OEDockingPINVOKE.new_OEMakeReceptorOptions__SWIG_1(OEDocking.OEMakeReceptorOptions.getCPtr(arg0)), true) {
+  public OEMakeReceptorOptions(OEMakeReceptorOptions arg0) : this(OEDockingPINVOKE.new_OEMakeReceptorOptions__SWIG_1(OEMakeReceptorOptions.getCPtr(arg0)), true) {
     if (OEDockingPINVOKE.SWIGPendingException.Pending) throw OEDockingPINVOKE.SWIGPendingException.Retrieve();
   }
 
