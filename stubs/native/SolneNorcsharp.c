@@ -1,7 +1,9 @@
 /* Stand-in for the maker's native SolneNor module (SolneNorcsharp). It is not the real toolkit:
    it holds only the entry points that the tests call, with plain behaviour computed from their
-   input: a surface-arc function record that stores its depth, and a table that attaches such a
-   function to an atom pointer. */
+   input: a surface-arc function record that stores its depth and the managed overrides connected
+   to it, a table that attaches such a function to an atom pointer, and the drawing of a display's
+   surface through the functions attached to its molecule's atoms. Molecules are TelriRa's records,
+   reached through TelriRa's stand-in. */
 #include <stdlib.h>
 #include <string.h>
 
@@ -44,10 +46,29 @@ int CSharp_LandaTiafSolneNor_OE_SOLNENOR_VERSION_get___(void) {
 }
 
 /* A surface-arc function: one record serves the class and its bases (single inheritance, so an
-   upcast keeps the address). */
+   upcast keeps the address). call and createCopy are the managed overrides, if any. */
+typedef int (*ArcCallCallback)(void *image, void *arc);
+typedef void *(*ArcCopyCallback)(void);
+
 typedef struct ArcFxn {
   double depth;
+  ArcCallCallback call;
+  ArcCopyCallback createCopy;
 } ArcFxn;
+
+void *CSharp_LandaTiafSolneNor_new_OESurfaceArcFxnBase___(void) {
+  return calloc(1, sizeof(ArcFxn));
+}
+
+void CSharp_LandaTiafSolneNor_delete_OESurfaceArcFxnBase___(void *fxn) {
+  free(fxn);
+}
+
+void CSharp_LandaTiafSolneNor_OESurfaceArcFxnBase_director_connect___(ArcFxn *fxn, ArcCallCallback call,
+                                                                       ArcCopyCallback createCopy) {
+  fxn->call = call;
+  fxn->createCopy = createCopy;
+}
 
 void *CSharp_LandaTiafSolneNor_new_OEDefaultCavityArcFxn___(void) {
   return calloc(1, sizeof(ArcFxn));
@@ -117,4 +138,38 @@ void CSharp_LandaTiafSolneNor_OEClearSurfaceArcFxn___(void *atom) {
     *a = gone->next;
     free(gone);
   }
+}
+
+/* TelriRa's stand-in: walking a molecule's atoms. */
+extern void *CSharp_LandaTiafTelriRa_OEGraphMol_GetAtoms__SWIG_0___(void *mol);
+extern int CSharp_LandaTiafTelriRa_OEAtomBaseIter_IsValid___(void *iter);
+extern void CSharp_LandaTiafTelriRa_OEAtomBaseIter_Increment___(void *iter);
+extern void *CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(void *iter);
+extern void CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(void *iter);
+
+/* OEDepict's stand-in keeps the displayed molecule as the first member of its display record. */
+typedef struct Display { void *mol; } Display;
+
+/* An arc drawn for an atom. */
+typedef struct Arc { void *atom; } Arc;
+
+/* Draws one arc for each atom of the displayed molecule that carries an arc function, through that
+   function. The stand-in keeps no layer images: a managed override is handed a null image, a native
+   function draws nothing. Fails if a function fails. */
+int CSharp_LandaTiafSolneNor_OEDraw2DSurface__SWIG_0___(Display *disp) {
+  void *iter;
+  int ok = 1;
+  if (!disp) {
+    argumentNull("OE2DMolDisplay & reference is null", "disp");
+    return 0;
+  }
+  iter = CSharp_LandaTiafTelriRa_OEGraphMol_GetAtoms__SWIG_0___(disp->mol);
+  for (; CSharp_LandaTiafTelriRa_OEAtomBaseIter_IsValid___(iter); CSharp_LandaTiafTelriRa_OEAtomBaseIter_Increment___(iter)) {
+    Arc arc = {CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(iter)};
+    Attachment *a = *findAttachment(arc.atom);
+    ArcFxn *fxn = a ? a->fxn : NULL;
+    if (fxn && fxn->call && !fxn->call(NULL, &arc)) ok = 0;
+  }
+  CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(iter);
+  return ok;
 }
