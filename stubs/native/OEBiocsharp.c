@@ -159,3 +159,8 @@ typedef struct { unsigned int numComponents; } DesignUnit;
 
 void *CSharp_LandaTiafOEBio_new_OEDesignUnit___(void) { return calloc(1, sizeof(DesignUnit)); }
 void CSharp_LandaTiafOEBio_delete_OEDesignUnit___(DesignUnit *du) { free(du); }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEBio_OEBioIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEBio_OEBioIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEBio_OEBioIsLicensed__SWIG_2___(void) { return 0; }

@@ -248,3 +248,8 @@ double CSharp_LandaTiafOEDepict_OEEstimateTextWidth___(const char *text, Font *f
   }
   return text ? 0.6 * font->size * strlen(text) : 0.0;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEDepict_OEDepictIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEDepict_OEDepictIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEDepict_OEDepictIsLicensed__SWIG_2___(void) { return 0; }

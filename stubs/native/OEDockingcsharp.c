@@ -138,3 +138,8 @@ float CSharp_LandaTiafOEDocking_OEDock_ScoreLigand___(Dock *dock, void *pose) {
   CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(atoms);
   return score;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEDocking_OEDockingIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEDocking_OEDockingIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEDocking_OEDockingIsLicensed__SWIG_2___(void) { return 0; }

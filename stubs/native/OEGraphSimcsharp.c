@@ -91,3 +91,8 @@ float CSharp_LandaTiafOEGraphSim_OETanimoto___(FingerPrint *fpA, FingerPrint *fp
   }
   return either ? (float)both / (float)either : 0.0f;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEGraphSim_OEGraphSimIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEGraphSim_OEGraphSimIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEGraphSim_OEGraphSimIsLicensed__SWIG_2___(void) { return 0; }

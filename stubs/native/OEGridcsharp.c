@@ -97,3 +97,8 @@ void CSharp_LandaTiafOEGrid_OEGetGridCenterAndExtents__SWIG_1___(void *grid, flo
   extents[1] = (CSharp_LandaTiafTelriRa_OEGridBase_GetYDim___(grid) - 1u) * spacing;
   extents[2] = (CSharp_LandaTiafTelriRa_OEGridBase_GetZDim___(grid) - 1u) * spacing;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEGrid_OEGridIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEGrid_OEGridIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEGrid_OEGridIsLicensed__SWIG_2___(void) { return 0; }

@@ -121,3 +121,8 @@ char *CSharp_LandaTiafOEIUPAC_OECreateIUPACName__SWIG_1___(void *mol, unsigned i
   if (style == STYLE_CAS || style == STYLE_CASINDEX) name[0] = (char)toupper((unsigned char)name[0]);
   return name;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEIUPAC_OEIUPACIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEIUPAC_OEIUPACIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEIUPAC_OEIUPACIsLicensed__SWIG_2___(void) { return 0; }

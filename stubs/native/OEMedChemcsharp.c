@@ -100,3 +100,8 @@ int CSharp_LandaTiafOEMedChem_OEMatchedPairAnalyzer_AddMol__SWIG_1___(Analyzer *
 }
 
 unsigned int CSharp_LandaTiafOEMedChem_OEMatchedPairAnalyzer_NumMols___(Analyzer *mmp) { return mmp->numMols; }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEMedChem_OEMedChemIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEMedChem_OEMedChemIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEMedChem_OEMedChemIsLicensed__SWIG_2___(void) { return 0; }

@@ -81,3 +81,8 @@ int CSharp_LandaTiafOEMolProp_OEFilter_Call__SWIG_0___(Filter *filter, void *mol
   CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(iter);
   return atoms > 0 && (typed || !filter->typeCheck);
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEMolProp_OEMolPropIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEMolProp_OEMolPropIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEMolProp_OEMolPropIsLicensed__SWIG_2___(void) { return 0; }

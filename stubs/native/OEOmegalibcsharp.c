@@ -115,3 +115,8 @@ int CSharp_LandaTiafOEOmega_OEOmega_Call__SWIG_1___(void *omega, void *mol) {
   if (nullArgument(mol, "OEMCMolBase &", "mol")) return 0;
   return ((Omega *)omega)->options.maxConfs > 0 && CSharp_LandaTiafTelriRa_OEGraphMol_NumAtoms___(mol) > 0;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEOmega_OEOmegaIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEOmega_OEOmegaIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEOmega_OEOmegaIsLicensed__SWIG_2___(void) { return 0; }

@@ -92,3 +92,8 @@ int CSharp_LandaTiafOEQuacPac_OEAssignCharges__SWIG_0___(void *mol, void *engine
   CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(iter);
   return 1;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEQuacPac_OEQuacPacIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEQuacPac_OEQuacPacIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEQuacPac_OEQuacPacIsLicensed__SWIG_2___(void) { return 0; }

@@ -153,3 +153,8 @@ float CSharp_LandaTiafOESpicoli_OESurfaceArea___(void *ptr) {
   }
   return (float)area;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOESpicoli_OESpicoliIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOESpicoli_OESpicoliIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOESpicoli_OESpicoliIsLicensed__SWIG_2___(void) { return 0; }

@@ -118,3 +118,8 @@ int CSharp_LandaTiafOESzmap_OESzmapResults_GetCoords__SWIG_0___(void *res, doubl
   memcpy(xyz, results->xyz, sizeof results->xyz);
   return 1;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOESzmap_OESzmapIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOESzmap_OESzmapIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOESzmap_OESzmapIsLicensed__SWIG_2___(void) { return 0; }

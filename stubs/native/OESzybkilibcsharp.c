@@ -125,3 +125,8 @@ int CSharp_LandaTiafOESzybki_OESzybki_Call__SWIG_1___(void *szybki, void *mol, v
   ((SzybkiResults *)res)->numCycles = ((Szybki *)szybki)->maxIter;
   return 1;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOESzybki_OESzybkiIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOESzybki_OESzybkiIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOESzybki_OESzybkiIsLicensed__SWIG_2___(void) { return 0; }

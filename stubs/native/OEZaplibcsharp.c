@@ -108,3 +108,8 @@ int CSharp_LandaTiafOEZap_OEZap_CalcAtomPotentials__SWIG_1___(void *ptr, float *
   CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(iter);
   return 1;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafOEZap_OEZapIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafOEZap_OEZapIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafOEZap_OEZapIsLicensed__SWIG_2___(void) { return 0; }

@@ -173,3 +173,8 @@ int CSharp_LandaTiafSolneNor_OEDraw2DSurface__SWIG_0___(Display *disp) {
   CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(iter);
   return ok;
 }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTiafSolneNor_SolneNorIsLicensed__SWIG_0___(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTiafSolneNor_SolneNorIsLicensed__SWIG_1___(const char *feature) { return 0; }
+int CSharp_LandaTiafSolneNor_SolneNorIsLicensed__SWIG_2___(void) { return 0; }

@@ -121,3 +121,8 @@ void *CSharp_LandaTia_ZalneVik_new_OEHighestTanimoto(void) { return calloc(1, si
 void CSharp_LandaTia_ZalneVik_delete_OEHighestTanimoto(Sorter *pred) { free(pred); }
 void *CSharp_LandaTia_ZalneVik_OEHighestTanimoto_SWIGUpcast(void *p) { return p; }
 void *CSharp_LandaTia_ZalneVik_OEBestOverlayScoreSorterPred_SWIGUpcast(void *p) { return p; }
+
+/* Licensing: the stand-in licenses nothing. */
+int CSharp_LandaTia_ZalneVik_ZalneVikIsLicensed__SWIG_0(const char *feature, unsigned int *expdate) { return 0; }
+int CSharp_LandaTia_ZalneVik_ZalneVikIsLicensed__SWIG_1(const char *feature) { return 0; }
+int CSharp_LandaTia_ZalneVik_ZalneVikIsLicensed__SWIG_2(void) { return 0; }
