@@ -51,6 +51,28 @@ public class OEDepictTests {
   }
 
   [Fact]
+  public void RenderingIntoAMolDepictionDrawsThroughItsOverrides() {
+    var mol = new OEGraphMol();
+    OEAtomBase a = mol.NewAtom(6), b = mol.NewAtom(6), c = mol.NewAtom(8), d = mol.NewAtom(7);
+    mol.NewBond(a, b, 1);
+    mol.NewBond(b, c, 1);
+    mol.NewBond(c, d, 1);
+    Assert.True(Depict.OEPrepareDepiction(mol));
+
+    using (var bitmap = new Bitmap(300, 200))
+    using (var graphics = Graphics.FromImage(bitmap))
+    using (var opts = new OE2DMolDisplayOptions(300.0, 200.0, OEScale.AutoScale))
+    using (var disp = new OE2DMolDisplay(mol, opts)) {
+      Assert.True(Depict.OERenderMolecule(new OEMolDepiction(graphics, 300.0, 200.0), disp));
+
+      // Atoms lie evenly on a circle about the centre: the first bond runs from (220, 100) to (150, 170).
+      Assert.Equal(Color.FromArgb(255, 255, 255, 255), bitmap.GetPixel(10, 10));
+      Color onBond = bitmap.GetPixel(185, 134);
+      Assert.True(onBond.A == 255 && onBond.GetBrightness() < 0.25f, onBond.ToString());
+    }
+  }
+
+  [Fact]
   public void NullMoleculeSurfacesAsArgumentNullException() {
     var e = Assert.Throws<ArgumentNullException>(() => Depict.OEPrepareDepiction((OEMolBase)null));
     Assert.Equal("mol", e.ParamName);

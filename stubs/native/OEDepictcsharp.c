@@ -1,6 +1,9 @@
 /* Stand-in for the maker's native OEDepict module (OEDepictcsharp). It is not the real toolkit:
    it holds only the entry points that the tests call, with plain behaviour computed from their
-   input. Molecules and colours are TelriRa's records, reached through TelriRa's stand-in. */
+   input. Molecules and colours are TelriRa's records, reached through TelriRa's stand-in. Its
+   renderer draws a molecule plainly through an image's managed overrides (OERenderMolecule). */
+#include <math.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -37,11 +40,26 @@ static void argumentNull(const char *message, const char *paramName) {
   if (argumentCallbacks[1]) argumentCallbacks[1](message, paramName);
 }
 
-/* TelriRa's stand-in: molecule counts and colour records. */
+/* TelriRa's stand-in: molecules, their atoms and bonds, and colour records. */
 extern unsigned int CSharp_LandaTiafTelriRa_OEGraphMol_NumAtoms___(void *mol);
 extern unsigned int CSharp_LandaTiafTelriRa_OEGraphMol_NumBonds___(void *mol);
 extern void *CSharp_LandaTiafTelriRa_new_OEColor__SWIG_6___(void *rhs);
 extern void CSharp_LandaTiafTelriRa_delete_OEColor___(void *color);
+extern void *CSharp_LandaTiafTelriRa_new_OEColor__SWIG_2___(unsigned int r, unsigned int g, unsigned int b, unsigned int a);
+extern void *CSharp_LandaTiafTelriRa_OEGraphMol_GetAtoms__SWIG_0___(void *mol);
+extern int CSharp_LandaTiafTelriRa_OEAtomBaseIter_IsValid___(void *iter);
+extern void CSharp_LandaTiafTelriRa_OEAtomBaseIter_Increment___(void *iter);
+extern void *CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(void *iter);
+extern void CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(void *iter);
+extern unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetIdx___(void *atom);
+extern unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetAtomicNum___(void *atom);
+extern void *CSharp_LandaTiafTelriRa_OEGraphMol_GetBonds__SWIG_0___(void *mol);
+extern int CSharp_LandaTiafTelriRa_OEBondBaseIter_IsValid___(void *iter);
+extern void CSharp_LandaTiafTelriRa_OEBondBaseIter_Increment__SWIG_0___(void *iter);
+extern void *CSharp_LandaTiafTelriRa_OEBondBaseIter_Target___(void *iter);
+extern void CSharp_LandaTiafTelriRa_delete_OEBondBaseIter___(void *iter);
+extern unsigned int CSharp_LandaTiafTelriRa_OEBondBase_GetBgnIdx___(void *bond);
+extern unsigned int CSharp_LandaTiafTelriRa_OEBondBase_GetEndIdx___(void *bond);
 
 /* Every upcast here keeps the address. */
 void *CSharp_LandaTiafOEDepict_OE2DMolDisplay_SWIGUpcast___(void *p) { return p; }
@@ -124,22 +142,6 @@ void CSharp_LandaTiafOEDepict_OEImageFileBase_director_connect___(Image *image,
   void *all[28] = {d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17,
                    d18, d19, d20, d21, d22, d23, d24, d25, d26, d27};
   memcpy(image->director, all, sizeof all);
-}
-
-/* Rendering a valid display draws one item per atom and per bond of its molecule. */
-int CSharp_LandaTiafOEDepict_OERenderMolecule__SWIG_11___(Image *image, Display *disp) {
-  if (!image) {
-    argumentNull("OEImageBase & reference is null", "image");
-    return 0;
-  }
-  if (!disp) {
-    argumentNull("OE2DMolDisplay const & reference is null", "disp");
-    return 0;
-  }
-  if (!CSharp_LandaTiafOEDepict_OE2DMolDisplay_IsValid___(disp)) return 0;
-  image->numItems += CSharp_LandaTiafTelriRa_OEGraphMol_NumAtoms___(disp->mol) +
-                     CSharp_LandaTiafTelriRa_OEGraphMol_NumBonds___(disp->mol);
-  return 1;
 }
 
 /* 2D points. */
@@ -247,6 +249,74 @@ double CSharp_LandaTiafOEDepict_OEEstimateTextWidth___(const char *text, Font *f
     return 0.0;
   }
   return text ? 0.6 * font->size * strlen(text) : 0.0;
+}
+
+/* Rendering a valid display draws one item per atom and per bond of its molecule. Into an image
+   whose managed overrides are connected, it draws them through those overrides: Clear(OEColor)
+   with white, then, with the atoms laid out evenly on a circle about the display's centre, each
+   bond as one DrawLine between its atoms with a black pen and each atom's atomic number as its
+   label with DrawText. */
+enum { ClearColorSlot = 3, DrawLineSlot = 5, DrawFittedTextSlot = 15, DrawTextSlot = 16 };
+typedef void (*ClearCallback)(void *color);
+typedef void (*LineCallback)(Point *bgn, Point *end, Pen *pen);
+typedef void (*FittedTextCallback)(Point *c, const char *text, Font *font, double maxwidth);
+typedef void (*TextCallback)(Point *c, const char *text, Font *font);
+
+static void drawDisplay(Image *image, Display *disp) {
+  unsigned int n = CSharp_LandaTiafTelriRa_OEGraphMol_NumAtoms___(disp->mol), i;
+  double radius = 0.35 * (disp->width < disp->height ? disp->width : disp->height);
+  Point *points = calloc(n, sizeof(Point));
+  void *white = CSharp_LandaTiafTelriRa_new_OEColor__SWIG_2___(255, 255, 255, 255);
+  void *black = CSharp_LandaTiafTelriRa_new_OEColor__SWIG_2___(0, 0, 0, 255);
+  Pen *pen = CSharp_LandaTiafOEDepict_new_OEPen__SWIG_2___(white, black, 0 /* OEFill.Off */, 2.0);
+  Font *font = CSharp_LandaTiafOEDepict_new_OEFont__SWIG_3___(1 /* Arial */, 0 /* Normal */, 12, 1 /* Center */, black);
+  void *iter;
+  char label[16];
+
+  for (i = 0; i < n; i++) {
+    points[i].x = disp->width / 2 + radius * cos(2 * M_PI * i / n);
+    points[i].y = disp->height / 2 + radius * sin(2 * M_PI * i / n);
+  }
+  if (image->director[ClearColorSlot]) ((ClearCallback)image->director[ClearColorSlot])(white);
+  if (image->director[DrawLineSlot]) {
+    iter = CSharp_LandaTiafTelriRa_OEGraphMol_GetBonds__SWIG_0___(disp->mol);
+    for (; CSharp_LandaTiafTelriRa_OEBondBaseIter_IsValid___(iter); CSharp_LandaTiafTelriRa_OEBondBaseIter_Increment__SWIG_0___(iter)) {
+      void *bond = CSharp_LandaTiafTelriRa_OEBondBaseIter_Target___(iter);
+      ((LineCallback)image->director[DrawLineSlot])(&points[CSharp_LandaTiafTelriRa_OEBondBase_GetBgnIdx___(bond)],
+                                                    &points[CSharp_LandaTiafTelriRa_OEBondBase_GetEndIdx___(bond)], pen);
+    }
+    CSharp_LandaTiafTelriRa_delete_OEBondBaseIter___(iter);
+  }
+  iter = CSharp_LandaTiafTelriRa_OEGraphMol_GetAtoms__SWIG_0___(disp->mol);
+  for (; CSharp_LandaTiafTelriRa_OEAtomBaseIter_IsValid___(iter); CSharp_LandaTiafTelriRa_OEAtomBaseIter_Increment___(iter)) {
+    void *atom = CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(iter);
+    Point *c = &points[CSharp_LandaTiafTelriRa_OEAtomBase_GetIdx___(atom)];
+    snprintf(label, sizeof label, "%u", CSharp_LandaTiafTelriRa_OEAtomBase_GetAtomicNum___(atom));
+    if (image->director[DrawTextSlot]) ((TextCallback)image->director[DrawTextSlot])(c, label, font);
+    else if (image->director[DrawFittedTextSlot]) ((FittedTextCallback)image->director[DrawFittedTextSlot])(c, label, font, 0.0);
+  }
+  CSharp_LandaTiafTelriRa_delete_OEAtomBaseIter___(iter);
+  CSharp_LandaTiafOEDepict_delete_OEFont___(font);
+  CSharp_LandaTiafOEDepict_delete_OEPen___(pen);
+  CSharp_LandaTiafTelriRa_delete_OEColor___(black);
+  CSharp_LandaTiafTelriRa_delete_OEColor___(white);
+  free(points);
+}
+
+int CSharp_LandaTiafOEDepict_OERenderMolecule__SWIG_11___(Image *image, Display *disp) {
+  if (!image) {
+    argumentNull("OEImageBase & reference is null", "image");
+    return 0;
+  }
+  if (!disp) {
+    argumentNull("OE2DMolDisplay const & reference is null", "disp");
+    return 0;
+  }
+  if (!CSharp_LandaTiafOEDepict_OE2DMolDisplay_IsValid___(disp)) return 0;
+  drawDisplay(image, disp);
+  image->numItems += CSharp_LandaTiafTelriRa_OEGraphMol_NumAtoms___(disp->mol) +
+                     CSharp_LandaTiafTelriRa_OEGraphMol_NumBonds___(disp->mol);
+  return 1;
 }
 
 /* Licensing: the stand-in licenses nothing. */

@@ -151,6 +151,24 @@ Atom *CSharp_LandaTiafTelriRa_OEAtomBaseIter_Target___(AtomIter *iter) {
   return iter->pos < iter->mol->numAtoms ? iter->mol->atoms[iter->pos] : 0;
 }
 
+/* Bonds are walked in the order they were added; a bond knows its two atoms' indices. */
+typedef struct BondIter { Mol *mol; unsigned int pos; } BondIter;
+
+BondIter *CSharp_LandaTiafTelriRa_OEGraphMol_GetBonds__SWIG_0___(Mol *mol) {
+  BondIter *iter = calloc(1, sizeof(BondIter));
+  iter->mol = mol;
+  return iter;
+}
+
+void CSharp_LandaTiafTelriRa_delete_OEBondBaseIter___(BondIter *iter) { free(iter); }
+int CSharp_LandaTiafTelriRa_OEBondBaseIter_IsValid___(BondIter *iter) { return iter->pos < iter->mol->numBonds; }
+void CSharp_LandaTiafTelriRa_OEBondBaseIter_Increment__SWIG_0___(BondIter *iter) { iter->pos++; }
+Bond *CSharp_LandaTiafTelriRa_OEBondBaseIter_Target___(BondIter *iter) {
+  return iter->pos < iter->mol->numBonds ? iter->mol->bonds[iter->pos] : 0;
+}
+unsigned int CSharp_LandaTiafTelriRa_OEBondBase_GetBgnIdx___(Bond *bond) { return bond->bgn->idx; }
+unsigned int CSharp_LandaTiafTelriRa_OEBondBase_GetEndIdx___(Bond *bond) { return bond->end->idx; }
+
 unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetIdx___(Atom *atom) { return atom->idx; }
 unsigned int CSharp_LandaTiafTelriRa_OEAtomBase_GetAtomicNum___(Atom *atom) { return atom->atomicNum; }
 int CSharp_LandaTiafTelriRa_OEAtomBase_SetFormalCharge___(Atom *atom, int charge) { atom->formalCharge = charge; return 1; }
