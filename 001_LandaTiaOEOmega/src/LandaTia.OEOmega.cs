@@ -53,13 +53,13 @@ namespace LandaTia.OEOmega {
             return this.swigCPtr.Handle.GetHashCode();
         }
         /// <summary>
-        /// The comparison is delegated to the left operand's Equals.
+        /// The comparison is delegated to the left operand's Equals; a null left operand equals only null.
         /// </summary>
         public static bool operator ==(OEOmegaOptions left, OEOmegaOptions right) {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(OEOmegaOptions left, OEOmegaOptions right) {
-            return (!left.Equals(right));
+            return !(left == right);
         }
 
         /// <summary>
@@ -667,10 +667,10 @@ namespace LandaTia.OEOmega {
             return this.swigCPtr.Handle.GetHashCode();
         }
         public static bool operator ==(OERingFragOptions left, OERingFragOptions right) {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(OERingFragOptions left, OERingFragOptions right) {
-            return (!left.Equals(right));
+            return !(left == right);
         }
 
         /// <summary>
