@@ -75,12 +75,13 @@ public class OEDepictionFrom3DOptions : IDisposable, IEquatable<OEDepictionFrom3
   }
 
   public static bool operator ==(OEDepictionFrom3DOptions left, OEDepictionFrom3DOptions right) {
-    // The left operand is dereferenced, so a null left side throws rather than comparing.
+    // A null left side equals only a null right side; otherwise the left operand is compared.
+    if ((object)left == null) return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator !=(OEDepictionFrom3DOptions left, OEDepictionFrom3DOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object  o) {
