@@ -60,12 +60,13 @@ namespace LandaTia.SolneNor {
 
     public static bool operator== (OEBinaryColorGradientLabelBoolFunc left, OEBinaryColorGradientLabelBoolFunc right) 
     {
-        // Throws NullReferenceException when left is null, unlike object.Equals.
+        // A null left operand equals only a null right operand.
+        if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
         return left.Equals(right);
     }
     public static bool operator!= (OEBinaryColorGradientLabelBoolFunc left, OEBinaryColorGradientLabelBoolFunc right) 
     {
-        return !left.Equals(right);
+        return !(left == right);
     }
 
     /// <summary>
