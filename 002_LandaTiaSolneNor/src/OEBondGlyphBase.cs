@@ -173,9 +173,11 @@ namespace LandaTia.SolneNor {
     }
 
     private global::System.IntPtr SwigDirectorMethodCreateCopy() {
-      // Native code receives a pointer still owned by the managed copy, which must stay alive
-      // while native code uses it.
-      return OEBondGlyphBase.getCPtr(CreateCopy()).Handle;
+      // Native code takes ownership of the returned copy; the managed wrapper no longer deletes
+      // it.
+      OEBondGlyphBase copy = CreateCopy();
+      if ((object) copy != null) copy.ReleaseOwnership();
+      return OEBondGlyphBase.getCPtr(copy).Handle;
     }
 
     private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(LandaTia.OEDepict.OE2DMolDisplay), typeof(LandaTia.TelriRa.OEBondBase) };
