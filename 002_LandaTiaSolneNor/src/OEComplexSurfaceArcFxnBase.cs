@@ -110,8 +110,8 @@ public class OEComplexSurfaceArcFxnBase : OESurfaceArcFxnBase, IDisposable, IEqu
     // If a subclass overrides this method, the explicit base version is called to avoid recursing
     // back through the callback.
     IntPtr cPtr = (SwigDerivedClassHasMethod("CreateComplexCopy", swigMethodTypes2) ? SolneNorPINVOKE.OEComplexSurfaceArcFxnBase_CreateComplexCopySwigExplicitOEComplexSurfaceArcFxnBase(swigCPtr) : SolneNorPINVOKE.OEComplexSurfaceArcFxnBase_CreateComplexCopy(swigCPtr));
-    // This result is not owned, unlike CreateCopy, so disposing it leaves the native copy alive.
-    OEComplexSurfaceArcFxnBase ret = (cPtr == IntPtr.Zero) ? null : new OEComplexSurfaceArcFxnBase(cPtr, false);
+    // This result is owned, like CreateCopy, so disposing it frees the native copy.
+    OEComplexSurfaceArcFxnBase ret = (cPtr == IntPtr.Zero) ? null : new OEComplexSurfaceArcFxnBase(cPtr, true);
     return ret;
   }
 
