@@ -43,12 +43,14 @@ public class OEDefaultSolventArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatab
   }
 
   public static bool operator == (OEDefaultSolventArcFxn left, OEDefaultSolventArcFxn right) {
-    // Throws when left is null.
+    // A null left equals only a null right.
+    if ((object)left == null)
+      return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator != (OEDefaultSolventArcFxn left, OEDefaultSolventArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
