@@ -43,12 +43,14 @@ public class OEDefaultVoidArcFxn : OEComplexSurfaceArcFxnBase, IDisposable, IEqu
   }
 
   public static bool operator == (OEDefaultVoidArcFxn left, OEDefaultVoidArcFxn right) {
-    // Throws when left is null.
+    // A null left is equal only to a null right.
+    if ((object)left == null)
+      return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator != (OEDefaultVoidArcFxn left, OEDefaultVoidArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
