@@ -60,12 +60,12 @@ public class OERamachandranPlot : IDisposable, IEquatable<OERamachandranPlot> {
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OERamachandranPlot left, OERamachandranPlot right) {
-    // Throws NullReferenceException when left is null, since there is no null check before the
-    // call.
+    // A null left operand equals only a null right operand.
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   public static bool operator !=(OERamachandranPlot left, OERamachandranPlot right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
