@@ -46,10 +46,12 @@ public class OEResidueSVGMarkupBase : IDisposable, IEquatable<OEResidueSVGMarkup
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OEResidueSVGMarkupBase left, OEResidueSVGMarkupBase right) {
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   public static bool operator !=(OEResidueSVGMarkupBase left, OEResidueSVGMarkupBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {
@@ -179,7 +181,10 @@ public class OEResidueSVGMarkupBase : IDisposable, IEquatable<OEResidueSVGMarkup
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // Returns the raw pointer of the managed copy; a null copy yields a zero pointer.
-    return OEResidueSVGMarkupBase.getCPtr(CreateCopy()).Handle;
+    OEResidueSVGMarkupBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null))
+      copy.ReleaseOwnership();
+    return OEResidueSVGMarkupBase.getCPtr(copy).Handle;
   }
 
   public delegate string SwigDelegateOEResidueSVGMarkupBase_0(IntPtr arg0);
