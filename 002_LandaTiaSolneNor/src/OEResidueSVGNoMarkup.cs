@@ -17,7 +17,7 @@ public class OEResidueSVGNoMarkup : OEResidueSVGMarkupBase, IDisposable, IEquata
   }
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(OEResidueSVGNoMarkup obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 
