@@ -14,7 +14,7 @@ public class OEResidueSVGStandardMarkup : OEResidueSVGMarkupBase, IDisposable, I
   }
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(OEResidueSVGStandardMarkup obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 
