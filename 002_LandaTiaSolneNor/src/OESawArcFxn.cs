@@ -14,7 +14,7 @@ public class OESawArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatable<OESawArc
   }
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(OESawArcFxn obj) {
-    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
 
