@@ -168,9 +168,11 @@ public class OESurfaceArcFxnBase : IDisposable, IEquatable<OESurfaceArcFxnBase> 
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // A null copy yields a zero pointer. The returned wrapper keeps ownership, so the native side
-    // gets a pointer whose lifetime is still tied to that managed object.
-    return OESurfaceArcFxnBase.getCPtr(CreateCopy()).Handle;
+    // A null copy yields a zero pointer. The returned wrapper gives up ownership, so the native side
+    // takes over the lifetime of the copy.
+    OESurfaceArcFxnBase ret = CreateCopy();
+    if (ret != null) ret.ReleaseOwnership();
+    return OESurfaceArcFxnBase.getCPtr(ret).Handle;
   }
 
 }
