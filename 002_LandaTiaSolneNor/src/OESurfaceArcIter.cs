@@ -43,10 +43,12 @@ public class OESurfaceArcIter : IEnumerable<OESurfaceArc>, IEquatable<OESurfaceA
   }
 
   public static bool operator ==(OESurfaceArcIter left, OESurfaceArcIter right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return( left.Equals(right) );
   }
 
   public static bool operator !=(OESurfaceArcIter left, OESurfaceArcIter right) {
+    if (object.ReferenceEquals(left, null)) return !object.ReferenceEquals(right, null);
     return( !left.Equals(right) );
   }
 
