@@ -51,11 +51,13 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEBondGlyphCircle left, OEBondGlyphCircle right) {
+      if (ReferenceEquals(left, null))
+        return ReferenceEquals(right, null);
       return left.Equals(right);
     }
 
     public static bool operator !=(OEBondGlyphCircle left, OEBondGlyphCircle right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>
