@@ -69,13 +69,14 @@ namespace LandaTia.SolneNor {
   }
   /// <exclude/>
   public static bool operator==(ZalneVikOverlapDisplay left, ZalneVikOverlapDisplay right) {
-    // A null left operand throws NullReferenceException here, while a null right operand gives
-    // false; "x == null" with x null therefore throws.
+    // Two null operands are equal; a null operand is never equal to a non-null one.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   /// <exclude/>
   public static bool operator!=(ZalneVikOverlapDisplay left, ZalneVikOverlapDisplay right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <summary>
