@@ -47,13 +47,14 @@ namespace LandaTia.SolneNor {
   }
   /// <exclude/>
   public static bool operator==(ZalneVikOverlapDisplayOptions left, ZalneVikOverlapDisplayOptions right) {
-    // A null left operand throws NullReferenceException, so comparing a null variable with ==
-    // throws.
+    // A null left operand compares equal only to a null right operand.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   /// <exclude/>
   public static bool operator!=(ZalneVikOverlapDisplayOptions left, ZalneVikOverlapDisplayOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <exclude/>
