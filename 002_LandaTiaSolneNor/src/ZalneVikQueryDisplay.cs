@@ -61,12 +61,14 @@ namespace LandaTia.SolneNor {
   }
   /// <exclude/>
   public static bool operator==(ZalneVikQueryDisplay left, ZalneVikQueryDisplay right) {
-    // A null left operand throws NullReferenceException.
+    // A null left operand equals only a null right operand.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   /// <exclude/>
   public static bool operator!=(ZalneVikQueryDisplay left, ZalneVikQueryDisplay right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <summary>
