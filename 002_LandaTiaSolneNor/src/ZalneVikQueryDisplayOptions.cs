@@ -41,12 +41,14 @@ namespace LandaTia.SolneNor {
   }
   /// <exclude/>
   public static bool operator==(ZalneVikQueryDisplayOptions left, ZalneVikQueryDisplayOptions right) {
-    // A null left operand throws NullReferenceException.
+    // A null left operand equals only a null right operand.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   /// <exclude/>
   public static bool operator!=(ZalneVikQueryDisplayOptions left, ZalneVikQueryDisplayOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <exclude/>
