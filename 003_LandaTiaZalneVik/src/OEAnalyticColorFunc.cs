@@ -42,11 +42,11 @@ public class OEAnalyticColorFunc : OEColorFunc, IDisposable, IEquatable<OEAnalyt
   }
 
   public static bool operator==(OEAnalyticColorFunc left, OEAnalyticColorFunc right) {
-    return left.Equals(right);
+    return (object) left == null ? (object) right == null : left.Equals(right);
   }
 
   public static bool operator!=(OEAnalyticColorFunc left, OEAnalyticColorFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
