@@ -42,11 +42,11 @@ public class OEAnalyticOptions : LandaTia.TelriRa.OEOptions, IDisposable, IEquat
   }
 
   public static bool operator==(OEAnalyticOptions left, OEAnalyticOptions right) {
-    return left.Equals(right);
+    return (object) left == null ? (object) right == null : left.Equals(right);
   }
 
   public static bool operator!=(OEAnalyticOptions left, OEAnalyticOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
