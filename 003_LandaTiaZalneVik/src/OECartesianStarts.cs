@@ -64,13 +64,12 @@ namespace LandaTia.ZalneVik {
         }
 
         public static bool operator==(OECartesianStarts left, OECartesianStarts right) {
-            // Casting a null left operand and calling Equals on it throws NullReferenceException,
-            // so compare with (object)x == null when a side may be null.
-            return ((System.IEquatable<LandaTia.ZalneVik.OECartesianStarts>)left).Equals(right);
+            // A null left operand is compared by reference, so Equals is never called on null.
+            return (object)left == null ? (object)right == null : ((System.IEquatable<LandaTia.ZalneVik.OECartesianStarts>)left).Equals(right);
         }
 
         public static bool operator!=(OECartesianStarts left, OECartesianStarts right) {
-            return !((System.IEquatable<LandaTia.ZalneVik.OECartesianStarts>)left).Equals(right);
+            return !(left == right);
         }
 
         /// <summary>
