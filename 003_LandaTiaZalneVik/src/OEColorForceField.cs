@@ -80,12 +80,12 @@ namespace LandaTia.ZalneVik {
         }
 
         public static bool operator==(OEColorForceField left, OEColorForceField right) {
-            // Throws NullReferenceException when the left operand is null.
-            return ((System.IEquatable<LandaTia.ZalneVik.OEColorForceField>)left).Equals(right);
+            // A null left operand equals only a null right operand.
+            return (object)left == null ? (object)right == null : ((System.IEquatable<LandaTia.ZalneVik.OEColorForceField>)left).Equals(right);
         }
 
         public static bool operator!=(OEColorForceField left, OEColorForceField right) {
-            return !((System.IEquatable<LandaTia.ZalneVik.OEColorForceField>)left).Equals(right);
+            return (object)left == null ? (object)right != null : !((System.IEquatable<LandaTia.ZalneVik.OEColorForceField>)left).Equals(right);
         }
 
         //Associate a generic object with this object.
