@@ -80,10 +80,10 @@ public class OEHighestTverskyCombo : OEBestOverlayScoreSorterPred, IDisposable, 
   }
 
   /// <summary>
-  /// Unlike the sibling sorters this is not marked override, so it hides the base member instead of
-  /// overriding it: a call through a base-typed reference does not reach it.
+  /// Like the sibling sorters this overrides the base member, so a call through a base-typed
+  /// reference reaches it.
   /// </summary>
-  public OEBestOverlayScoreSorterFunc CreateCopy() {
+  public override OEBestOverlayScoreSorterFunc CreateCopy() {
     IntPtr cPtr = ZalneVikPINVOKE.OEHighestTverskyCombo_CreateCopy(swigCPtr);
     OEBestOverlayScoreSorterFunc ret = (cPtr == IntPtr.Zero) ? null : new OEBestOverlayScoreSorterFunc(cPtr, true);
     return ret;
