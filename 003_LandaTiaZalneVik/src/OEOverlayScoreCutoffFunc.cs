@@ -53,11 +53,12 @@ public class OEOverlayScoreCutoffFunc : IDisposable, IEquatable<OEOverlayScoreCu
   }
 
   public static bool operator ==(OEOverlayScoreCutoffFunc left, OEOverlayScoreCutoffFunc right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEOverlayScoreCutoffFunc left, OEOverlayScoreCutoffFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)
@@ -168,9 +169,11 @@ public class OEOverlayScoreCutoffFunc : IDisposable, IEquatable<OEOverlayScoreCu
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // The native caller receives the raw pointer of the copy; this wrapper still owns it and frees
-    // it when disposed or finalized.
-    return (IntPtr)LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(CreateCopy()).Handle;
+    // The native caller receives the raw pointer of the copy and takes ownership of it; the
+    // wrapper no longer frees it when disposed or finalized.
+    OEOverlayScoreCutoffFunc copy = CreateCopy();
+    if ((object) copy != null) copy.ReleaseOwnership();
+    return (IntPtr)LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
   }
 
 }
