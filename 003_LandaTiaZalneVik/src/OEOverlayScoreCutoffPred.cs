@@ -46,11 +46,11 @@ public class OEOverlayScoreCutoffPred : OEOverlayScoreCutoffFunc, IDisposable, I
   }
 
   public static bool operator ==(OEOverlayScoreCutoffPred left, OEOverlayScoreCutoffPred right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEOverlayScoreCutoffPred left, OEOverlayScoreCutoffPred right) {
-    return !left.Equals(right);
+    return !(object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right));
   }
 
   protected override void Dispose(bool disposing) {
