@@ -54,11 +54,11 @@ namespace LandaTia.ZalneVik {
          }
         
         public static bool operator ==(ZalneVikGridOptions left, ZalneVikGridOptions right) {
-          return left.Equals(right);
+          return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
          }
         
         public static bool operator !=(ZalneVikGridOptions left, ZalneVikGridOptions right) {
-          return !left.Equals(right);
+          return !(left == right);
          }
     
       protected override void Dispose(bool disposing) {
@@ -202,11 +202,11 @@ namespace LandaTia.ZalneVik {
      }
     
     public static bool operator ==(ZalneVikOptions left, ZalneVikOptions right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
      }
     
     public static bool operator !=(ZalneVikOptions left, ZalneVikOptions right) {
-      return !left.Equals(right);
+      return !(left == right);
      }
 
     protected override void Dispose(bool disposing) {
