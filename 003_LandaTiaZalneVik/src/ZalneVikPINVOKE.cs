@@ -52,8 +52,9 @@ class ZalneVikPINVOKE {
       pendingException = e;
     }
     /// <summary>
-    /// A single static slot shared by all threads and all wrapper types in this library.
+    /// A static slot per thread, shared by all wrapper types in this library.
     /// </summary>
+    [System.ThreadStatic]
     static System.Exception pendingException = null;
   }
 
