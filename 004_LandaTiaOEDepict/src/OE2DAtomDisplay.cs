@@ -52,11 +52,12 @@ public class OE2DAtomDisplay : OEAtomDisplayBase, IDisposable, IEquatable<OE2DAt
   }
 
   public static bool operator ==(OE2DAtomDisplay left, OE2DAtomDisplay right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OE2DAtomDisplay left, OE2DAtomDisplay right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
