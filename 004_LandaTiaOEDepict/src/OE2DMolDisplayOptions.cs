@@ -62,12 +62,12 @@ public class OE2DMolDisplayOptions : System.IDisposable, System.IEquatable<OE2DM
 
   public static bool operator == (OE2DMolDisplayOptions left, OE2DMolDisplayOptions right)
   {
-    return left.Equals(right);
+    return (object) left == null ? (object) right == null : left.Equals(right);
   }
 
   public static bool operator != (OE2DMolDisplayOptions left, OE2DMolDisplayOptions right)
   {
-    return !left.Equals(right);
+    return (object) left == null ? (object) right != null : !left.Equals(right);
   }
 
   /// <summary>
