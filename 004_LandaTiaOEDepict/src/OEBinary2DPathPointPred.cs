@@ -31,7 +31,7 @@ namespace LandaTia.OEDepict {
     }
 
     public static HandleRef getCPtr(OEBinary2DPathPointPred obj) {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+      return ((object)obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
     /// <summary>
