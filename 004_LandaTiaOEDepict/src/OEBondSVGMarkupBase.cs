@@ -210,7 +210,9 @@ namespace LandaTia.OEDepict {
     /// Hands the native handle of the managed copy back to native code.
     /// </summary>
     private global::System.IntPtr SwigDirectorMethodCreateCopy() {
-      return OEBondSVGMarkupBase.getCPtr(CreateCopy()).Handle;
+      OEBondSVGMarkupBase copy = CreateCopy();
+      if (copy != null) copy.ReleaseOwnership();
+      return OEBondSVGMarkupBase.getCPtr(copy).Handle;
     }
     public delegate string SwigDelegateOEBondSVGMarkupBase_0(IntPtr arg0);
     public delegate string SwigDelegateOEBondSVGMarkupBase_1(IntPtr arg0);
