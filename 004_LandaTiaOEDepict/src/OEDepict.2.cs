@@ -1099,9 +1099,11 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   */
   public OEImageBaseIter GetPages() {
     // Unlike single-page lookups, the iterator wrapper owns its native object (true) and frees it
-    // on dispose. Nothing here keeps the report alive for it.
+    // on dispose. The iterator keeps a reference to this report, as in GetCells.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetPages(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    ret?.SetGenericRef("__iter_owner__", this);
+    return ret;
   }
 
 /**
@@ -1126,7 +1128,9 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   */
   public OEImageBaseIter GetBodies() {
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetBodies(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    ret?.SetGenericRef("__iter_owner__", this);
+    return ret;
   }
 
 /**
@@ -1190,8 +1194,8 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   Returns an iterator of cells on the specified page.
   */
   public OEImageBaseIter GetCells(uint page) {
-    // Same lifetime rule. Only the GetCells overloads keep the report alive. GetBodies,
-    // GetHeaders, GetFooters and GetPages return iterators without this reference.
+    // Same lifetime rule. The iterators from GetBodies, GetHeaders, GetFooters and GetPages
+    // also keep this reference.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetCells__SWIG_2(swigCPtr, page);
     OEImageBaseIter ret;
     ret = (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
@@ -1233,7 +1237,9 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   */
   public OEImageBaseIter GetHeaders() {
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetHeaders(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    ret?.SetGenericRef("__iter_owner__", this);
+    return ret;
   }
 
 /**
@@ -1257,7 +1263,9 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   */
   public OEImageBaseIter GetFooters() {
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetFooters(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new OEImageBaseIter(cPtr, true);
+    ret?.SetGenericRef("__iter_owner__", this);
+    return ret;
   }
 
 /**
