@@ -43,10 +43,12 @@ public class OEDisplayBondIdx : OEDisplayBondPropBase, IDisposable, IEquatable<O
   }
 
   public static bool operator ==(OEDisplayBondIdx left,OEDisplayBondIdx right) {
+    if( ReferenceEquals(left, null) ) return ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEDisplayBondIdx left,OEDisplayBondIdx right) {
+    if( ReferenceEquals(left, null) ) return !ReferenceEquals(right, null);
     return !left.Equals(right);
   }
 
