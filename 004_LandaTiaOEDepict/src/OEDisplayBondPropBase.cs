@@ -191,9 +191,11 @@ public class OEDisplayBondPropBase : IDisposable, IEquatable<OEDisplayBondPropBa
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // The returned handle belongs to the managed copy. If that copy is collected, its finalizer
-    // deletes the native object.
-    return OEDisplayBondPropBase.getCPtr(CreateCopy()).Handle;
+    // Ownership of the returned handle passes to native code, so the managed copy's finalizer
+    // leaves the native object alone.
+    OEDisplayBondPropBase copy = CreateCopy();
+    if (!ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEDisplayBondPropBase.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(LandaTia.TelriRa.OEBondBase) };
