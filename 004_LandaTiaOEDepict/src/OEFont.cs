@@ -53,12 +53,13 @@ public class OEFont : IDisposable, IEquatable<OEFont> {
   }
 
   public static bool operator ==(OEFont left,OEFont right) {
-    // left must be non-null, or the call throws NullReferenceException.
+    // A null left compares equal only to a null right.
+    if (ReferenceEquals(left, null)) return ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEFont left,OEFont right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ~OEFont() {
