@@ -54,12 +54,12 @@ public class OEHighlightBase : IDisposable, IEquatable<OEHighlightBase> {
   }
 
   public static bool operator ==(OEHighlightBase left,OEHighlightBase right) {
-    // left must be non-null, or the call throws NullReferenceException.
-    return left.Equals(right);
+    // A null left operand is equal only to a null right operand.
+    return ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighlightBase left,OEHighlightBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
