@@ -44,12 +44,12 @@ public class OEHighlightOverlayByBallAndStick : OEHighlightOverlayBase, IDisposa
   }
 
   public static bool operator ==(OEHighlightOverlayByBallAndStick left, OEHighlightOverlayByBallAndStick right) {
-      // Calling Equals on a null left operand throws.
-      return left.Equals(right);
+      // Equals is called only on a non-null left operand.
+      return ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighlightOverlayByBallAndStick left, OEHighlightOverlayByBallAndStick right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
   protected override void Dispose(bool disposing) {
     lock(this) {
