@@ -64,12 +64,12 @@ public class OEImage : OEImageBase, IDisposable, IEquatable<OEImage>
 
   public static bool operator == (OEImage left, OEImage right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImage left, OEImage right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)
