@@ -3357,6 +3357,9 @@ internal partial class OEDepictPINVOKE {
   [DllImport("OEDepictcsharp", EntryPoint="CSharp_LandaTiafOEDepict_OEImageBase_DrawPoint___")]
   public static extern void OEImageBase_DrawPoint(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
 
+  [DllImport("OEDepictcsharp", EntryPoint="CSharp_LandaTiafOEDepict_OEImageBase_DrawPointSwigExplicitOEImageBase___")]
+  public static extern void OEImageBase_DrawPointSwigExplicitOEImageBase(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
   [DllImport("OEDepictcsharp", EntryPoint="CSharp_LandaTiafOEDepict_OEImageBase_ClearSwigExplicitOEImageBase__SWIG_0___")]
   public static extern void OEImageBase_ClearSwigExplicitOEImageBase__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 

@@ -184,7 +184,7 @@ public class OEImageBase : IDisposable, IEquatable<OEImageBase> {
   }
 
   public virtual void DrawPoint(OE2DPoint p, OEColor color) {
-    OEDepictPINVOKE.OEImageBase_DrawPoint(swigCPtr, OE2DPoint.getCPtr(p), OEColor.getCPtr(color));
+    if (SwigDerivedClassHasMethod("DrawPoint", swigMethodTypes2)) OEDepictPINVOKE.OEImageBase_DrawPointSwigExplicitOEImageBase(swigCPtr, OE2DPoint.getCPtr(p), OEColor.getCPtr(color)); else OEDepictPINVOKE.OEImageBase_DrawPoint(swigCPtr, OE2DPoint.getCPtr(p), OEColor.getCPtr(color));
     // Native exceptions are queued during the call and rethrown here as managed exceptions once
     // native code returns.
     if (OEDepictPINVOKE.SWIGPendingException.Pending) throw OEDepictPINVOKE.SWIGPendingException.Retrieve();
