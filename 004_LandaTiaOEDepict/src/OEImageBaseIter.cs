@@ -70,12 +70,14 @@ public class OEImageBaseIter : IEnumerable<OEImageBase>, IEquatable<OEImageBaseI
 
   public static bool operator == (OEImageBaseIter left, OEImageBaseIter right)
   {
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator != (OEImageBaseIter left, OEImageBaseIter right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
