@@ -31,7 +31,7 @@ public class OEImageFileBase : OEImageBase, IDisposable, IEquatable<OEImageFileB
     // Different runtime types are never equal, so a subclass instance never equals a base instance
     // even when both wrap the same pointer.
     if (right == null || GetType() != right.GetType()) return false;
-    if (right.GetType() == typeof(OEImageFileBase))
+    if (right is OEImageFileBase)
       return Equals(right as OEImageFileBase);
     return false;
   }
