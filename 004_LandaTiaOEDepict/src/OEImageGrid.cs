@@ -181,9 +181,10 @@ public class OEImageGrid : IDisposable, System.IEquatable<OEImageGrid> {
 
   public OEImageBase GetCell(uint row, uint col) {
     IntPtr cPtr = OEDepictPINVOKE.OEImageGrid_GetCell(swigCPtr, row, col);
-    // The cell wrapper does not own its native cell and holds no reference to the grid, so the
-    // grid must outlive it.
+    // The cell wrapper does not own its native cell; it keeps a reference to the grid, so the grid
+    // stays alive as long as the cell wrapper does.
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    if (ret != null) ret.SetGenericRef("__owner__", this);
     return ret;
   }
 
