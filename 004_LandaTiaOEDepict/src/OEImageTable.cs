@@ -155,6 +155,7 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
     /// </summary>
     public OEImageTable(LandaTia.OEDepict.OEImageBase image, LandaTia.OEDepict.OEImageTableOptions opts) : this(OEDepictPINVOKE.new_OEImageTable(LandaTia.OEDepict.OEImageBase.getCPtr(image), LandaTia.OEDepict.OEImageTableOptions.getCPtr(opts)), true) {
         if (OEDepictPINVOKE.SWIGPendingException.Pending) throw OEDepictPINVOKE.SWIGPendingException.Retrieve(); 
+        AddReference(image);
     }
 
     public LandaTia.OEDepict.OEImageTableOptions GetOptions() {
@@ -228,19 +229,28 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
 
     public LandaTia.OEDepict.OEImageBaseIter GetStubColumnCells() { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetStubColumnCells(swigCPtr);
-        // The returned iterator owns its native object, but this table is not kept alive through
+        // The returned iterator owns its native object and keeps this table alive through
         // it.
-        return (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        LandaTia.OEDepict.OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        if(ret!=null)
+            ret.SetGenericRef("__iter_owner__", this);
+        return ret;
     }
 
     public LandaTia.OEDepict.OEImageBaseIter GetHeaderCells(bool skipstub) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetHeaderCells__SWIG_0(swigCPtr, skipstub);
-        return (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        LandaTia.OEDepict.OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        if(ret!=null)
+            ret.SetGenericRef("__iter_owner__", this);
+        return ret;
     }
 
     public LandaTia.OEDepict.OEImageBaseIter GetHeaderCells() { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetHeaderCells__SWIG_1(swigCPtr);
-        return (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        LandaTia.OEDepict.OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        if(ret!=null)
+            ret.SetGenericRef("__iter_owner__", this);
+        return ret;
     }
 
     public LandaTia.OEDepict.OEImageBaseIter GetCells(uint row, uint col) { 
@@ -269,17 +279,26 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
 
     public LandaTia.OEDepict.OEImageBaseIter GetBodyCells(uint row, uint col) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetBodyCells__SWIG_0(swigCPtr, row, col);
-        return (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        LandaTia.OEDepict.OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        if(ret!=null)
+            ret.SetGenericRef("__iter_owner__", this);
+        return ret;
     }
 
     public LandaTia.OEDepict.OEImageBaseIter GetBodyCells(uint row) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetBodyCells__SWIG_1(swigCPtr, row);
-        return (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        LandaTia.OEDepict.OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        if(ret!=null)
+            ret.SetGenericRef("__iter_owner__", this);
+        return ret;
     }
 
     public LandaTia.OEDepict.OEImageBaseIter GetBodyCells() { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetBodyCells__SWIG_2(swigCPtr);
-        return (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        LandaTia.OEDepict.OEImageBaseIter ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBaseIter(cPtr, true);
+        if(ret!=null)
+            ret.SetGenericRef("__iter_owner__", this);
+        return ret;
     }
 
     /// <summary>
