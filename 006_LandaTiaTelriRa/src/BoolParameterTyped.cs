@@ -51,7 +51,7 @@ public class BoolParameterTyped : OEParameter, IDisposable, IEquatable<BoolParam
     }
     // Because of the exact type check above, a BoolParameterPOD instance is never equal to a
     // BoolParameterTyped through this overload.
-    if (right.GetType() == typeof(BoolParameterTyped)) {
+    if (right is BoolParameterTyped) {
       return Equals(right as BoolParameterTyped);
     }
     return false;
