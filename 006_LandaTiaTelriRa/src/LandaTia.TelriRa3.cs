@@ -68,7 +68,7 @@ namespace LandaTia.TelriRa {
       return ret;
     }
 
-    public OEUnaryBondBoolFunc CreateCopy() {
+    public override OEUnaryBondBoolFunc CreateCopy() {
       IntPtr cPtr = TelriRaPINVOKE.OEIsAmideBond_CreateCopy(swigCPtr);
       // The copy owns its native object. A zero pointer yields null, and the result is the generic
       // functor type, not OEIsAmideBond.
