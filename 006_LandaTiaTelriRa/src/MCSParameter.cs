@@ -58,12 +58,16 @@ namespace LandaTia.TelriRa {
         
         public static bool operator == ( MCSParameter left, MCSParameter right)
         {
-          // Throws NullReferenceException when the left operand is null.
+          // Two null operands are equal; a null operand never equals a non-null one.
+          if (object.ReferenceEquals(left, null))
+            return object.ReferenceEquals(right, null);
           return left.Equals(right);
         }
 
         public static bool operator != ( MCSParameter left, MCSParameter right)
         {
+          if (object.ReferenceEquals(left, null))
+            return !object.ReferenceEquals(right, null);
           return !left.Equals(right);
         }
 
