@@ -75,12 +75,13 @@ public class OEAnisoUij : global::System.IDisposable, global::System.IEquatable<
   }
 
   public static bool operator ==(OEAnisoUij left, OEAnisoUij right) {
-    // Throws NullReferenceException when left is null; a null right only yields false.
+    // A null left equals only a null right; otherwise a null right only yields false.
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEAnisoUij left, OEAnisoUij right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
