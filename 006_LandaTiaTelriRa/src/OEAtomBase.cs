@@ -53,12 +53,13 @@ public class OEAtomBase : OEBase, global::System.IDisposable, global::System.IEq
   }
 
   public static bool operator ==(OEAtomBase left, OEAtomBase right) {
-    // Throws when left is null.
+    // Two null references compare equal.
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEAtomBase left, OEAtomBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
