@@ -50,11 +50,13 @@ public class OEAtomBondSet : OERoleSet, IDisposable, IEquatable<OEAtomBondSet> {
   }
 
   public static bool operator==(OEAtomBondSet left, OEAtomBondSet right) {
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator!=(OEAtomBondSet left, OEAtomBondSet right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
