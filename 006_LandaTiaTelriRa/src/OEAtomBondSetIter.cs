@@ -64,11 +64,13 @@ public class OEAtomBondSetIter : IEnumerable<OEAtomBondSet>, IEnumerable, IEquat
   }
 
   public static bool operator==(OEAtomBondSetIter left, OEAtomBondSetIter right) {
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator!=(OEAtomBondSetIter left, OEAtomBondSetIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(String tag, Object o) {
