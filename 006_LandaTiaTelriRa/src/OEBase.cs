@@ -56,12 +56,13 @@ public class OEBase : global::System.IDisposable, global::System.IEquatable<OEBa
   }
 
   public static bool operator ==(OEBase left, OEBase right) {
-    // Throws when left is null.
+    // Two nulls are equal; a null and a non-null are not.
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEBase left, OEBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
