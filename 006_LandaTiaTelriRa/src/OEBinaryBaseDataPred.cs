@@ -51,13 +51,13 @@ public class OEBinaryBaseDataPred : OEBinaryBaseDataBoolFunc, IDisposable, IEqua
   }
 
   public static bool operator ==(OEBinaryBaseDataPred left, OEBinaryBaseDataPred right) {
-    // Calling == with a null left operand throws NullReferenceException, because Equals is invoked
-    // on it.
+    // A null left operand equals only a null right operand; otherwise Equals is invoked on it.
+    if (ReferenceEquals(left, null)) return ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryBaseDataPred left, OEBinaryBaseDataPred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
