@@ -122,8 +122,8 @@ public class OEBinaryBoolBoolFunc : IDisposable, IEquatable<OEBinaryBoolBoolFunc
 
   public virtual OEBinaryBoolBoolFunc CreateCopy() {
     IntPtr cPtr = TelriRaPINVOKE.OEBinaryBoolBoolFunc_CreateCopy(swigCPtr);
-    // The copy is not owned, so disposing it never frees the native copy.
-    OEBinaryBoolBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new OEBinaryBoolBoolFunc(cPtr, false);
+    // The copy is owned, so disposing it frees the native copy.
+    OEBinaryBoolBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new OEBinaryBoolBoolFunc(cPtr, true);
     return ret;
   }
 
