@@ -77,15 +77,15 @@ public class OEBinaryBoolPred : OEBinaryBoolBoolFunc, IDisposable, IEquatable<OE
 
   public override OEBinaryBoolBoolFunc CreateCopy() {
     IntPtr cPtr = TelriRaPINVOKE.OEBinaryBoolPred_CreateCopy(swigCPtr);
-    // The copy is not owned, so disposing it leaves the native copy in place.
-    OEBinaryBoolBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new OEBinaryBoolBoolFunc(cPtr, false);
+    // The copy is owned, so disposing it frees the native copy.
+    OEBinaryBoolBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new OEBinaryBoolBoolFunc(cPtr, true);
     return ret;
   }
 
   public OEBinaryBoolPred CreatePredicateCopy() {
     IntPtr cPtr = TelriRaPINVOKE.OEBinaryBoolPred_CreatePredicateCopy(swigCPtr);
-    // This copy is also not owned by the wrapper.
-    OEBinaryBoolPred ret = (cPtr == IntPtr.Zero) ? null : new OEBinaryBoolPred(cPtr, false);
+    // This copy is owned by the wrapper, so disposing it frees the native copy.
+    OEBinaryBoolPred ret = (cPtr == IntPtr.Zero) ? null : new OEBinaryBoolPred(cPtr, true);
     return ret;
   }
 
