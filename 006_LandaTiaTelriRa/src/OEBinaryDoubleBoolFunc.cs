@@ -118,8 +118,8 @@ public class OEBinaryDoubleBoolFunc : IDisposable, IEquatable<OEBinaryDoubleBool
 
   public virtual OEBinaryDoubleBoolFunc CreateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEBinaryDoubleBoolFunc_CreateCopy(swigCPtr);
-    // The copy is wrapped without ownership, so disposing it never frees the native copy.
-    OEBinaryDoubleBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryDoubleBoolFunc(cPtr, false);
+    // The copy is wrapped with ownership, so disposing it frees the native copy.
+    OEBinaryDoubleBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryDoubleBoolFunc(cPtr, true);
     return ret;
   }
 
