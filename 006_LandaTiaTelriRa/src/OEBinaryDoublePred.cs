@@ -83,7 +83,7 @@ public class OEBinaryDoublePred : OEBinaryDoubleBoolFunc, IDisposable, IEquatabl
 
   public OEBinaryDoublePred CreatePredicateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEBinaryDoublePred_CreatePredicateCopy(swigCPtr);
-    OEBinaryDoublePred ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryDoublePred(cPtr, false);
+    OEBinaryDoublePred ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryDoublePred(cPtr, true);
     return ret;
   }
 
