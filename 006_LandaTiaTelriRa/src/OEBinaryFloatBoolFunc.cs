@@ -46,11 +46,12 @@ public class OEBinaryFloatBoolFunc : IDisposable, IEquatable<OEBinaryFloatBoolFu
   }
 
   public static bool operator ==(OEBinaryFloatBoolFunc left, OEBinaryFloatBoolFunc right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryFloatBoolFunc left, OEBinaryFloatBoolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
 
   }
   public void SetGenericRef( string tag, Object o ){
