@@ -32,7 +32,7 @@ public class OEBinaryFloatPred : OEBinaryFloatBoolFunc, IDisposable, IEquatable<
       return false;
 
     
-    if (right.GetType() == typeof(OEBinaryFloatPred)) {
+    if (right is OEBinaryFloatPred) {
       return Equals(right as OEBinaryFloatPred);
     }
     return false;
@@ -43,11 +43,12 @@ public class OEBinaryFloatPred : OEBinaryFloatBoolFunc, IDisposable, IEquatable<
   }
 
   public static bool operator ==(OEBinaryFloatPred left, OEBinaryFloatPred right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryFloatPred left, OEBinaryFloatPred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
