@@ -323,9 +323,9 @@ public class OEErrorHandlerImplBase : IDisposable, IEquatable<OEErrorHandlerImpl
   }
 
   public virtual void Msg(uint level, string arg1) {
-    // Msg always calls the native dispatcher, then rethrows any exception raised during the
-    // callback.
-    TelriRaPINVOKE.OEErrorHandlerImplBase_Msg(swigCPtr, level, arg1);
+    // When overridden, the explicit base call is used so native dispatch does not loop back into
+    // this managed override; any exception raised during the callback is then rethrown.
+    if (SwigDerivedClassHasMethod("Msg", swigMethodTypes8)) TelriRaPINVOKE.OEErrorHandlerImplBase_MsgSwigExplicitOEErrorHandlerImplBase(swigCPtr, level, arg1); else TelriRaPINVOKE.OEErrorHandlerImplBase_Msg(swigCPtr, level, arg1);
     if (TelriRaPINVOKE.SWIGPendingException.Pending) throw TelriRaPINVOKE.SWIGPendingException.Retrieve();
   }
 

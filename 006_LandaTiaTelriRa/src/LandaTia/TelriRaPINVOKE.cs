@@ -8172,6 +8172,9 @@ internal partial class TelriRaPINVOKE {
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_OEErrorHandlerImplBase_Msg___")]
   public static extern void OEErrorHandlerImplBase_Msg(HandleRef jarg1, uint jarg2, string jarg3);
 
+  [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_OEErrorHandlerImplBase_MsgSwigExplicitOEErrorHandlerImplBase___")]
+  public static extern void OEErrorHandlerImplBase_MsgSwigExplicitOEErrorHandlerImplBase(HandleRef jarg1, uint jarg2, string jarg3);
+
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_OEErrorHandlerImplBase_CreateCopy___")]
   public static extern IntPtr OEErrorHandlerImplBase_CreateCopy(HandleRef jarg1);
 
