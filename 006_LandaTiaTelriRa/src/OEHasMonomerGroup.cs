@@ -73,7 +73,7 @@ public class OEHasMonomerGroup : OEUnaryGroupBasePred, global::System.IDisposabl
     return ret;
   }
 
-  public OEUnaryGroupBaseBoolFunc CreateCopy() {
+  public override OEUnaryGroupBaseBoolFunc CreateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEHasMonomerGroup_CreateCopy(swigCPtr);
     // A zero pointer becomes null; a non-null copy is a separate native object owned by the
     // returned wrapper.
