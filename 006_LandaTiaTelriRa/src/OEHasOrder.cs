@@ -38,11 +38,12 @@ public class OEHasOrder : OEUnaryBondPred, global::System.IDisposable, global::S
   }
 
   public static bool operator ==(OEHasOrder left, OEHasOrder right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEHasOrder left, OEHasOrder right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
