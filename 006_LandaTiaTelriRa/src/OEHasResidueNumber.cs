@@ -38,11 +38,11 @@ public class OEHasResidueNumber : OEUnaryAtomPred, global::System.IDisposable, g
   }
 
   public static bool operator ==(OEHasResidueNumber left, OEHasResidueNumber right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasResidueNumber left, OEHasResidueNumber right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
