@@ -36,11 +36,11 @@ public class OEHasRole : OEUnaryRoleSetPred, global::System.IDisposable, global:
   }
 
   public static bool operator ==(OEHasRole left, OEHasRole right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasRole left, OEHasRole right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
