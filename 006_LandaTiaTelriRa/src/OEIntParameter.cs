@@ -41,12 +41,13 @@ namespace LandaTia.TelriRa {
       }
     
       public static bool operator ==(OEIntParameter left, OEIntParameter right) {
-        // Throws NullReferenceException when left is null; equality compares native handles only.
+        // Two nulls are equal; otherwise equality compares native handles only.
+        if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
         return left.Equals(right);
       }
     
       public static bool operator !=(OEIntParameter left, OEIntParameter right) {
-        return !left.Equals(right);
+        return !(left == right);
       }
     
       /// <summary>
