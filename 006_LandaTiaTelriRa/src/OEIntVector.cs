@@ -48,11 +48,11 @@ namespace LandaTia.TelriRa {
       }
     
       public static bool operator ==(OEIntVector left, OEIntVector right) {
-        return left.Equals(right);
+        return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
       }
     
       public static bool operator !=(OEIntVector left, OEIntVector right) {
-        return !left.Equals(right);
+        return object.ReferenceEquals(left, null) ? !object.ReferenceEquals(right, null) : !left.Equals(right);
       }
     
       public void SetGenericRef(string tag, object o) {
