@@ -66,12 +66,12 @@ public class OEInterfaceIter : System.Collections.Generic.IEnumerable<OEInterfac
 
   public static bool operator ==(OEInterfaceIter left, OEInterfaceIter right)
   {
-    return left.Equals(right);
+    return left is null ? right is null : left.Equals(right);
   }
 
   public static bool operator !=(OEInterfaceIter left, OEInterfaceIter right)
   {
-      return !left.Equals(right);
+      return left is null ? right is not null : !left.Equals(right);
   }
   private System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;
