@@ -42,14 +42,16 @@ public class OELogarithmicColorGradient : OEColorGradientBase, System.IDisposabl
   }
 
   /// <summary>
-  /// Throws when left is null, since it calls left.Equals.
+  /// A null left equals only a null right; otherwise compares via left.Equals.
   /// </summary>
   public static bool operator==(OELogarithmicColorGradient left, OELogarithmicColorGradient right) {
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator!=(OELogarithmicColorGradient left, OELogarithmicColorGradient right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
