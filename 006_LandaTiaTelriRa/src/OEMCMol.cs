@@ -67,12 +67,12 @@ return (object.ReferenceEquals(obj, null)) ? new HandleRef(null, IntPtr.Zero) : 
 
   public static
  bool operator==(OEMCMolBase left, OEMCMolBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static
  bool operator!=(OEMCMolBase left, OEMCMolBase right) {
-    return !left.Equals(right);
+    return object.ReferenceEquals(left, null) ? !object.ReferenceEquals(right, null) : !left.Equals(right);
   }
 
   protected
