@@ -31,7 +31,7 @@ public class OEMolBase : OEBase, IDisposable , IEquatable<OEMolBase> {
     if (right == null || GetType() != right.GetType())
       return false;
 
-    if (right.GetType() == typeof(OEMolBase))
+    if (right is OEMolBase)
       return Equals(right as OEMolBase);
 
     return false;
@@ -42,11 +42,11 @@ public class OEMolBase : OEBase, IDisposable , IEquatable<OEMolBase> {
   }
 
   public static bool operator ==(OEMolBase left, OEMolBase right) { 
-    return left.Equals(right); 
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); 
   }
 
   public static bool operator !=(OEMolBase left, OEMolBase right) { 
-    return !left.Equals(right); 
+    return !(left == right); 
   }
 
   protected override void Dispose(bool disposing) {
