@@ -41,13 +41,14 @@ namespace LandaTia.TelriRa {
         }
 
         public static bool operator ==(OENthAtom left, OENthAtom right) {
-            // Calling Equals on left throws NullReferenceException when left is null, so null must
-            // be on the right side of ==.
+            // A null left operand is equal only to a null right operand.
+            if (object.ReferenceEquals(left, null))
+                return object.ReferenceEquals(right, null);
             return left.Equals(right);
         }
 
         public static bool operator !=(OENthAtom left, OENthAtom right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing) {
