@@ -42,12 +42,14 @@ namespace LandaTia.TelriRa {
         }
 
         public static bool operator ==(OENullTracer left, OENullTracer right) {
-            // Throws when left is null because Equals is called on it.
+            // A null left operand equals only another null.
+            if (object.ReferenceEquals(left, null))
+                return object.ReferenceEquals(right, null);
             return left.Equals(right);
         }
 
         public static bool operator !=(OENullTracer left, OENullTracer right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing) {
