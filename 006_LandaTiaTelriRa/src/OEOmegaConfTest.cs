@@ -39,12 +39,14 @@ namespace LandaTia.TelriRa {
         }
 
         public static bool operator ==(OEOmegaConfTest left, OEOmegaConfTest right) {
-            // Throws when left is null because Equals is called on it.
+            // A null left operand is equal only to a null right operand.
+            if (object.ReferenceEquals(left, null))
+                return object.ReferenceEquals(right, null);
             return left.Equals(right);
         }
 
         public static bool operator !=(OEOmegaConfTest left, OEOmegaConfTest right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing) {
