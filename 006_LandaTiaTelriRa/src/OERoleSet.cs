@@ -64,12 +64,14 @@ public class OERoleSet : IDisposable, IEquatable<OERoleSet> {
   }
 
   public static bool operator==(OERoleSet left, OERoleSet right) {
-    // Throws NullReferenceException when left is null; a null right gives false.
+    // Two null references compare equal; a null on one side only gives false.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator!=(OERoleSet left, OERoleSet right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
