@@ -60,11 +60,12 @@ public class OESDDataIter : IEnumerable<OESDDataPair>, IEnumerable, IEquatable<O
   }
   
   public static bool operator ==(OESDDataIter left, OESDDataIter right) {
+    if (ReferenceEquals(left, null)) return ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OESDDataIter left, OESDDataIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
