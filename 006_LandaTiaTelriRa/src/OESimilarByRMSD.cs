@@ -46,11 +46,11 @@ public class OESimilarByRMSD : OEBinaryConfPred, IDisposable, IEquatable<OESimil
   }
   
   public static bool operator ==(OESimilarByRMSD left, OESimilarByRMSD right) {
-    return left.Equals(right);
+    return ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESimilarByRMSD left, OESimilarByRMSD right) {
-    return !left.Equals(right);
+    return ReferenceEquals(left, null) ? !ReferenceEquals(right, null) : !left.Equals(right);
   }
 
   /// <summary>
