@@ -65,14 +65,13 @@ public class OETrans : System.IDisposable, System.IEquatable<OETrans> {
     
     public static bool operator ==(OETrans left, OETrans right)
     {
-      // Throws NullReferenceException when left is null; only a non-null left with a null right
-      // yields false.
-      return left.Equals(right);
+      // A null left equals only a null right; a non-null left with a null right yields false.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
     
     public static bool operator !=(OETrans left, OETrans right)
     {
-      return !left.Equals(right);
+      return !(left == right);
     }
   
   public void SetGenericRef(string tag, object o) {
