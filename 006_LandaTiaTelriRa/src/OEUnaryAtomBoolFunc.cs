@@ -199,8 +199,10 @@ public class OEUnaryAtomBoolFunc : System.IDisposable, System.IEquatable<OEUnary
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // A null copy yields a zero pointer; the managed copy still owns the native object.
-    return OEUnaryAtomBoolFunc.getCPtr(CreateCopy()).Handle;
+    // A null copy yields a zero pointer; native code takes over ownership of the copied object.
+    OEUnaryAtomBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEUnaryAtomBoolFunc.getCPtr(copy).Handle;
   }
 
   /// <summary>
