@@ -46,11 +46,11 @@ public class OEUnaryAtomPred : OEUnaryAtomBoolFunc, System.IDisposable, System.I
   }
 
   public static bool operator==(OEUnaryAtomPred left, OEUnaryAtomPred right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEUnaryAtomPred left, OEUnaryAtomPred right) {
-    return !(left.Equals(right));
+    return object.ReferenceEquals(left, null) ? !object.ReferenceEquals(right, null) : !(left.Equals(right));
   }
 
   protected override void Dispose(bool disposing) {
