@@ -50,11 +50,11 @@ public class OEUnaryGraphMolBoolFunc : System.IDisposable, System.IEquatable<OEU
   }
 
   public static bool operator ==(OEUnaryGraphMolBoolFunc left, OEUnaryGraphMolBoolFunc right) {
-    return left.Equals(right);
+    return (object)left == null ? (object)right == null : left.Equals(right);
   }
 
   public static bool operator !=(OEUnaryGraphMolBoolFunc left, OEUnaryGraphMolBoolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   private Dictionary<string, object> _refs = new Dictionary<string, object>();
@@ -180,9 +180,11 @@ public class OEUnaryGraphMolBoolFunc : System.IDisposable, System.IEquatable<OEU
   private static Type[] swigMethodTypes1 = new Type[] {  };
   public delegate IntPtr SwigDelegateOEUnaryGraphMolBoolFunc_1();
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // Only the raw handle goes back to native code; if the managed copy is collected while still
-    // owning that pointer, it frees the memory.
-    return OEUnaryGraphMolBoolFunc.getCPtr(CreateCopy()).Handle;
+    // Only the raw handle goes back to native code, so the managed copy gives up ownership of that
+    // pointer before it is handed over.
+    OEUnaryGraphMolBoolFunc copy = CreateCopy();
+    if ((object)copy != null) copy.ReleaseOwnership();
+    return OEUnaryGraphMolBoolFunc.getCPtr(copy).Handle;
   }
 
 }
