@@ -443,10 +443,10 @@ public class OEIsTermHeavyAtom : OEUnaryAtomPred, IDisposable, IEquatable<OEIsTe
   }
 
   /// <summary>
-  /// Declared without override, so a call through a base-class reference does not reach this
+  /// Declared as an override, so a call through a base-class reference reaches this
   /// method.
   /// </summary>
-  public OEUnaryAtomBoolFunc CreateCopy() {
+  public override OEUnaryAtomBoolFunc CreateCopy() {
     IntPtr cPtr = TelriRaPINVOKE.OEIsTermHeavyAtom_CreateCopy(swigCPtr);
     // The copy is owned by the returned wrapper; a zero pointer gives null.
     OEUnaryAtomBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new OEUnaryAtomBoolFunc(cPtr, true);
