@@ -54,11 +54,13 @@ public class DoubleParameterTyped : OEParameter, IDisposable, IEquatable<DoubleP
   }
 
   public static bool operator==(DoubleParameterTyped left, DoubleParameterTyped right) {
+    if ((object)left == null)
+      return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator!=(DoubleParameterTyped left, DoubleParameterTyped right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -255,11 +257,13 @@ public class DoubleParameterPOD : DoubleParameterTyped, IDisposable, IEquatable<
   }
 
   public static bool operator==(DoubleParameterPOD left, DoubleParameterPOD right) {
+    if ((object)left == null)
+      return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator!=(DoubleParameterPOD left, DoubleParameterPOD right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -439,11 +443,13 @@ public class FloatParameterTyped : OEParameter, IDisposable, IEquatable<FloatPar
   }
 
   public static bool operator==(FloatParameterTyped left, FloatParameterTyped right) {
+    if ((object)left == null)
+      return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator!=(FloatParameterTyped left, FloatParameterTyped right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -616,11 +622,13 @@ public class FloatParameterPOD : FloatParameterTyped, IDisposable, IEquatable<Fl
   }
 
   public static bool operator==(FloatParameterPOD left, FloatParameterPOD right) {
+    if ((object)left == null)
+      return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator!=(FloatParameterPOD left, FloatParameterPOD right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
