@@ -48,11 +48,11 @@ public class StringParameterPOD : StringParameterTyped, System.IDisposable, Syst
   }
 
   public static bool operator ==(StringParameterPOD left, StringParameterPOD right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(StringParameterPOD left, StringParameterPOD right) {
-    return !left.Equals(right);
+    return !(object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right));
   }
 
   protected override void Dispose(bool disposing) {
