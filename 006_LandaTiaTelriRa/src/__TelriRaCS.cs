@@ -69,11 +69,11 @@ public class OEGridAbstractBase : OEBase, IDisposable, IEquatable<OEGridAbstract
   /// Calls Equals on the left operand, so the comparison is by native address.
   /// </summary>
   public static bool operator==(OEGridAbstractBase left, OEGridAbstractBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEGridAbstractBase left, OEGridAbstractBase right) {
-    return !left.Equals(right);
+    return !(object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right));
   }
 
   /// <summary>
