@@ -46,11 +46,12 @@ namespace LandaTia.TelriRa {
 		}
 		
 		public static bool operator ==(oeifstream left, oeifstream right) {
+			if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
 			return left.Equals(right);
 		}
 		
 		public static bool operator !=(oeifstream left, oeifstream right) {
-			return !left.Equals(right);
+			return !(left == right);
 		}
 		
 		/// <summary>
