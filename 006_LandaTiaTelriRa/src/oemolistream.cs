@@ -56,15 +56,16 @@ namespace LandaTia.TelriRa {
     }
 
     /// <summary>
-    /// left.Equals is called directly, so a null left operand throws NullReferenceException instead
-    /// of comparing as null.
+    /// A null left operand compares equal only to a null right operand; otherwise left.Equals is
+    /// called.
     /// </summary>
     public static bool operator ==(oemolistream left, oemolistream right) {
+      if ((object)(left) == null) return (object)(right) == null;
       return left.Equals(right);
     }
 
     public static bool operator !=(oemolistream left, oemolistream right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
   /// <summary>
