@@ -12,7 +12,7 @@ public class oemolthreadbase : oemolstreambase, System.IDisposable, System.IEqua
   }
 
   public static global::System.Runtime.InteropServices.HandleRef getCPtr(oemolthreadbase obj) {
-    return (obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+    return ((object)obj == null) ? new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
   }
 
     public bool Equals(oemolthreadbase right) {
