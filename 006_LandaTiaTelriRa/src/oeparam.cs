@@ -39,11 +39,12 @@ public class UAtomPredParameterPointer : OEParameter, IDisposable, System.IEquat
   }
 
   public static bool operator ==(UAtomPredParameterPointer left, UAtomPredParameterPointer right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(UAtomPredParameterPointer left, UAtomPredParameterPointer right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -201,11 +202,12 @@ public class UAtomPredParameterPred : UAtomPredParameterPointer, IDisposable, Sy
   }
 
   public static bool operator ==(UAtomPredParameterPred left, UAtomPredParameterPred right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(UAtomPredParameterPred left, UAtomPredParameterPred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -329,11 +331,12 @@ public class OEUnAtomPredParameter : UAtomPredParameterPred, IDisposable, System
   }
 
   public static bool operator ==(OEUnAtomPredParameter left, OEUnAtomPredParameter right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEUnAtomPredParameter left, OEUnAtomPredParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
