@@ -90,7 +90,7 @@ public class OEIsMonomerGroup : OEUnaryGroupBasePred, IDisposable, System.IEquat
     return ret;
   }
 
-  public OEUnaryGroupBaseBoolFunc CreateCopy() {
+  public override OEUnaryGroupBaseBoolFunc CreateCopy() {
     IntPtr cPtr = TelriRaPINVOKE.OEIsMonomerGroup_CreateCopy(swigCPtr);
     // The copy owns its native memory and is typed as the base group function. A zero pointer
     // gives null.
