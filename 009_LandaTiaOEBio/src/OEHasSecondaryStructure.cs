@@ -39,11 +39,12 @@ public class OEHasSecondaryStructure : LandaTia.TelriRa.OEUnaryAtomPred, IDispos
   }
 
   public static bool operator == (OEHasSecondaryStructure left, OEHasSecondaryStructure right) {
+    if(object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator != (OEHasSecondaryStructure left, OEHasSecondaryStructure right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Frees the native object only when owned, then zeroes the handle for later calls.
