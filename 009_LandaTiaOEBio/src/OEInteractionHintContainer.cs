@@ -72,13 +72,14 @@ namespace LandaTia.OEBio {
     }
 
     public static bool operator==(OEInteractionHintContainer left, OEInteractionHintContainer right) {
-      // Throws NullReferenceException when the left operand is null, because Equals is called on
-      // it directly.
+      // Two null operands compare equal; a null left operand otherwise compares unequal.
+      if (ReferenceEquals(left, null))
+        return ReferenceEquals(right, null);
       return left.Equals(right);
     }
 
     public static bool operator!=(OEInteractionHintContainer left, OEInteractionHintContainer right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
     /// <summary>
     /// Adding a tag that already exists replaces its value instead of throwing.
