@@ -48,11 +48,13 @@ namespace LandaTia.OEBio {
     }
 
     public static bool operator==(OEInteractionHintFragment left, OEInteractionHintFragment right) {
+      if (ReferenceEquals(left, null))
+        return ReferenceEquals(right, null);
       return left.Equals(right);
     }
 
     public static bool operator!=(OEInteractionHintFragment left, OEInteractionHintFragment right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>
