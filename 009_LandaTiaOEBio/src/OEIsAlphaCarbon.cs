@@ -46,11 +46,13 @@ namespace LandaTia.OEBio {
     }
 
     public static bool operator==(OEIsAlphaCarbon left, OEIsAlphaCarbon right) {
+      if (ReferenceEquals(left, null))
+        return ReferenceEquals(right, null);
       return left.Equals(right);
     }
 
     public static bool operator!=(OEIsAlphaCarbon left, OEIsAlphaCarbon right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>
