@@ -71,14 +71,14 @@ public class OEPlaceHydrogensDetails : IDisposable, IEquatable<OEPlaceHydrogensD
   }
 
   /// <summary>
-  /// Calls Equals on the left side, so a null left operand throws NullReferenceException.
+  /// Calls Equals on the left side; a null left operand equals only a null right operand.
   /// </summary>
   public static bool operator == (OEPlaceHydrogensDetails left, OEPlaceHydrogensDetails right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEPlaceHydrogensDetails left, OEPlaceHydrogensDetails right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /**
