@@ -55,14 +55,14 @@ public class OEPlaceHydrogensOptions : OEOptions, IEquatable<OEPlaceHydrogensOpt
   }
 
   /// <summary>
-  /// Throws NullReferenceException when the left operand is null.
+  /// A null left operand is equal only to a null right operand.
   /// </summary>
   public static bool operator == (OEPlaceHydrogensOptions left, OEPlaceHydrogensOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEPlaceHydrogensOptions left, OEPlaceHydrogensOptions right) {
-    return !left.Equals(right);
+    return object.ReferenceEquals(left, null) ? !object.ReferenceEquals(right, null) : !left.Equals(right);
   }
 
   protected override void Dispose(bool disposing) {
