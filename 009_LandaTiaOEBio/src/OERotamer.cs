@@ -57,11 +57,11 @@ public class OERotamer : IDisposable, IEquatable<OERotamer> {
 
   // Overloaded operators for wrapped C++ pointer type equality.
   public static bool operator==(OERotamer left, OERotamer right) {
-    return left.Equals(right);
+    return ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OERotamer left, OERotamer right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   public void SetGenericRef(string tag, object o)
   {
