@@ -46,6 +46,7 @@ public class OEPositOptions : LandaTia.TelriRa.OEOptions, System.IDisposable, Sy
   }
 
   public static bool operator == (OEPositOptions left, OEPositOptions right) {
+  if ((object)left == null) return (object)right == null;
   return left.Equals(right);
   }
 
@@ -315,6 +316,7 @@ public class OEPositProbability : IDisposable, IEquatable<OEPositProbability> {
   }
 
   public static bool operator == (OEPositProbability left, OEPositProbability right) {
+  if ((object)left == null) return (object)right == null;
   return left.Equals(right);
   }
 
@@ -490,6 +492,7 @@ public class OEPositResults : IDisposable, IEquatable<OEPositResults> {
   }
 
   public static bool operator == (OEPositResults left, OEPositResults right) {
+  if ((object)left == null) return (object)right == null;
   return left.Equals(right);
   }
 
@@ -613,6 +616,7 @@ public class OEProteinConstraint : LandaTia.OEBio.OEReceptorProteinConstraint, S
   }
 
   public static bool operator == (OEProteinConstraint left, OEProteinConstraint right) {
+  if ((object)left == null) return (object)right == null;
   return left.Equals(right);
   }
 
