@@ -62,14 +62,15 @@ public class OESinglePoseResult : IDisposable, IEquatable<OESinglePoseResult> {
   }
 
   /// <summary>
-  /// left must not be null; the call dereferences it and throws NullReferenceException.
+  /// A null left equals only a null right.
   /// </summary>
   public static bool operator == (OESinglePoseResult left, OESinglePoseResult right) {
+    if ((object)left == null) return (object)right == null;
     return left.Equals(right);
   }
 
   public static bool operator != (OESinglePoseResult left, OESinglePoseResult right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
