@@ -56,13 +56,15 @@ public class OEBoundEntropyOptions : OELigandChargeOptions, IDisposable, IEquata
 
   public static bool operator ==(OEBoundEntropyOptions left, OEBoundEntropyOptions right)
   {
-    // Throws NullReferenceException when left is null.
+    // A null left operand equals only a null right operand.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEBoundEntropyOptions left, OEBoundEntropyOptions right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
