@@ -62,13 +62,15 @@ public class OEEntropyResults : IDisposable, IEquatable<OEEntropyResults>
 
   public static bool operator ==(OEEntropyResults left, OEEntropyResults right)
   {
-    // Throws NullReferenceException when left is null.
+    // A null left operand equals only a null right operand.
+    if (object.ReferenceEquals(left, null))
+      return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEEntropyResults left, OEEntropyResults right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
