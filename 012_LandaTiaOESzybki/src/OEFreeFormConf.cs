@@ -59,13 +59,13 @@ public class OEFreeFormConf : IDisposable, IEquatable<OEFreeFormConf>
 
   public static bool operator ==(OEFreeFormConf left, OEFreeFormConf right)
   {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFreeFormConf left, OEFreeFormConf right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {
