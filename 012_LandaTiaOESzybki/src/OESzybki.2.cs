@@ -72,11 +72,11 @@ public class OESzybki : IDisposable, IEquatable<OESzybki>
   /// than managed reference identity.
   /// </summary>
   public static bool operator ==(OESzybki left, OESzybki right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESzybki left, OESzybki right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
