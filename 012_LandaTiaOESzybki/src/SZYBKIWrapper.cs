@@ -102,11 +102,11 @@ public class OESzybkiResultsIter: IEnumerable<OESzybkiResults>, System.IEquatabl
   }
 
   public static bool operator ==(OESzybkiResultsIter left, OESzybkiResultsIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESzybkiResultsIter left, OESzybkiResultsIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
