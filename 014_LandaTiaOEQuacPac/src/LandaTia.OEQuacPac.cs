@@ -767,9 +767,12 @@ public class OEMolFunctionBase : global::System.IDisposable, System.IEquatable<O
   }
 
   private global::System.IntPtr SwigDirectorMethodCreateCopy() {
-    // The returned handle is taken from the copy's wrapper, but that wrapper still owns the native
-    // object, so when it is finalized it deletes the memory native code was given.
-    return OEMolFunctionBase.getCPtr(CreateCopy()).Handle;
+    // The copy's wrapper gives up ownership, so native code becomes the owner of the returned
+    // object and the wrapper's finalizer does not delete it.
+    OEMolFunctionBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null))
+      copy.ReleaseOwnership();
+    return OEMolFunctionBase.getCPtr(copy).Handle;
   }
 
   /// <summary>
