@@ -47,11 +47,12 @@ public class OEAM1 : OEMolFunc1, IDisposable, IEquatable<OEAM1> {
   }
 
   public static bool operator==(OEAM1 left, OEAM1 right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator!=(OEAM1 left, OEAM1 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
