@@ -48,11 +48,11 @@ public class OEAM1BCCCharges : OEChargeEngineBase, IDisposable, IEquatable<OEAM1
   }
 
   public static bool operator==(OEAM1BCCCharges left, OEAM1BCCCharges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEAM1BCCCharges left, OEAM1BCCCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
