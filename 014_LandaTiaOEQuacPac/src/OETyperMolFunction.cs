@@ -52,14 +52,13 @@ public class OETyperMolFunction : OEMolFunctionBase, System.IEquatable<OETyperMo
     return swigCPtr.Handle.GetHashCode();
   }
   /// <summary>
-  /// Calls Equals on the left operand, so a null left side throws NullReferenceException rather
-  /// than comparing.
+  /// Calls Equals on the left operand; a null left side is equal only to a null right side.
   /// </summary>
   public static bool operator ==(OETyperMolFunction left, OETyperMolFunction right) {
-    return left.Equals(right);
+    return ReferenceEquals(left, null) ? ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OETyperMolFunction left, OETyperMolFunction right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
