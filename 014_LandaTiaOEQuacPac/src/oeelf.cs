@@ -64,12 +64,12 @@ public class OEELF : System.IDisposable
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEELF left, OEELF right) {
-    // Throws NullReferenceException when the left operand is null. A null right operand gives
-    // false.
+    // Two null operands are equal. A null operand against a non-null one gives false.
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
   public static bool operator!=(OEELF left, OEELF right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)
