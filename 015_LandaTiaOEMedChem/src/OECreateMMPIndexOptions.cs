@@ -171,6 +171,7 @@ public class OECreateMMPIndexOptions : IDisposable, IEquatable<OECreateMMPIndexO
 
   public void SetTracer(LandaTia.TelriRa.OEDots dots) {
     OEMedChemPINVOKE.OECreateMMPIndexOptions_SetTracer(swigCPtr, LandaTia.TelriRa.OEDots.getCPtr(dots));
+    SetGenericRef("tracer", dots);
     if (OEMedChemPINVOKE.SWIGPendingException.Pending) throw OEMedChemPINVOKE.SWIGPendingException.Retrieve();
   }
 
