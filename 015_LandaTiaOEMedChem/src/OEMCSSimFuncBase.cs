@@ -205,11 +205,14 @@ public class OEMCSSimFuncBase : IDisposable, IEquatable<OEMCSSimFuncBase> {
   }
 
   /// <summary>
-  /// Passes back the raw pointer of the copy; the managed wrapper of that copy still owns it and
-  /// will delete it when finalized.
+  /// Passes back the raw pointer of the copy; the managed wrapper of that copy gives up ownership
+  /// so native code is responsible for deleting it.
   /// </summary>
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEMCSSimFuncBase.getCPtr(CreateCopy()).Handle;
+    OEMCSSimFuncBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null))
+      copy.ReleaseOwnership();
+    return OEMCSSimFuncBase.getCPtr(copy).Handle;
   }
 
   private string SwigDirectorMethodGetMCSSimTypeString() {
