@@ -46,11 +46,12 @@ public class OEMCSTanimotoSim : OEMCSSimFuncBase, IDisposable , IEquatable<OEMCS
   }
 
   public static bool operator ==(OEMCSTanimotoSim left, OEMCSTanimotoSim right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEMCSTanimotoSim left, OEMCSTanimotoSim right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
