@@ -46,10 +46,12 @@ public class OEMCSTverskySim : OEMCSSimFuncBase, IDisposable , IEquatable<OEMCST
   }
 
   public static bool operator ==(OEMCSTverskySim left, OEMCSTverskySim right) {
+    if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEMCSTverskySim left, OEMCSTverskySim right) {
+    if (object.ReferenceEquals(left, null)) return !object.ReferenceEquals(right, null);
     return !left.Equals(right);
   }
 
