@@ -55,16 +55,18 @@ public class OEFastFPDatabaseParams : IDisposable, IEquatable<OEFastFPDatabasePa
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null.
+  /// A null left operand is equal only to null.
   /// </summary>
   public static bool operator ==(OEFastFPDatabaseParams left, OEFastFPDatabaseParams right)
   {
+    if (((object)left) == null)
+      return ((object)right) == null;
     return left.Equals(right);
   }
 
   public static bool operator !=(OEFastFPDatabaseParams left, OEFastFPDatabaseParams right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)
