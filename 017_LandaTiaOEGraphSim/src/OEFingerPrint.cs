@@ -39,12 +39,13 @@ public class OEFingerPrint : LandaTia.TelriRa.OEBitVector, IDisposable, IEquatab
 
   public static bool operator ==(OEFingerPrint left, OEFingerPrint right)
   {
+    if (((object)left) == null || ((object)right) == null) return ((object)left) == ((object)right);
     return left.Equals(right);
   }
 
   public static bool operator !=(OEFingerPrint left, OEFingerPrint right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Deletes through the fingerprint pointer and clears the flag first, so base.Dispose sees no
