@@ -207,8 +207,11 @@ public class OESimFuncBase : IDisposable, IEquatable<OESimFuncBase> {
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // A null copy returns a zero pointer to native code.
-    return OESimFuncBase.getCPtr(CreateCopy()).Handle;
+    // A null copy returns a zero pointer to native code; native code takes ownership of a copy.
+    OESimFuncBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null))
+      copy.ReleaseOwnership();
+    return OESimFuncBase.getCPtr(copy).Handle;
   }
 
   private string SwigDirectorMethodGetSimTypeString() {
