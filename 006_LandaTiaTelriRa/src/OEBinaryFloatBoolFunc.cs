@@ -118,8 +118,8 @@ public class OEBinaryFloatBoolFunc : IDisposable, IEquatable<OEBinaryFloatBoolFu
 
   public virtual OEBinaryFloatBoolFunc CreateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEBinaryFloatBoolFunc_CreateCopy(swigCPtr);
-    // Wrapped without ownership; disposing the result leaves the native copy alive.
-    OEBinaryFloatBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryFloatBoolFunc(cPtr, false);
+    // Wrapped with ownership; disposing the result frees the native copy.
+    OEBinaryFloatBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryFloatBoolFunc(cPtr, true);
     return ret;
   }
 

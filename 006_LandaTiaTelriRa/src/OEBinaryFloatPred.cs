@@ -76,14 +76,14 @@ public class OEBinaryFloatPred : OEBinaryFloatBoolFunc, IDisposable, IEquatable<
 
   public override OEBinaryFloatBoolFunc CreateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEBinaryFloatPred_CreateCopy(swigCPtr);
-    // Base-typed and unowned; CreatePredicateCopy returns the predicate type.
-    OEBinaryFloatBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryFloatBoolFunc(cPtr, false);
+    // Base-typed and owned; CreatePredicateCopy returns the predicate type.
+    OEBinaryFloatBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryFloatBoolFunc(cPtr, true);
     return ret;
   }
 
   public OEBinaryFloatPred CreatePredicateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEBinaryFloatPred_CreatePredicateCopy(swigCPtr);
-    OEBinaryFloatPred ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryFloatPred(cPtr, false);
+    OEBinaryFloatPred ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryFloatPred(cPtr, true);
     return ret;
   }
 
