@@ -98,7 +98,7 @@ namespace LandaTia.ZalneVik
   /// The copy is returned as the base cutoff function type and owns its memory; a null native
   /// pointer gives null.
   /// </summary>
-  public LandaTia.ZalneVik.OEOverlayScoreCutoffFunc CreateCopy() {
+  public override LandaTia.ZalneVik.OEOverlayScoreCutoffFunc CreateCopy() {
     System.IntPtr cPtr = ZalneVikPINVOKE.OEOverlapCutoff_CreateCopy(swigCPtr);
     LandaTia.ZalneVik.OEOverlayScoreCutoffFunc ret = (cPtr == System.IntPtr.Zero) ? null : new LandaTia.ZalneVik.OEOverlayScoreCutoffFunc(cPtr, true);
     return ret;

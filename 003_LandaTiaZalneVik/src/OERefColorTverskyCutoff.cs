@@ -77,7 +77,7 @@ public class OERefColorTverskyCutoff : OEOverlayScoreCutoff, System.IDisposable,
   /// <summary>
   /// Returns a new owned object typed as the general cutoff function, not as this class.
   /// </summary>
-  public OEOverlayScoreCutoffFunc CreateCopy() {
+  public override OEOverlayScoreCutoffFunc CreateCopy() {
     IntPtr cPtr = ZalneVikPINVOKE.OERefColorTverskyCutoff_CreateCopy(swigCPtr);
     OEOverlayScoreCutoffFunc ret = (cPtr == IntPtr.Zero) ? null : new OEOverlayScoreCutoffFunc(cPtr, true);
     return ret;

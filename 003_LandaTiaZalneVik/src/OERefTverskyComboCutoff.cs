@@ -76,7 +76,7 @@ public class OERefTverskyComboCutoff : OEOverlayScoreCutoff, System.IDisposable,
   /// The copy comes back as the general cutoff function type and is owned by the caller; null if
   /// native copying yields zero.
   /// </summary>
-  public OEOverlayScoreCutoffFunc CreateCopy() {
+  public override OEOverlayScoreCutoffFunc CreateCopy() {
     IntPtr cPtr = ZalneVikPINVOKE.OERefTverskyComboCutoff_CreateCopy(swigCPtr);
     OEOverlayScoreCutoffFunc ret = (cPtr == IntPtr.Zero) ? null : new OEOverlayScoreCutoffFunc(cPtr, true);
     return ret;

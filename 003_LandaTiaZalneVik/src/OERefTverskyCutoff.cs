@@ -75,7 +75,7 @@ public class OERefTverskyCutoff : OEOverlayScoreCutoff, System.IDisposable, Syst
   /// <summary>
   /// Returns an owned copy typed as the general cutoff function.
   /// </summary>
-  public OEOverlayScoreCutoffFunc CreateCopy() {
+  public override OEOverlayScoreCutoffFunc CreateCopy() {
     IntPtr cPtr = ZalneVikPINVOKE.OERefTverskyCutoff_CreateCopy(swigCPtr);
     OEOverlayScoreCutoffFunc ret = (cPtr == IntPtr.Zero) ? null : new OEOverlayScoreCutoffFunc(cPtr, true);
     return ret;

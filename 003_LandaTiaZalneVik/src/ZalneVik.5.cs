@@ -785,11 +785,11 @@ public class OETanimotoComboCutoff : OEOverlayScoreCutoff, IDisposable, IEquatab
   }
 
   /// <summary>
-  /// Hides rather than overrides any base CreateCopy, since there is no override keyword. A call
-  /// made through a base reference does not reach this method. The result is an owning wrapper of
+  /// Overrides the base CreateCopy, so a call made through a base reference reaches this
+  /// method. The result is an owning wrapper of
   /// the function type, not an OETanimotoComboCutoff.
   /// </summary>
-  public OEOverlayScoreCutoffFunc CreateCopy() {
+  public override OEOverlayScoreCutoffFunc CreateCopy() {
     IntPtr cPtr = ZalneVikPINVOKE.OETanimotoComboCutoff_CreateCopy(swigCPtr);
     OEOverlayScoreCutoffFunc ret = (cPtr == IntPtr.Zero) ? null : new OEOverlayScoreCutoffFunc(cPtr, true);
     return ret;

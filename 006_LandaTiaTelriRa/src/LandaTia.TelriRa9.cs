@@ -74,7 +74,7 @@ namespace LandaTia.TelriRa {
       return ret;
     }
 
-    public OEUnaryAtomBoolFunc CreateCopy() {
+    public override OEUnaryAtomBoolFunc CreateCopy() {
       IntPtr cPtr = TelriRaPINVOKE.OEIsBridgeHead_CreateCopy(swigCPtr);
       // The copy owns its native object, and a zero pointer yields null.
       OEUnaryAtomBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new OEUnaryAtomBoolFunc(cPtr, true);

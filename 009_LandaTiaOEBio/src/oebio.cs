@@ -129,7 +129,7 @@ public class OEAtomMatchResidue : LandaTia.TelriRa.OEUnaryAtomPred, System.IDisp
   /// The copy is owned by the new wrapper, typed as the base function, so the OEAtomMatchResidue
   /// members are not reachable from it.
   /// </summary>
-  public LandaTia.TelriRa.OEUnaryAtomBoolFunc CreateCopy() {
+  public override LandaTia.TelriRa.OEUnaryAtomBoolFunc CreateCopy() {
     IntPtr cPtr = OEBioPINVOKE.OEAtomMatchResidue_CreateCopy(swigCPtr);
     LandaTia.TelriRa.OEUnaryAtomBoolFunc ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.TelriRa.OEUnaryAtomBoolFunc(cPtr, true);
     return ret;
