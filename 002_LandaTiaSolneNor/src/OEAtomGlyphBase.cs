@@ -163,7 +163,9 @@ public class OEAtomGlyphBase : IDisposable, IEquatable<OEAtomGlyphBase> {
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // Returns a zero pointer when the override returns null.
-    return OEAtomGlyphBase.getCPtr(CreateCopy()).Handle;
+    OEAtomGlyphBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEAtomGlyphBase.getCPtr(copy).Handle;
   }
 
 }

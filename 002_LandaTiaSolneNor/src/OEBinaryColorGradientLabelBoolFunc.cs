@@ -194,9 +194,10 @@ namespace LandaTia.SolneNor {
     }
 
     private global::System.IntPtr SwigDirectorMethodCreateCopy() {
-      // The returned pointer is read from a copy that still owns it; it stays valid only while
-      // that wrapper is not disposed or finalized.
-      return OEBinaryColorGradientLabelBoolFunc.getCPtr(CreateCopy()).Handle;
+      // The copy gives up ownership, so the returned pointer belongs to native code.
+      OEBinaryColorGradientLabelBoolFunc copy = CreateCopy();
+      if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+      return OEBinaryColorGradientLabelBoolFunc.getCPtr(copy).Handle;
     }
 
     private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(OEColorGradientLabel), typeof(OEColorGradientLabel) };

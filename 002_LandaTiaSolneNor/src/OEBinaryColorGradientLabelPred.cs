@@ -140,7 +140,9 @@ namespace LandaTia.SolneNor {
 
     private global::System.IntPtr SwigDirectorMethodCreateCopy() {
       // Uses the base getCPtr because CreateCopy returns the base wrapper type.
-      return OEBinaryColorGradientLabelBoolFunc.getCPtr(CreateCopy()).Handle;
+      OEBinaryColorGradientLabelBoolFunc copy = CreateCopy();
+      if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+      return OEBinaryColorGradientLabelBoolFunc.getCPtr(copy).Handle;
     }
 
     private static System.Type[] swigMethodTypes0 = new System.Type[] { typeof(OEColorGradientLabel), typeof(OEColorGradientLabel) };

@@ -177,7 +177,9 @@ public class OEComplexSurfaceArcFxnBase : OESurfaceArcFxnBase, IDisposable, IEqu
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // A null copy comes back to native code as a zero pointer.
-    return OESurfaceArcFxnBase.getCPtr(CreateCopy()).Handle;
+    OESurfaceArcFxnBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OESurfaceArcFxnBase.getCPtr(copy).Handle;
   }
 
   private IntPtr SwigDirectorMethodCreateComplexCopy() {

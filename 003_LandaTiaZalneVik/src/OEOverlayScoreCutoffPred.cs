@@ -131,7 +131,9 @@ public class OEOverlayScoreCutoffPred : OEOverlayScoreCutoffFunc, IDisposable, I
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return (IntPtr)LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(CreateCopy()).Handle;
+    LandaTia.ZalneVik.OEOverlayScoreCutoffFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return (IntPtr)LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
   }
 
 }

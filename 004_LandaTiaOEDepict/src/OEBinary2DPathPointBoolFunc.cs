@@ -16,6 +16,10 @@ public class OEBinary2DPathPointBoolFunc : IDisposable, IEquatable<OEBinary2DPat
     return ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public void ReleaseOwnership() {
+    swigCMemOwn = false;
+  }
+
   public bool Equals(OEBinary2DPathPointBoolFunc right) {
     if (ReferenceEquals(right, null)) return false;
     return swigCPtr.Handle.Equals(right.swigCPtr.Handle);

@@ -169,7 +169,9 @@ namespace LandaTia.OEDepict {
     /// Returns the native handle of the managed copy to the caller in native code.
     /// </summary>
     private IntPtr SwigDirectorMethodCreateCopy() {
-      return OEBinary2DPathPointBoolFunc.getCPtr(CreateCopy()).Handle;
+      OEBinary2DPathPointBoolFunc copy = CreateCopy();
+      if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+      return OEBinary2DPathPointBoolFunc.getCPtr(copy).Handle;
     }
     public delegate bool SwigDelegateOEBinary2DPathPointPred_0(IntPtr a1, IntPtr a2);
     public delegate global::System.IntPtr SwigDelegateOEBinary2DPathPointPred_1();

@@ -227,7 +227,9 @@ public class OEImageFileCreatorBase : IDisposable, System.IEquatable<OEImageFile
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return (IntPtr)(getCPtr(CreateCopy()));
+    OEImageFileCreatorBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return (IntPtr)(getCPtr(copy));
   }
 
 }

@@ -177,9 +177,11 @@ public class OEBinaryAtomBoolFunc : IDisposable, IEquatable<OEBinaryAtomBoolFunc
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // Returns the raw pointer of the managed copy; that wrapper keeps ownership, so it is freed
-    // when the copy is disposed or collected.
-    return OEBinaryAtomBoolFunc.getCPtr(CreateCopy()).Handle;
+    // Returns the raw pointer of the managed copy; that wrapper gives up ownership, so native code
+    // frees it.
+    OEBinaryAtomBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryAtomBoolFunc.getCPtr(copy).Handle;
   }
 
 }

@@ -19,6 +19,10 @@ public class OEBinaryBaseBoolFunc : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public void ReleaseOwnership() {
+    swigCMemOwn = false;
+  }
+
   ~OEBinaryBaseBoolFunc() {
     Dispose(false);
   }

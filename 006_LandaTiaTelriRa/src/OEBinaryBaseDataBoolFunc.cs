@@ -19,6 +19,10 @@ public class OEBinaryBaseDataBoolFunc : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public void ReleaseOwnership() {
+    swigCMemOwn = false;
+  }
+
   ~OEBinaryBaseDataBoolFunc() {
     Dispose(false);
   }

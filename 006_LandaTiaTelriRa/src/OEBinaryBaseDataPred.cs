@@ -157,7 +157,9 @@ public class OEBinaryBaseDataPred : OEBinaryBaseDataBoolFunc, IDisposable, IEqua
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // A null copy yields a zero pointer back to native code.
-    return OEBinaryBaseDataBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryBaseDataBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryBaseDataBoolFunc.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(OEBaseData), typeof(OEBaseData) };

@@ -145,7 +145,9 @@ public class OEBinaryBasePred : OEBinaryBaseBoolFunc, IDisposable, IEquatable<OE
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEBinaryBaseBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryBaseBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryBaseBoolFunc.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(OEBase), typeof(OEBase) };

@@ -176,7 +176,9 @@ public class OEBinaryBoolBoolFunc : IDisposable, IEquatable<OEBinaryBoolBoolFunc
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // A null copy is passed to native code as a zero pointer.
-    return OEBinaryBoolBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryBoolBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryBoolBoolFunc.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(bool), typeof(bool) };

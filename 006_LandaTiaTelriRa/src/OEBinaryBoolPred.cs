@@ -140,7 +140,9 @@ public class OEBinaryBoolPred : OEBinaryBoolBoolFunc, IDisposable, IEquatable<OE
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEBinaryBoolBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryBoolBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryBoolBoolFunc.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(bool), typeof(bool) };

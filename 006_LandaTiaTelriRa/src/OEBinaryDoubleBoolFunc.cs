@@ -170,7 +170,9 @@ public class OEBinaryDoubleBoolFunc : IDisposable, IEquatable<OEBinaryDoubleBool
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // A null copy yields a zero pointer for the native caller.
-    return OEBinaryDoubleBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryDoubleBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryDoubleBoolFunc.getCPtr(copy).Handle;
   }
 
   /// <summary>

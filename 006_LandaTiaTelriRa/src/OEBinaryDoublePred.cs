@@ -135,7 +135,9 @@ public class OEBinaryDoublePred : OEBinaryDoubleBoolFunc, IDisposable, IEquatabl
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEBinaryDoubleBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryDoubleBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryDoubleBoolFunc.getCPtr(copy).Handle;
   }
 
   /// <summary>

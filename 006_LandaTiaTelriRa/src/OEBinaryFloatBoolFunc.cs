@@ -168,7 +168,9 @@ public class OEBinaryFloatBoolFunc : IDisposable, IEquatable<OEBinaryFloatBoolFu
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // Returns a zero pointer when the copy is null.
-    return OEBinaryFloatBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryFloatBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryFloatBoolFunc.getCPtr(copy).Handle;
   }
 
   /// <summary>

@@ -135,7 +135,9 @@ public class OEBinaryFloatPred : OEBinaryFloatBoolFunc, IDisposable, IEquatable<
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEBinaryFloatBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryFloatBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryFloatBoolFunc.getCPtr(copy).Handle;
   }
 
   /// <summary>

@@ -280,8 +280,10 @@ public class OEErrorHandlerImplBase : IDisposable, IEquatable<OEErrorHandlerImpl
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // The returned handle is taken from the managed copy; the copy's ownership flag stays set.
-    return OEErrorHandlerImplBase.getCPtr(CreateCopy()).Handle;
+    // The returned handle is taken from the managed copy; the copy's ownership flag is cleared.
+    OEErrorHandlerImplBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEErrorHandlerImplBase.getCPtr(copy).Handle;
   }
 
   public virtual bool GetStrict() {

@@ -146,7 +146,9 @@ public class OEUnaryAtomPred : OEUnaryAtomBoolFunc, System.IDisposable, System.I
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEUnaryAtomBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEUnaryAtomBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEUnaryAtomBoolFunc.getCPtr(copy).Handle;
   }
 
   /// <summary>

@@ -59,7 +59,9 @@ public class OEUnaryBondPred : OEUnaryBondBoolFunc, IDisposable {
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEUnaryBondBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEUnaryBondBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEUnaryBondBoolFunc.getCPtr(copy).Handle;
   }
 
   private SwigDelegateOEUnaryBondPred_0 swigDelegate0;

@@ -197,7 +197,9 @@ public class OEUnaryMCMolBaseBoolFunc : IDisposable, System.IEquatable<OEUnaryMC
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // A null copy yields a zero pointer to native code.
-    return OEUnaryMCMolBaseBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEUnaryMCMolBaseBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEUnaryMCMolBaseBoolFunc.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(OEMCMolBase) };
@@ -339,7 +341,9 @@ public class OEUnaryMCMolBasePred : OEUnaryMCMolBaseBoolFunc, IDisposable, Syste
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEUnaryMCMolBaseBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEUnaryMCMolBaseBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEUnaryMCMolBaseBoolFunc.getCPtr(copy).Handle;
   }
 
   private static Type[] swigMethodTypes0 = new Type[] { typeof(OEMCMolBase) };

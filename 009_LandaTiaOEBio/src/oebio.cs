@@ -571,7 +571,9 @@ public class OEBinaryInteractionHintBoolFunc : IDisposable, System.IEquatable<OE
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // Returns the handle of the copy; if CreateCopy returns null, getCPtr yields IntPtr.Zero.
-    return OEBinaryInteractionHintBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryInteractionHintBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryInteractionHintBoolFunc.getCPtr(copy).Handle;
   }
 
   public delegate bool SwigDelegateOEBinaryInteractionHintBoolFunc_0(IntPtr a1, IntPtr a2);
@@ -724,7 +726,9 @@ public class OEBinaryInteractionHintPred : OEBinaryInteractionHintBoolFunc, IDis
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // A null copy reaches native code as IntPtr.Zero.
-    return OEBinaryInteractionHintBoolFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryInteractionHintBoolFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryInteractionHintBoolFunc.getCPtr(copy).Handle;
   }
 
   public delegate bool SwigDelegateOEBinaryInteractionHintPred_0(IntPtr a1, IntPtr a2);

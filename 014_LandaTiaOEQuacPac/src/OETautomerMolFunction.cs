@@ -155,7 +155,9 @@ public class OETautomerMolFunction : OEMolFunctionBase, IDisposable, IEquatable<
 
   private IntPtr SwigDirectorMethodCreateCopy() {
     // Hands native code the raw pointer of the managed copy.
-    return OEMolFunctionBase.getCPtr(CreateCopy()).Handle;
+    OEMolFunctionBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEMolFunctionBase.getCPtr(copy).Handle;
   }
 
   /// <summary>

@@ -228,9 +228,11 @@ public class OETyperMolFunction : OEMolFunctionBase, System.IEquatable<OETyperMo
   }
 
   private IntPtr SwigDirectorMethodCreateCopy() {
-    // Returns only the raw pointer; native code takes over the copy, while the managed wrapper
-    // returned by CreateCopy keeps its ownership flag.
-    return OEMolFunctionBase.getCPtr(CreateCopy()).Handle;
+    // Returns only the raw pointer; native code takes over the copy, and the managed wrapper
+    // returned by CreateCopy gives up its ownership flag.
+    OEMolFunctionBase copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEMolFunctionBase.getCPtr(copy).Handle;
   }
 
 }

@@ -21,6 +21,10 @@ public class OEBinaryOEMatchedPairTransformOEMatchedPairTransformFunc : IDisposa
     return object.ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public void ReleaseOwnership() {
+    swigCMemOwn = false;
+  }
+
   public bool Equals(OEBinaryOEMatchedPairTransformOEMatchedPairTransformFunc right) {
     if (object.ReferenceEquals(right, null)) return false;
     if (swigCPtr.Handle.Equals(right.swigCPtr.Handle)) return true;

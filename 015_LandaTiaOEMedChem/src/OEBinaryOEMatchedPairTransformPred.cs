@@ -150,7 +150,9 @@ public class OEBinaryOEMatchedPairTransformPred : OEBinaryOEMatchedPairTransform
   /// The native side receives only the raw handle. A null copy gives a zero handle.
   /// </summary>
   private IntPtr SwigDirectorMethodCreateCopy() {
-    return OEBinaryOEMatchedPairTransformOEMatchedPairTransformFunc.getCPtr(CreateCopy()).Handle;
+    OEBinaryOEMatchedPairTransformOEMatchedPairTransformFunc copy = CreateCopy();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
+    return OEBinaryOEMatchedPairTransformOEMatchedPairTransformFunc.getCPtr(copy).Handle;
   }
 
 }
