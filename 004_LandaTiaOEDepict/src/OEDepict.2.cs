@@ -1008,6 +1008,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
     // The wrapper is created with ownership false, so disposing it never deletes the native body.
     // The report keeps owning it, and the wrapper must not be used after the report is disposed.
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 
@@ -1023,6 +1024,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
     // undisposed.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_NewCell(swigCPtr);
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 
@@ -1090,6 +1092,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
     // example with a page index past NumPages.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetPage(swigCPtr, page);
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 
@@ -1119,6 +1122,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
     // no body entries.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetBody(swigCPtr, page);
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 
@@ -1145,6 +1149,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   public OEImageBase GetCell(uint page, uint row, uint col) {
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetCell(swigCPtr, page, row, col);
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 
@@ -1228,6 +1233,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
     // Null when the report has no headers. The image is owned by the report, not by the wrapper.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetHeader(swigCPtr, page);
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 
@@ -1254,6 +1260,7 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
     // Null when the report has no footers. The image is owned by the report, not by the wrapper.
     IntPtr cPtr = OEDepictPINVOKE.OEReport_GetFooter(swigCPtr, page);
     OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new OEImageBase(cPtr, false);
+    ret?.SetGenericRef("__owner__", this);
     return ret;
   }
 

@@ -193,6 +193,7 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
         // Cells belong to the table. Accessors return null for a suppressed stub column, header or
         // out-of-range index.
         LandaTia.OEDepict.OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBase(cPtr, false);
+        if (ret != null) ret.SetGenericRef("__owner__", this);
         return ret;
     }
 
@@ -202,12 +203,14 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
     public LandaTia.OEDepict.OEImageBase GetHeaderCell(uint col, bool skipstub) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetHeaderCell__SWIG_0(swigCPtr, col, skipstub);
         LandaTia.OEDepict.OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBase(cPtr, false);
+        if (ret != null) ret.SetGenericRef("__owner__", this);
         return ret;
     }
 
     public LandaTia.OEDepict.OEImageBase GetHeaderCell(uint col) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetHeaderCell__SWIG_1(swigCPtr, col);
         LandaTia.OEDepict.OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBase(cPtr, false);
+        if (ret != null) ret.SetGenericRef("__owner__", this);
         return ret;
     }
 
@@ -218,12 +221,14 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
     public LandaTia.OEDepict.OEImageBase GetCell(uint row, uint col) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetCell(swigCPtr, row, col);
         LandaTia.OEDepict.OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBase(cPtr, false);
+        if (ret != null) ret.SetGenericRef("__owner__", this);
         return ret;
     }
 
     public LandaTia.OEDepict.OEImageBase GetBodyCell(uint row, uint col) { 
         IntPtr cPtr = OEDepictPINVOKE.OEImageTable_GetBodyCell(swigCPtr, row, col);
         LandaTia.OEDepict.OEImageBase ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.OEDepict.OEImageBase(cPtr, false);
+        if (ret != null) ret.SetGenericRef("__owner__", this);
         return ret;
     }
 
