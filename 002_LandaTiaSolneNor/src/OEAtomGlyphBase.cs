@@ -53,7 +53,7 @@ public class OEAtomGlyphBase : IDisposable, IEquatable<OEAtomGlyphBase> {
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if (right.GetType() == typeof(OEAtomGlyphBase))
+    if (right is OEAtomGlyphBase)
       return Equals(right as OEAtomGlyphBase);
     return false;
   }

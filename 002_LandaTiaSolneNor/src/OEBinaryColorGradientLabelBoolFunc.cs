@@ -46,7 +46,7 @@ namespace LandaTia.SolneNor {
         {
             return false;
         }
-        if (right.GetType() == typeof (OEBinaryColorGradientLabelBoolFunc))
+        if (right is OEBinaryColorGradientLabelBoolFunc)
         {
             return Equals(right as OEBinaryColorGradientLabelBoolFunc);
         }

@@ -31,7 +31,7 @@ namespace LandaTia.SolneNor {
         {
             return false;
         }
-        if (right.GetType() == typeof (OEBinaryColorGradientLabelPred))
+        if (right is OEBinaryColorGradientLabelPred)
         {
             return Equals(right as OEBinaryColorGradientLabelPred);
         }

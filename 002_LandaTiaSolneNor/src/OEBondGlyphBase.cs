@@ -38,7 +38,7 @@ namespace LandaTia.SolneNor {
             return false;
         }
         // Exact-type equality: a derived glyph never equals a base wrapper sharing its pointer.
-        if (right.GetType() == typeof (OEBondGlyphBase))
+        if (right is OEBondGlyphBase)
         {
             return Equals(right as OEBondGlyphBase);
         }

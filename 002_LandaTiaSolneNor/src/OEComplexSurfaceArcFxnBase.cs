@@ -35,11 +35,11 @@ public class OEComplexSurfaceArcFxnBase : OESurfaceArcFxnBase, IDisposable, IEqu
   }
 
   public override bool Equals(object right) {
-    // Only instances of exactly this type can compare equal, so a subclass instance never equals a
-    // base instance.
+    // Only instances of the same runtime type can compare equal, so a subclass instance never equals
+    // a base instance.
     if ((right == null) || (GetType() != right.GetType()))
       return false;
-    if (right.GetType() == typeof(OEComplexSurfaceArcFxnBase))
+    if (right is OEComplexSurfaceArcFxnBase)
       return Equals(right as OEComplexSurfaceArcFxnBase);
     else
       return false;

@@ -36,7 +36,7 @@ public class OEResidueSVGMarkupBase : IDisposable, IEquatable<OEResidueSVGMarkup
     if (GetType() != right.GetType()) {
       return false;
     }
-    if (right.GetType() == typeof(OEResidueSVGMarkupBase)) {
+    if (right is OEResidueSVGMarkupBase) {
       return Equals(right as OEResidueSVGMarkupBase);
     }
     return false;

@@ -57,7 +57,7 @@ public class OESurfaceArcFxnBase : IDisposable, IEquatable<OESurfaceArcFxnBase> 
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if (right.GetType() == typeof(OESurfaceArcFxnBase))
+    if (right is OESurfaceArcFxnBase)
       return Equals(right as OESurfaceArcFxnBase);
     return false;
   }

@@ -42,7 +42,7 @@ public class OEOverlayScoreCutoffFunc : IDisposable, IEquatable<OEOverlayScoreCu
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if(right.GetType() == typeof(OEOverlayScoreCutoffFunc)) {
+    if(right is OEOverlayScoreCutoffFunc) {
       return Equals(right as OEOverlayScoreCutoffFunc);
     }
     return false;

@@ -35,7 +35,7 @@ public class OEOverlayScoreCutoffPred : OEOverlayScoreCutoffFunc, IDisposable, I
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if(right.GetType() == typeof(OEOverlayScoreCutoffPred)) {
+    if(right is OEOverlayScoreCutoffPred) {
       return Equals(right as OEOverlayScoreCutoffPred);
     }
     return false;

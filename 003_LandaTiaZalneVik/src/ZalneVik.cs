@@ -295,7 +295,7 @@ public class OEStarts : System.IDisposable, System.IEquatable<OEStarts> {
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OEStarts))
+    if (right is OEStarts)
       return Equals(right as OEStarts);
     else
       return false;
@@ -589,7 +589,7 @@ public class OEInertialStarts : OEStarts, System.IDisposable, System.IEquatable<
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OEInertialStarts))
+    if (right is OEInertialStarts)
       return Equals(right as OEInertialStarts);
     else
       return false;

@@ -44,7 +44,7 @@ public class OE2DBondDisplaySortFunction : IDisposable, IEquatable<OE2DBondDispl
     {
       return false;
     }
-    if (right.GetType() == typeof(OE2DBondDisplaySortFunction))
+    if (right is OE2DBondDisplaySortFunction)
     {
       return Equals(right as OE2DBondDisplaySortFunction);
     }

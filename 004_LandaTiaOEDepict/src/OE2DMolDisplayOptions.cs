@@ -51,7 +51,7 @@ public class OE2DMolDisplayOptions : System.IDisposable, System.IEquatable<OE2DM
     // Requires the exact runtime type, so an instance of a subclass never equals a plain options
     // object.
     if (right == null || this.GetType() != right.GetType()) { return false; }
-    if (right.GetType() == typeof(OE2DMolDisplayOptions)) { return this.Equals(right as OE2DMolDisplayOptions); }
+    if (right is OE2DMolDisplayOptions) { return this.Equals(right as OE2DMolDisplayOptions); }
     return false;
   }
 

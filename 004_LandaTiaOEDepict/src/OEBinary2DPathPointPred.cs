@@ -47,8 +47,8 @@ namespace LandaTia.OEDepict {
     }
 
     /// <summary>
-    /// Only objects of exactly this runtime type are compared. An instance of a subclass never
-    /// equals this through this overload.
+    /// Only objects of this object's runtime type are compared. An instance of a subclass never
+    /// equals a base one through this overload.
     /// </summary>
     public override bool Equals(object right) {
       bool ret = ((right != null) && (GetType() == right.GetType()));
@@ -56,7 +56,7 @@ namespace LandaTia.OEDepict {
         return false;
       }
       else {
-        ret = right.GetType() == typeof(OEBinary2DPathPointPred);
+        ret = right is OEBinary2DPathPointPred;
         if (ret) {
           return Equals(right as OEBinary2DPathPointPred);
         }

@@ -46,7 +46,7 @@ public class OEBondDisplayBase : OEBase, IDisposable, IEquatable<OEBondDisplayBa
     {
       return false;
     }
-    if (right.GetType() == typeof(OEBondDisplayBase))
+    if (right is OEBondDisplayBase)
     {
       return Equals(right as OEBondDisplayBase);
     }

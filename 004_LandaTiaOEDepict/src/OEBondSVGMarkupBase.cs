@@ -54,7 +54,7 @@ namespace LandaTia.OEDepict {
     }
 
     /// <summary>
-    /// Requires exactly this runtime type, so subclass instances never match this overload.
+    /// Requires the same runtime type on both sides, so a subclass instance never matches a base one.
     /// </summary>
     public override bool Equals(object right) {
       bool ret = ((right != null) && (GetType() == right.GetType()));
@@ -62,7 +62,7 @@ namespace LandaTia.OEDepict {
         return false;
       }
       else {
-        ret = right.GetType() == typeof(OEBondSVGMarkupBase);
+        ret = right is OEBondSVGMarkupBase;
         if (ret) {
           return Equals(right as OEBondSVGMarkupBase);
         }

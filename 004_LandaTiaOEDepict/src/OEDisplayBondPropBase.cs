@@ -53,7 +53,7 @@ public class OEDisplayBondPropBase : IDisposable, IEquatable<OEDisplayBondPropBa
     // An exact type match is required, so a base instance never equals a subclass instance even
     // with the same pointer.
     if (right == null || GetType() != right.GetType()) return false;
-    if(right.GetType() == typeof(OEDisplayBondPropBase)) {
+    if(right is OEDisplayBondPropBase) {
        return Equals(right as OEDisplayBondPropBase);
     }
     return false;

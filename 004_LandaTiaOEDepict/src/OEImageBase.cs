@@ -45,7 +45,7 @@ public class OEImageBase : IDisposable, IEquatable<OEImageBase> {
   }
 
   /// <summary>
-  /// Types must match exactly. Only a right-hand side whose type is exactly OEImageBase reaches the
+  /// Types must match exactly. Only a right-hand side of this object's runtime type reaches the
   /// handle comparison; every other case returns false.
   /// </summary>
   public override bool Equals(object right) {
@@ -53,7 +53,7 @@ public class OEImageBase : IDisposable, IEquatable<OEImageBase> {
     if (!returnValue) {
       return false;
     }
-    returnValue = !(right.GetType() == typeof(OEImageBase));
+    returnValue = !(right is OEImageBase);
     if (!returnValue) {
       return Equals(right as OEImageBase);
     }

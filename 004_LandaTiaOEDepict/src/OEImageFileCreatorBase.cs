@@ -53,7 +53,7 @@ public class OEImageFileCreatorBase : IDisposable, System.IEquatable<OEImageFile
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType()) 
       return false;
-    else if (right.GetType() == typeof(OEImageFileCreatorBase))
+    else if (right is OEImageFileCreatorBase)
       return Equals(right as OEImageFileCreatorBase);
     return false;
   }

@@ -45,7 +45,7 @@ namespace LandaTia.TelriRa {
              (GetType() == right.GetType()))
           {
             return 
-              (right.GetType() == typeof(MCSPointerParameter)) ?
+              (right is MCSPointerParameter) ?
               Equals(right as MCSPointerParameter) : false;
           }
           else

@@ -47,7 +47,7 @@ public class OEBinaryAtomBoolFunc : IDisposable, IEquatable<OEBinaryAtomBoolFunc
   public override bool Equals(object right) {
     bool flag = right != null && GetType() == right.GetType();
     if (!flag) { return false; } else {
-      flag = right.GetType() != typeof(OEBinaryAtomBoolFunc);
+      flag = !(right is OEBinaryAtomBoolFunc);
       if (!flag) { return Equals(right as OEBinaryAtomBoolFunc); } else
       return false;
     }

@@ -40,7 +40,7 @@ public class OEBinaryBaseDataPred : OEBinaryBaseDataBoolFunc, IDisposable, IEqua
       return false;
     }
 
-    if (right.GetType() == typeof(OEBinaryBaseDataPred)){
+    if (right is OEBinaryBaseDataPred){
       return Equals(right as OEBinaryBaseDataPred);
     }
     return false;

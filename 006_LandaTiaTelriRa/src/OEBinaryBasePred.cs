@@ -36,7 +36,7 @@ public class OEBinaryBasePred : OEBinaryBaseBoolFunc, IDisposable, IEquatable<OE
       return false;
     }
 
-    if (right.GetType() == typeof(OEBinaryBasePred)){
+    if (right is OEBinaryBasePred){
       return Equals(right as OEBinaryBasePred);
     }
     return false;

@@ -46,7 +46,7 @@ public class OEBinaryBoolBoolFunc : IDisposable, IEquatable<OEBinaryBoolBoolFunc
       return false;
     }
 
-    if (right.GetType() == typeof(OEBinaryBoolBoolFunc)){
+    if (right is OEBinaryBoolBoolFunc){
       return Equals(right as OEBinaryBoolBoolFunc);
     }
     return false;

@@ -36,7 +36,7 @@ public class OEBinaryBoolPred : OEBinaryBoolBoolFunc, IDisposable, IEquatable<OE
       return false;
     }
 
-    if (right.GetType() == typeof(OEBinaryBoolPred)){
+    if (right is OEBinaryBoolPred){
       return Equals(right as OEBinaryBoolPred);
     }
     return false;

@@ -35,7 +35,7 @@ public class OEBinaryDoubleBoolFunc : IDisposable, IEquatable<OEBinaryDoubleBool
       return false;
 
     
-    if (right.GetType() == typeof(OEBinaryDoubleBoolFunc)) {
+    if (right is OEBinaryDoubleBoolFunc) {
       return Equals(right as OEBinaryDoubleBoolFunc);
     }
     return false;

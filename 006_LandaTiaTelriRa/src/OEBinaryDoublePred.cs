@@ -32,7 +32,7 @@ public class OEBinaryDoublePred : OEBinaryDoubleBoolFunc, IDisposable, IEquatabl
       return false;
 
     
-    if (right.GetType() == typeof(OEBinaryDoublePred)) {
+    if (right is OEBinaryDoublePred) {
       return Equals(right as OEBinaryDoublePred);
     }
     return false;

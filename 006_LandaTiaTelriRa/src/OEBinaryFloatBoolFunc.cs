@@ -35,7 +35,7 @@ public class OEBinaryFloatBoolFunc : IDisposable, IEquatable<OEBinaryFloatBoolFu
       return false;
 
     
-    if (right.GetType() == typeof(OEBinaryFloatBoolFunc)) {
+    if (right is OEBinaryFloatBoolFunc) {
       return Equals(right as OEBinaryFloatBoolFunc);
     }
     return false;

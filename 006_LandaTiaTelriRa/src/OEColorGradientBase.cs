@@ -37,7 +37,7 @@ public class OEColorGradientBase : IDisposable, System.IEquatable<OEColorGradien
   /// <summary>Overrides standard equality operator</summary>
   public override bool Equals(object right) {
     if (right == null || (GetType() != right.GetType())) return false;
-    if (right.GetType() == typeof(OEColorGradientBase)) return Equals(right as OEColorGradientBase); else return false;
+    if (right is OEColorGradientBase) return Equals(right as OEColorGradientBase); else return false;
   }
 
   /// <summary>Overrides standard hashcode operator</summary>

@@ -48,9 +48,8 @@ public class OEErrorHandlerImplBase : IDisposable, IEquatable<OEErrorHandlerImpl
       if (!result)
           return false;
 
-      // Only instances of exactly this type compare equal through object.Equals; a derived
-      // instance always returns false here.
-      result = right.GetType() == typeof(OEErrorHandlerImplBase);
+      // Only instances of the same runtime type compare equal through object.Equals.
+      result = right is OEErrorHandlerImplBase;
       if (!result)
           return false;
 

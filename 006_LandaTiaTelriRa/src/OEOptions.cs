@@ -58,7 +58,7 @@ namespace LandaTia.TelriRa {
             bool ret = ((right != null) && (GetType() == right.GetType()));
             if (!ret){
                 return false;
-            } else if (right.GetType() == typeof(OEOptions)){
+            } else if (right is OEOptions){
                 return Equals(right as OEOptions);
             } else return false;
         }

@@ -76,7 +76,7 @@ public class OEParameter : IDisposable, IEquatable<OEParameter> {
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if (right.GetType() == typeof(OEParameter)) {
+    if (right is OEParameter) {
       return Equals(right as OEParameter);
     }
     return false;

@@ -43,7 +43,7 @@ public class OEUnaryAtomBoolFunc : System.IDisposable, System.IEquatable<OEUnary
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if (right.GetType() == typeof(OEUnaryAtomBoolFunc))
+    if (right is OEUnaryAtomBoolFunc)
     {
       return Equals(right as OEUnaryAtomBoolFunc);
     }

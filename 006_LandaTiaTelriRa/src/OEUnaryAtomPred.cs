@@ -34,7 +34,7 @@ public class OEUnaryAtomPred : OEUnaryAtomBoolFunc, System.IDisposable, System.I
     if (right == null || GetType() != right.GetType()) {
       return false;
     }
-    if (right.GetType() == typeof(OEUnaryAtomPred))
+    if (right is OEUnaryAtomPred)
     {
       return Equals(right as OEUnaryAtomPred);
     }

@@ -37,7 +37,7 @@ public class OEUnaryGraphMolBoolFunc : System.IDisposable, System.IEquatable<OEU
       return false;
     }
     else {
-      r = right.GetType() == typeof(OEUnaryGraphMolBoolFunc) ? true : false;
+      r = right is OEUnaryGraphMolBoolFunc ? true : false;
       if(r) {
         return Equals(right as OEUnaryGraphMolBoolFunc);
       }

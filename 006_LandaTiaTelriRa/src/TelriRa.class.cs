@@ -724,7 +724,7 @@ public class OEContainer : OEBase, global::System.IDisposable, global::System.IE
   }
 
   public override bool Equals(object right) {
-    if (!(right is OEContainer) || !this.GetType().Equals(right.GetType()) || right.GetType() != typeof(OEContainer)) return false;
+    if (!(right is OEContainer) || !this.GetType().Equals(right.GetType())) return false;
     return Equals(right as OEContainer);
   }
 

@@ -433,7 +433,7 @@ public class FloatParameterTyped : OEParameter, IDisposable, IEquatable<FloatPar
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(FloatParameterTyped))
+    if (right is FloatParameterTyped)
       return Equals(right as FloatParameterTyped);
     return false;
   }
@@ -612,7 +612,7 @@ public class FloatParameterPOD : FloatParameterTyped, IDisposable, IEquatable<Fl
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(FloatParameterPOD))
+    if (right is FloatParameterPOD)
       return Equals(right as FloatParameterPOD);
     return false;
   }

@@ -503,7 +503,7 @@ public class OEFixedFloatGrid : OEGridBase, System.IDisposable, System.IEquatabl
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OEFixedFloatGrid))
+    if (right is OEFixedFloatGrid)
       return Equals(right as OEFixedFloatGrid);
     else
       return false;
@@ -620,7 +620,7 @@ public class OEFixedIntGrid : OEGridBase, System.IDisposable, System.IEquatable<
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OEFixedIntGrid))
+    if (right is OEFixedIntGrid)
       return Equals(right as OEFixedIntGrid);
     else
       return false;

@@ -43,13 +43,13 @@ public class OEGridAbstractBase : OEBase, IDisposable, IEquatable<OEGridAbstract
     return false;
   }
   /// <summary>
-  /// Returns true only when the argument has the same runtime type as this object and that type is
-  /// exactly this class. In that case it defers to the typed comparison by native address.
+  /// Returns true only when the argument has the same runtime type as this object. In that case it
+  /// defers to the typed comparison by native address.
   /// </summary>
   public override bool Equals(object right) {
     bool ret = (right != null) && !(GetType() != right.GetType());
     if (ret) {
-      ret = !(right.GetType() == typeof(OEGridAbstractBase));
+      ret = !(right is OEGridAbstractBase);
       if(!ret) {
 	return Equals(right as OEGridAbstractBase);
       }
@@ -391,7 +391,7 @@ public class OEGridBase : OEGridAbstractBase, IDisposable, IEquatable<OEGridBase
   public override bool Equals(object right) {
     bool ret = (right != null) && !(GetType() != right.GetType());
     if (ret) {
-      ret = !(right.GetType() == typeof(OEGridBase));
+      ret = !(right is OEGridBase);
       if(!ret) {
 	return Equals(right as OEGridBase);
       }

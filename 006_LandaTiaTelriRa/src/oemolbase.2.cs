@@ -58,9 +58,9 @@ public class OEUnaryMCMolBaseBoolFunc : IDisposable, System.IEquatable<OEUnaryMC
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    // Only an object of exactly this type compares equal; a subclass instance with the same
+    // Only an object of the same runtime type compares equal; a base instance with the same
     // pointer does not.
-    if (right.GetType() == typeof(OEUnaryMCMolBaseBoolFunc)) {
+    if (right is OEUnaryMCMolBaseBoolFunc) {
       return Equals(right as OEUnaryMCMolBaseBoolFunc);
     }
     else return false;
@@ -235,7 +235,7 @@ public class OEUnaryMCMolBasePred : OEUnaryMCMolBaseBoolFunc, IDisposable, Syste
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OEUnaryMCMolBasePred)) {
+    if (right is OEUnaryMCMolBasePred) {
       return Equals(right as OEUnaryMCMolBasePred);
     }
     else return false;

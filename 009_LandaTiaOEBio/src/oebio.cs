@@ -428,7 +428,7 @@ public class OEBinaryInteractionHintBoolFunc : IDisposable, System.IEquatable<OE
 
   public override bool Equals(Object right) {
     if (right == null || GetType() != right.GetType()) return false;
-    if (right.GetType() != typeof(OEBinaryInteractionHintBoolFunc)) return false;
+    if (!(right is OEBinaryInteractionHintBoolFunc)) return false;
     return Equals(right as OEBinaryInteractionHintBoolFunc);
   }
 
@@ -611,7 +611,7 @@ public class OEBinaryInteractionHintPred : OEBinaryInteractionHintBoolFunc, IDis
 
   public override bool Equals(Object right) {
     if (right == null || GetType() != right.GetType()) return false;
-    if (right.GetType() != typeof(OEBinaryInteractionHintPred)) return false;
+    if (!(right is OEBinaryInteractionHintPred)) return false;
     return Equals(right as OEBinaryInteractionHintPred);
   }
 

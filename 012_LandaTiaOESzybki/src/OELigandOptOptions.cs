@@ -36,7 +36,7 @@ public class OELigandOptOptions : global::LandaTia.TelriRa.OEOptions, global::Sy
     if ( !result ) {
       return false;
     }
-    result = right.GetType() == typeof(OELigandOptOptions);
+    result = right is OELigandOptOptions;
     if ( result ) {
       return Equals(right as OELigandOptOptions);
     }

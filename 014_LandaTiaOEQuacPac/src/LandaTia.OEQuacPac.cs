@@ -568,7 +568,7 @@ public class OEMolFunctionBase : global::System.IDisposable, System.IEquatable<O
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OEMolFunctionBase))
+    if (right is OEMolFunctionBase)
       return Equals(right as OEMolFunctionBase);
     return false;
   }

@@ -36,7 +36,7 @@ public class OETautomerMolFunction : OEMolFunctionBase, IDisposable, IEquatable<
   public override bool Equals(object right) {
     if ((right == null) || (GetType() != right.GetType()))
       return false;
-    if (right.GetType() == typeof(OETautomerMolFunction))
+    if (right is OETautomerMolFunction)
       return this.Equals(right as OETautomerMolFunction);
     return false;
   }

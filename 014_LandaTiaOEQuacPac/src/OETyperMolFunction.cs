@@ -42,9 +42,9 @@ public class OETyperMolFunction : OEMolFunctionBase, System.IEquatable<OETyperMo
   public override bool Equals(object right) {
     if (right == null || GetType() != right.GetType())
       return false;
-    // Only the exact type compares by pointer; a subclass instance never equals a plain
+    // Only the same runtime type compares by pointer; a subclass instance never equals a plain
     // OETyperMolFunction, even over the same native object.
-    if (right.GetType() == typeof(OETyperMolFunction))
+    if (right is OETyperMolFunction)
       return Equals(right as OETyperMolFunction);
     return false;
   }

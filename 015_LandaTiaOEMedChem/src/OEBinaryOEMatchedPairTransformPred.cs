@@ -40,7 +40,7 @@ public class OEBinaryOEMatchedPairTransformPred : OEBinaryOEMatchedPairTransform
     if ((right == null) || (GetType() != right.GetType())) {
       return false;
     }
-    if (right.GetType() == typeof(OEBinaryOEMatchedPairTransformPred)) {
+    if (right is OEBinaryOEMatchedPairTransformPred) {
       return Equals(right as OEBinaryOEMatchedPairTransformPred);
     }
     return false;

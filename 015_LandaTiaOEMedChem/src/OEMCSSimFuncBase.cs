@@ -49,7 +49,7 @@ public class OEMCSSimFuncBase : IDisposable, IEquatable<OEMCSSimFuncBase> {
     if ((right == null) || (GetType() != right.GetType())) {
       return false;
     }
-    if (right.GetType() == typeof(OEMCSSimFuncBase))
+    if (right is OEMCSSimFuncBase)
       return Equals(right as OEMCSSimFuncBase);
     return false;
   }

@@ -49,11 +49,10 @@ public class OESimFuncBase : IDisposable, IEquatable<OESimFuncBase> {
   }
 
   public override bool Equals(object right) {
-    // Only exact OESimFuncBase instances compare equal through this overload; any subclass
-    // instance returns false here.
+    // Only instances of the same runtime type compare equal through this overload.
     if ((object)right == null || GetType() != right.GetType())
       return false;
-    if (right.GetType() == typeof(OESimFuncBase))
+    if (right is OESimFuncBase)
       return Equals(right as OESimFuncBase);
     else
       return false;
