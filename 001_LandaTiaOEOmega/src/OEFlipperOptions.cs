@@ -23,10 +23,10 @@ namespace LandaTia.OEOmega {
             return this.swigCPtr.Handle.GetHashCode();
         }
         public static bool operator ==(OEFlipperOptions left, OEFlipperOptions right) {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(OEFlipperOptions left, OEFlipperOptions right) {
-            return (!left.Equals(right));
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing) {

@@ -53,12 +53,12 @@ public class OEMacrocycleBuilder : IDisposable, IEquatable<OEMacrocycleBuilder> 
   }
 
   public static bool operator==(OEMacrocycleBuilder left, OEMacrocycleBuilder right) {
-    // Throws NullReferenceException when left is null, so "x == null" only works for non-null x.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand, so "x == null" works for any x.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMacrocycleBuilder left, OEMacrocycleBuilder right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

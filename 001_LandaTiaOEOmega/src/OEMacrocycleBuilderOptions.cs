@@ -42,12 +42,12 @@ public class OEMacrocycleBuilderOptions : LandaTia.TelriRa.OEOptions, IDisposabl
   }
 
   public static bool operator==(OEMacrocycleBuilderOptions left, OEMacrocycleBuilderOptions right) {
-    // Throws when left is null, like the other wrappers.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand, like the other wrappers.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMacrocycleBuilderOptions left, OEMacrocycleBuilderOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -48,12 +48,12 @@ public class OEMacrocycleOmega : IDisposable, IEquatable<OEMacrocycleOmega> {
   }
 
   public static bool operator==(OEMacrocycleOmega left, OEMacrocycleOmega right) {
-    // A null left operand throws instead of comparing.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMacrocycleOmega left, OEMacrocycleOmega right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -41,11 +41,11 @@ public class OEMacrocycleOmegaOptions : LandaTia.TelriRa.OEOptions, IDisposable,
   }
 
   public static bool operator==(OEMacrocycleOmegaOptions left, OEMacrocycleOmegaOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMacrocycleOmegaOptions left, OEMacrocycleOmegaOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -41,12 +41,12 @@ public class OEMakeFragLib : OEBuilderBase, IDisposable, IEquatable<OEMakeFragLi
   }
 
   public static bool operator==(OEMakeFragLib left, OEMakeFragLib right) {
-    // A null left operand throws.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMakeFragLib left, OEMakeFragLib right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -58,12 +58,12 @@ public class OEOmega : OEOmegaBase, System.IDisposable, System.IEquatable<OEOmeg
   }
 
   public static bool operator==(OEOmega left, OEOmega right) {
-    // This calls Equals on the left operand, so a null left side throws NullReferenceException.
-    return left.Equals(right);
+    // This calls Equals on a non-null left operand; a null left side equals only a null right side.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEOmega left, OEOmega right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -75,16 +75,16 @@ namespace LandaTia.OEOmega
         }
         
         /// <summary>
-        /// Calls Equals on left, so a null left operand throws NullReferenceException.
+        /// Calls Equals on a non-null left; a null left operand equals only a null right operand.
         /// </summary>
         public static bool operator==(OESliceEnsembleOptions left, OESliceEnsembleOptions right)
         {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         
         public static bool operator!=(OESliceEnsembleOptions left, OESliceEnsembleOptions right)
         {
-            return !left.Equals(right);
+            return !(left == right);
         }
         
         /// <summary>

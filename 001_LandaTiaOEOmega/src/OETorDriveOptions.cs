@@ -65,16 +65,16 @@ namespace LandaTia.OEOmega
         }
         
         /// <summary>
-        /// A null left operand throws because Equals is called on it.
+        /// A null left operand equals only a null right operand.
         /// </summary>
         public static bool operator==(OETorDriveOptions left, OETorDriveOptions right)
         {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         
         public static bool operator!=(OETorDriveOptions left, OETorDriveOptions right)
         {
-            return !left.Equals(right);
+            return !(left == right);
         }
         
         /// <summary>

@@ -58,12 +58,12 @@ public class OE2DActiveSiteDisplay : IDisposable, IEquatable<OE2DActiveSiteDispl
   }
 
   public static bool operator== (OE2DActiveSiteDisplay left, OE2DActiveSiteDisplay right) {
-    // A null left operand throws here rather than comparing, because Equals is called on it.
-    return (left.Equals(right));
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!= (OE2DActiveSiteDisplay left, OE2DActiveSiteDisplay right) {
-    return (!left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

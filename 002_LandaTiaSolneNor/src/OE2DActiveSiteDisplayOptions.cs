@@ -43,11 +43,11 @@ public class OE2DActiveSiteDisplayOptions : LandaTia.OEDepict.OE2DMolDisplayOpti
   }
 
   public static bool operator== (OE2DActiveSiteDisplayOptions left, OE2DActiveSiteDisplayOptions right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!= (OE2DActiveSiteDisplayOptions left, OE2DActiveSiteDisplayOptions right) {
-    return (!left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

@@ -47,11 +47,11 @@ public class OE2DActiveSiteLegendDisplayOptions : IDisposable, IEquatable<OE2DAc
   }
 
   public static bool operator== (OE2DActiveSiteLegendDisplayOptions left, OE2DActiveSiteLegendDisplayOptions right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!= (OE2DActiveSiteLegendDisplayOptions left, OE2DActiveSiteLegendDisplayOptions right) {
-    return (!left.Equals(right));
+    return !(left == right);
   }
 
   System.Collections.Generic.Dictionary<string, object> _refs = new System.Collections.Generic.Dictionary<string, object>();

@@ -48,11 +48,11 @@ public class OE2DPropMap : IDisposable, IEquatable<OE2DPropMap> {
   }
 
   public static bool operator== (OE2DPropMap left, OE2DPropMap right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!= (OE2DPropMap left, OE2DPropMap right) {
-    return (!left.Equals(right));
+    return !(left == right);
   }
 
   System.Collections.Generic.Dictionary<string, object> _refs = new System.Collections.Generic.Dictionary<string, object>();

@@ -45,11 +45,11 @@ namespace LandaTia.SolneNor {
 
     public static bool operator== (OEBinaryColorGradientLabelPred left, OEBinaryColorGradientLabelPred right) 
     {
-        return left.Equals(right);
+        return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
     public static bool operator!= (OEBinaryColorGradientLabelPred left, OEBinaryColorGradientLabelPred right) 
     {
-        return !left.Equals(right);
+        return !(left == right);
     }
 
     /// <summary>

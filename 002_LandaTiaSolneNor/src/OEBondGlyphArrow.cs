@@ -44,11 +44,11 @@ namespace LandaTia.SolneNor {
 
     public static bool operator== (OEBondGlyphArrow left, OEBondGlyphArrow right) 
     {
-        return left.Equals(right);
+        return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
     public static bool operator!= (OEBondGlyphArrow left, OEBondGlyphArrow right) 
     {
-        return !left.Equals(right);
+        return !(left == right);
     }
 
     /// <summary>

@@ -52,11 +52,11 @@ namespace LandaTia.SolneNor {
 
     public static bool operator== (OEBondGlyphBase left, OEBondGlyphBase right) 
     {
-        return left.Equals(right);
+        return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
     public static bool operator!= (OEBondGlyphBase left, OEBondGlyphBase right) 
     {
-        return !left.Equals(right);
+        return !(left == right);
     }
 
     /// <summary>

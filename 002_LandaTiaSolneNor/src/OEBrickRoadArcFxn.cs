@@ -65,13 +65,13 @@ namespace LandaTia.SolneNor
 
         public static bool operator ==(OEBrickRoadArcFxn left, OEBrickRoadArcFxn right)
         {
-            // Throws NullReferenceException when left is null; a null right yields false.
-            return left.Equals(right);
+            // A null left operand equals only a null right; otherwise a null right yields false.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OEBrickRoadArcFxn left, OEBrickRoadArcFxn right)
         {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing)

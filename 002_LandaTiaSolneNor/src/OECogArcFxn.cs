@@ -62,13 +62,13 @@ namespace LandaTia.SolneNor
 
         public static bool operator ==(OECogArcFxn left, OECogArcFxn right)
         {
-            // Throws NullReferenceException when left is null.
-            return left.Equals(right);
+            // A null left operand equals only a null right operand.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OECogArcFxn left, OECogArcFxn right)
         {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing)

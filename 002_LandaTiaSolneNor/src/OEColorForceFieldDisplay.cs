@@ -71,13 +71,13 @@ public class OEColorForceFieldDisplay : IDisposable , IEquatable<OEColorForceFie
 
   public static bool operator ==(OEColorForceFieldDisplay left, OEColorForceFieldDisplay right)
   {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEColorForceFieldDisplay left, OEColorForceFieldDisplay right)
   {
-    return !left.Equals(right);    
+    return !(left == right);    
   }
   public void SetGenericRef(string tag, object o)
   {

@@ -66,13 +66,13 @@ public class OEColorForceFieldLegendDisplayOptions : IDisposable , IEquatable<OE
 
   public static bool operator ==(OEColorForceFieldLegendDisplayOptions left, OEColorForceFieldLegendDisplayOptions right)
   {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEColorForceFieldLegendDisplayOptions left, OEColorForceFieldLegendDisplayOptions right)
   {
-    return !left.Equals(right);    
+    return !(left == right);    
   }
   public void SetGenericRef(string tag, object o)
   {

@@ -65,12 +65,12 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEColorGradientDisplayOptions left, OEColorGradientDisplayOptions right) {
-      // The operators call Equals on left, so a null left operand throws NullReferenceException.
-      return left.Equals(right);
+      // The operators call Equals on a non-null left; a null left equals only a null right.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEColorGradientDisplayOptions left, OEColorGradientDisplayOptions right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>

@@ -54,11 +54,11 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEColorGradientLabel left, OEColorGradientLabel right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEColorGradientLabel left, OEColorGradientLabel right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     public void SetGenericRef(string tag, object o) {

@@ -50,12 +50,12 @@ public class OEComplexSurfaceArcFxnBase : OESurfaceArcFxnBase, IDisposable, IEqu
   }
 
   public static bool operator == (OEComplexSurfaceArcFxnBase left, OEComplexSurfaceArcFxnBase right) {
-    // Throws when left is null, because Equals is called on it directly.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEComplexSurfaceArcFxnBase left, OEComplexSurfaceArcFxnBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -43,12 +43,12 @@ public class OEDefaultBuriedArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatabl
   }
 
   public static bool operator == (OEDefaultBuriedArcFxn left, OEDefaultBuriedArcFxn right) {
-    // Throws when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEDefaultBuriedArcFxn left, OEDefaultBuriedArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -44,12 +44,12 @@ public class OEDefaultCavityArcFxn : OEComplexSurfaceArcFxnBase, IDisposable, IE
   }
 
   public static bool operator == (OEDefaultCavityArcFxn left, OEDefaultCavityArcFxn right) {
-    // Throws when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEDefaultCavityArcFxn left, OEDefaultCavityArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

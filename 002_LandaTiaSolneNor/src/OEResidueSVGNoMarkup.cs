@@ -47,10 +47,10 @@ public class OEResidueSVGNoMarkup : OEResidueSVGMarkupBase, IDisposable, IEquata
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OEResidueSVGNoMarkup left, OEResidueSVGNoMarkup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OEResidueSVGNoMarkup left, OEResidueSVGNoMarkup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

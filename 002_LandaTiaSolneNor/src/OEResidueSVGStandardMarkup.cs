@@ -44,10 +44,10 @@ public class OEResidueSVGStandardMarkup : OEResidueSVGMarkupBase, IDisposable, I
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OEResidueSVGStandardMarkup left, OEResidueSVGStandardMarkup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OEResidueSVGStandardMarkup left, OEResidueSVGStandardMarkup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

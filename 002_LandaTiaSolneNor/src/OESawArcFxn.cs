@@ -44,10 +44,10 @@ public class OESawArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatable<OESawArc
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OESawArcFxn left, OESawArcFxn right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OESawArcFxn left, OESawArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -47,12 +47,12 @@ namespace LandaTia.SolneNor {
   }
   /// <exclude/>
   public static bool operator==(OEStitchArcFxn left, OEStitchArcFxn right) {
-    // A null left operand throws NullReferenceException.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   /// <exclude/>
   public static bool operator!=(OEStitchArcFxn left, OEStitchArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <exclude/>

@@ -57,12 +57,11 @@ public class OESunArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatable<OESunArc
   }
 
   public static bool operator ==(OESunArcFxn left, OESunArcFxn right) {
-    // A null left operand throws NullReferenceException rather than returning false.
-    return( left.Equals(right) );
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESunArcFxn left, OESunArcFxn right) {
-    return( !left.Equals(right) );
+    return !(left == right);
   }
 
   public OESunArcFxn(LandaTia.OEDepict.OEPen pen) : this(SolneNorPINVOKE.new_OESunArcFxn__SWIG_0(LandaTia.OEDepict.OEPen.getCPtr(pen)), true) {

@@ -53,12 +53,11 @@ public class OESurfaceArc : IDisposable, IEquatable<OESurfaceArc> {
   }
 
   public static bool operator ==(OESurfaceArc left, OESurfaceArc right) {
-    // A null left operand throws NullReferenceException rather than returning false.
-    return( left.Equals(right) );
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESurfaceArc left, OESurfaceArc right) {
-    return( !left.Equals(right) );
+    return !(left == right);
   }
 
   /// <summary>

@@ -44,11 +44,11 @@ public class OESurfaceArcSortFunction : IDisposable, IEquatable<OESurfaceArcSort
   }
 
   public static bool operator ==(OESurfaceArcSortFunction left, OESurfaceArcSortFunction right) {
-    return( left.Equals(right) );
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator !=(OESurfaceArcSortFunction left, OESurfaceArcSortFunction right) {
-    return( !left.Equals(right) );
+    return !(left == right);
   }
     
   /// <summary>

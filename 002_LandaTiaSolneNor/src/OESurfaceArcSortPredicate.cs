@@ -53,11 +53,11 @@ public class OESurfaceArcSortPredicate : OESurfaceArcSortFunction, IDisposable, 
   }
 
   public static bool operator ==(OESurfaceArcSortPredicate left, OESurfaceArcSortPredicate right) {
-    return( left.Equals(right) );
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator !=(OESurfaceArcSortPredicate left, OESurfaceArcSortPredicate right) {
-    return( !left.Equals(right) );
+    return !(left == right);
   }
 
   public override bool Call(OESurfaceArc a1, OESurfaceArc a2) {

@@ -58,11 +58,11 @@ public class OEWreathArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatable<OEWre
   }
 
   public static bool operator ==(OEWreathArcFxn left, OEWreathArcFxn right) {
-    return( left.Equals(right) );
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator !=(OEWreathArcFxn left, OEWreathArcFxn right) {
-    return( !left.Equals(right) );
+    return !(left == right);
   }
 
   public OEWreathArcFxn(LandaTia.OEDepict.OEPen pen) : this(SolneNorPINVOKE.new_OEWreathArcFxn__SWIG_0(LandaTia.OEDepict.OEPen.getCPtr(pen)), true) {

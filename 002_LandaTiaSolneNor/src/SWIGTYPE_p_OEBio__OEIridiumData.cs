@@ -69,16 +69,15 @@ public class SWIGTYPE_p_OEBio__OEIridiumData {
 
 
   /// <summary>
-  /// Calls Equals on the left operand, so a null left side throws NullReferenceException rather
-  /// than returning a result.
+  /// Calls Equals on a non-null left operand; a null left side equals only a null right side.
   /// </summary>
   public static bool operator==(SWIGTYPE_p_OEBio__OEIridiumData left, SWIGTYPE_p_OEBio__OEIridiumData right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
 
   public static bool operator!=(SWIGTYPE_p_OEBio__OEIridiumData left, SWIGTYPE_p_OEBio__OEIridiumData right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

@@ -68,15 +68,15 @@ public class SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false
 
 
   /// <summary>
-  /// Null on the left throws because Equals is an instance call; null on the right yields false.
+  /// Null on the left equals only null on the right; otherwise null on the right yields false.
   /// </summary>
   public static bool operator==(SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t left, SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
 
   public static bool operator!=(SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t left, SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

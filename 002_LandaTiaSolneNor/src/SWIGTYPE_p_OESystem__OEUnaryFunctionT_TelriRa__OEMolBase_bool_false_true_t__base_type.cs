@@ -68,16 +68,15 @@ public class SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false
 
 
   /// <summary>
-  /// Invoked on the left operand: a null left throws NullReferenceException, a null right compares
-  /// unequal.
+  /// A null left equals only a null right; a non-null left never equals a null right.
   /// </summary>
   public static bool operator==(SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type left, SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
 
   public static bool operator!=(SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type left, SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

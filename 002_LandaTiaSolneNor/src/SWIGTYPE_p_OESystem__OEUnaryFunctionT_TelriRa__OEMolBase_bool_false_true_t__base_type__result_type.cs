@@ -68,15 +68,15 @@ public class SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false
 
 
   /// <summary>
-  /// A null left operand throws, since this calls Equals on it; a null right gives false.
+  /// A null left operand equals only a null right; otherwise a null right gives false.
   /// </summary>
   public static bool operator==(SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type__result_type left, SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type__result_type right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
 
   public static bool operator!=(SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type__result_type left, SWIGTYPE_p_OESystem__OEUnaryFunctionT_TelriRa__OEMolBase_bool_false_true_t__base_type__result_type right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

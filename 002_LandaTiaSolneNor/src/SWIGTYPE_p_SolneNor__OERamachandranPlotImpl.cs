@@ -67,16 +67,16 @@ public class SWIGTYPE_p_SolneNor__OERamachandranPlotImpl {
 
 
   /// <summary>
-  /// Dispatches through the left operand, so null on the left throws while null on the right gives
-  /// false.
+  /// Null on the left equals only null on the right; otherwise this dispatches through left, and
+  /// null on the right gives false.
   /// </summary>
   public static bool operator==(SWIGTYPE_p_SolneNor__OERamachandranPlotImpl left, SWIGTYPE_p_SolneNor__OERamachandranPlotImpl right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
 
   public static bool operator!=(SWIGTYPE_p_SolneNor__OERamachandranPlotImpl left, SWIGTYPE_p_SolneNor__OERamachandranPlotImpl right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

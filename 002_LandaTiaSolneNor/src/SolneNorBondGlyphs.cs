@@ -160,11 +160,11 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEBondGlyphCross left, OEBondGlyphCross right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBondGlyphCross left, OEBondGlyphCross right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     protected override void Dispose(bool disposing) {
@@ -248,11 +248,11 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEBondGlyphCurvedArrow left, OEBondGlyphCurvedArrow right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBondGlyphCurvedArrow left, OEBondGlyphCurvedArrow right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     protected override void Dispose(bool disposing) {
@@ -343,11 +343,11 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEBondGlyphScissors left, OEBondGlyphScissors right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBondGlyphScissors left, OEBondGlyphScissors right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     protected override void Dispose(bool disposing) {
@@ -427,11 +427,11 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEBondGlyphStitch left, OEBondGlyphStitch right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBondGlyphStitch left, OEBondGlyphStitch right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     protected override void Dispose(bool disposing) {
@@ -519,11 +519,11 @@ namespace LandaTia.SolneNor {
     }
 
     public static bool operator ==(OEBondGlyphZigZag left, OEBondGlyphZigZag right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBondGlyphZigZag left, OEBondGlyphZigZag right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     protected override void Dispose(bool disposing) {

@@ -71,13 +71,12 @@ namespace LandaTia.ZalneVik {
         }
 
         public static bool operator==(OEColorFFParameter left, OEColorFFParameter right) {
-            // A null left operand throws NullReferenceException; cast to object when testing for
-            // null.
-            return ((System.IEquatable<LandaTia.ZalneVik.OEColorFFParameter>)left).Equals(right);
+            // A null left operand equals only a null right operand.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ((System.IEquatable<LandaTia.ZalneVik.OEColorFFParameter>)left).Equals(right);
         }
 
         public static bool operator!=(OEColorFFParameter left, OEColorFFParameter right) {
-            return !((System.IEquatable<LandaTia.ZalneVik.OEColorFFParameter>)left).Equals(right);
+            return !(left == right);
         }
 
         //Associate a generic object with this parameter.

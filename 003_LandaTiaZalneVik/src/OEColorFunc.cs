@@ -42,11 +42,11 @@ public class OEColorFunc : OEOverlapFuncBase, IDisposable, IEquatable<OEColorFun
   }
 
   public static bool operator==(OEColorFunc left, OEColorFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEColorFunc left, OEColorFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -56,12 +56,12 @@ namespace LandaTia.ZalneVik {
         }
 
         public static bool operator==(OEColorOptions left, OEColorOptions right) {
-            // Throws NullReferenceException when the left operand is null.
-            return ((System.IEquatable<LandaTia.ZalneVik.OEColorOptions>)left).Equals(right);
+            // A null left operand equals only a null right operand.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ((System.IEquatable<LandaTia.ZalneVik.OEColorOptions>)left).Equals(right);
         }
 
         public static bool operator!=(OEColorOptions left, OEColorOptions right) {
-            return !((System.IEquatable<LandaTia.ZalneVik.OEColorOptions>)left).Equals(right);
+            return !(left == right);
         }
 
         /// <summary>

@@ -73,12 +73,12 @@ namespace LandaTia.ZalneVik {
         }
 
         public static bool operator==(OEColorOverlap left, OEColorOverlap right) {
-            // A null left operand throws NullReferenceException.
-            return ((System.IEquatable<LandaTia.ZalneVik.OEColorOverlap>)left).Equals(right);
+            // A null left operand equals only a null right operand.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ((System.IEquatable<LandaTia.ZalneVik.OEColorOverlap>)left).Equals(right);
         }
 
         public static bool operator!=(OEColorOverlap left, OEColorOverlap right) {
-            return !((System.IEquatable<LandaTia.ZalneVik.OEColorOverlap>)left).Equals(right);
+            return !(left == right);
         }
 
         //Associate a generic object with this object.

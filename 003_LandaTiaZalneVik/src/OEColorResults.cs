@@ -49,13 +49,12 @@ public class OEColorResults : IDisposable, IEquatable<OEColorResults> {
   }
 
   public static bool operator ==(OEColorResults left, OEColorResults right) {
-    // Calls Equals on left, so a null left operand throws NullReferenceException instead of
-    // comparing.
-    return left.Equals(right);
+    // Calls Equals on a non-null left; a null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEColorResults left, OEColorResults right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -37,11 +37,11 @@ public class OEColorTanimotoCutoff : OEOverlayScoreCutoff, IDisposable, IEquatab
   }
 
   public static bool operator ==(OEColorTanimotoCutoff left, OEColorTanimotoCutoff right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEColorTanimotoCutoff left, OEColorTanimotoCutoff right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -37,11 +37,11 @@ public class OEExactColorFunc : OEColorFunc, IDisposable, IEquatable<OEExactColo
   }
 
   public static bool operator ==(OEExactColorFunc left, OEExactColorFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEExactColorFunc left, OEExactColorFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -51,14 +51,14 @@ public class OEExactShapeFunc : global::LandaTia.ZalneVik.ZalneVikFunc, global::
   }
 
   /// <summary>
-  /// A null left operand throws here, because Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEExactShapeFunc left, OEExactShapeFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEExactShapeFunc left, OEExactShapeFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -46,14 +46,14 @@ public class OEFitColorTverskyCutoff : global::LandaTia.ZalneVik.OEOverlayScoreC
   }
 
   /// <summary>
-  /// A null left operand throws, because Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEFitColorTverskyCutoff left, OEFitColorTverskyCutoff right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFitColorTverskyCutoff left, OEFitColorTverskyCutoff right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

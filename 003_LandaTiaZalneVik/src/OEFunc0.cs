@@ -61,15 +61,14 @@ public class OEFunc0 : IDisposable, IEquatable<OEFunc0> {
   }
 
   /// <summary>
-  /// A null left operand throws NullReferenceException here, so compare with a null value on the
-  /// right or cast to object first.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEFunc0 left, OEFunc0 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFunc0 left, OEFunc0 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

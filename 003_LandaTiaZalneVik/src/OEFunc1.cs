@@ -48,11 +48,11 @@ public class OEFunc1 : OEFunc0, IDisposable, IEquatable<OEFunc1>
   }
 
   public static bool operator==(OEFunc1 left, OEFunc1 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFunc1 left, OEFunc1 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

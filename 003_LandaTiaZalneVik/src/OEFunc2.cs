@@ -50,14 +50,14 @@ public class OEFunc2 : global::LandaTia.ZalneVik.OEFunc1, global::System.IDispos
   }
 
   /// <summary>
-  /// A null left operand throws, because Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEFunc2 left, OEFunc2 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFunc2 left, OEFunc2 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

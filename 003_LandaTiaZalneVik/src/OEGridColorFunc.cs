@@ -46,14 +46,14 @@ public class OEGridColorFunc : global::LandaTia.ZalneVik.OEColorFunc, global::Sy
   }
 
   /// <summary>
-  /// A null left operand throws, because Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEGridColorFunc left, OEGridColorFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEGridColorFunc left, OEGridColorFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

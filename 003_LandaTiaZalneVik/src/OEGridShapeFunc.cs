@@ -46,14 +46,14 @@ public class OEGridShapeFunc : global::LandaTia.ZalneVik.ZalneVikFunc, global::S
   }
 
   /// <summary>
-  /// A null left operand throws, because Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEGridShapeFunc left, OEGridShapeFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEGridShapeFunc left, OEGridShapeFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

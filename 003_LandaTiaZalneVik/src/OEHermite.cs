@@ -52,12 +52,12 @@ public class OEHermite : System.IDisposable, System.IEquatable<OEHermite> {
   }
 
   public static bool operator ==(OEHermite left, OEHermite right) {
-    // A null left operand throws here, because Equals is called on it directly.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHermite left, OEHermite right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef( string tag, System.Object o ) {

@@ -37,11 +37,11 @@ public class OEHermiteOptions : LandaTia.TelriRa.OEOptions, System.IDisposable, 
   }
 
   public static bool operator ==(OEHermiteOptions left, OEHermiteOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHermiteOptions left, OEHermiteOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -47,12 +47,12 @@ public class OEHermiteOverlay : System.IDisposable, System.IEquatable<OEHermiteO
   }
 
   public static bool operator ==(OEHermiteOverlay left, OEHermiteOverlay right) {
-    // Throws when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHermiteOverlay left, OEHermiteOverlay right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef( string tag, System.Object o ) {

@@ -38,11 +38,11 @@ public class OEHermiteOverlayOptions : LandaTia.TelriRa.OEOptions, System.IDispo
   }
 
   public static bool operator ==(OEHermiteOverlayOptions left, OEHermiteOverlayOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHermiteOverlayOptions left, OEHermiteOverlayOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -37,11 +37,11 @@ public class OEHermiteShapeFunc : LandaTia.ZalneVik.ZalneVikFunc, System.IDispos
   }
 
   public static bool operator ==(OEHermiteShapeFunc left, OEHermiteShapeFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHermiteShapeFunc left, OEHermiteShapeFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

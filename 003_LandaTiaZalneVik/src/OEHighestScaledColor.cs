@@ -49,14 +49,14 @@ public class OEHighestScaledColor : OEBestOverlayScoreSorterPred, IDisposable, I
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null, since it calls Equals on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEHighestScaledColor left, OEHighestScaledColor right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighestScaledColor left, OEHighestScaledColor right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -44,14 +44,14 @@ public class OEHighestTanimoto : OEBestOverlayScoreSorterPred, IDisposable, IEqu
   }
 
   /// <summary>
-  /// A null left operand throws instead of returning false.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEHighestTanimoto left, OEHighestTanimoto right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighestTanimoto left, OEHighestTanimoto right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

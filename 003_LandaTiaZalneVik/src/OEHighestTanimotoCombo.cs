@@ -43,14 +43,14 @@ public class OEHighestTanimotoCombo : OEBestOverlayScoreSorterPred, IDisposable,
   }
 
   /// <summary>
-  /// Calls Equals on left, so a null left operand throws.
+  /// Calls Equals on a non-null left; a null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEHighestTanimotoCombo left, OEHighestTanimotoCombo right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighestTanimotoCombo left, OEHighestTanimotoCombo right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

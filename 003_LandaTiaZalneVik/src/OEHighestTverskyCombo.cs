@@ -43,11 +43,11 @@ public class OEHighestTverskyCombo : OEBestOverlayScoreSorterPred, IDisposable, 
   }
 
   public static bool operator ==(OEHighestTverskyCombo left, OEHighestTverskyCombo right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighestTverskyCombo left, OEHighestTverskyCombo right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

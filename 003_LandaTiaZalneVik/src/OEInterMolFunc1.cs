@@ -43,11 +43,11 @@ public class OEInterMolFunc1 : OEMolFunc1, IDisposable, IEquatable<OEInterMolFun
   }
 
   public static bool operator ==(OEInterMolFunc1 left, OEInterMolFunc1 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEInterMolFunc1 left, OEInterMolFunc1 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -43,14 +43,14 @@ public class OEIsColorAtomPred : LandaTia.TelriRa.OEUnaryAtomPred, IDisposable, 
   }
 
   /// <summary>
-  /// A null left operand throws.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEIsColorAtomPred left, OEIsColorAtomPred right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsColorAtomPred left, OEIsColorAtomPred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

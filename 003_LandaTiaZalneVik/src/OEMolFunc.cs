@@ -50,11 +50,11 @@ public class OEMolFunc :  IDisposable, IEquatable<OEMolFunc> {
   }
 
   public static bool operator ==(OEMolFunc left, OEMolFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMolFunc left, OEMolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -42,11 +42,11 @@ public class OEMolFunc1 : OEFunc1, IDisposable, IEquatable<OEMolFunc1>
   }
 
   public static bool operator==(OEMolFunc1 left, OEMolFunc1 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMolFunc1 left, OEMolFunc1 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -59,13 +59,13 @@ namespace LandaTia.ZalneVik
 
         public static bool operator ==(OEOverlapFunc left, OEOverlapFunc right)
         {
-            // Throws NullReferenceException when the left operand is null.
-            return left.Equals(right);
+            // A null left operand equals only a null right operand.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OEOverlapFunc left, OEOverlapFunc right)
         {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         /// <summary>

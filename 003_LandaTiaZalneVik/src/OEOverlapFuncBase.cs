@@ -42,11 +42,11 @@ public class OEOverlapFuncBase : OEMolFunc1, IDisposable, IEquatable<OEOverlapFu
   }
 
   public static bool operator==(OEOverlapFuncBase left, OEOverlapFuncBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEOverlapFuncBase left, OEOverlapFuncBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

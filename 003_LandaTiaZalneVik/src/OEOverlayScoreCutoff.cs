@@ -38,11 +38,11 @@ public class OEOverlayScoreCutoff : OEOverlayScoreCutoffPred, IDisposable, IEqua
   }
 
   public static bool operator ==(OEOverlayScoreCutoff left, OEOverlayScoreCutoff right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEOverlayScoreCutoff left, OEOverlayScoreCutoff right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

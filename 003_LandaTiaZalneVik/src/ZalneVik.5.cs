@@ -58,17 +58,17 @@ public class ZalneVikQuery : ZalneVikQueryBase, IDisposable, IEquatable<ZalneVik
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null. A null right only yields false, since Equals
+  /// A null left equals only a null right. Otherwise a null right only yields false, since Equals
   /// checks right.
   /// </summary>
   public static bool operator==(ZalneVikQuery left, ZalneVikQuery right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(ZalneVikQuery left, ZalneVikQuery right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -349,12 +349,12 @@ public class ZalneVikQueryOptions : LandaTia.TelriRa.OEOptions, IDisposable, IEq
 
   public static bool operator==(ZalneVikQueryOptions left, ZalneVikQueryOptions right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(ZalneVikQueryOptions left, ZalneVikQueryOptions right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)
@@ -474,12 +474,12 @@ public class ZalneVikQueryPublic : IDisposable, IEquatable<ZalneVikQueryPublic>
 
   public static bool operator==(ZalneVikQueryPublic left, ZalneVikQueryPublic right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(ZalneVikQueryPublic left, ZalneVikQueryPublic right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -643,12 +643,12 @@ public class OESubrocsStarts : OEInertialStarts, IDisposable, IEquatable<OESubro
 
   public static bool operator==(OESubrocsStarts left, OESubrocsStarts right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OESubrocsStarts left, OESubrocsStarts right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)
@@ -756,12 +756,12 @@ public class OETanimotoComboCutoff : OEOverlayScoreCutoff, IDisposable, IEquatab
 
   public static bool operator==(OETanimotoComboCutoff left, OETanimotoComboCutoff right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETanimotoComboCutoff left, OETanimotoComboCutoff right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

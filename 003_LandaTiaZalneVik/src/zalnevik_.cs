@@ -54,11 +54,11 @@ namespace LandaTia.ZalneVik {
             }
 
             public static bool operator==(OEBestOverlayResultsBinaryPredicate left, OEBestOverlayResultsBinaryPredicate right) {
-                return left.Equals(right);
+                return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
             }
 
             public static bool operator!=(OEBestOverlayResultsBinaryPredicate left, OEBestOverlayResultsBinaryPredicate right) {
-                return !left.Equals(right);
+                return !(left == right);
             }
 
         /// <summary>
@@ -163,11 +163,11 @@ namespace LandaTia.ZalneVik {
             }
 
             public static bool operator==(OEBestOverlayResultsIter left, OEBestOverlayResultsIter right) {
-                return left.Equals(right);
+                return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
             }
 
             public static bool operator!=(OEBestOverlayResultsIter left, OEBestOverlayResultsIter right) {
-                return !left.Equals(right);
+                return !(left == right);
             }
 
     /// <summary>
@@ -430,11 +430,11 @@ namespace LandaTia.ZalneVik {
             }
 
             public static bool operator==(OEOverlapResults left, OEOverlapResults right) {
-                return left.Equals(right);
+                return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
             }
 
             public static bool operator!=(OEOverlapResults left, OEOverlapResults right) {
-                return !left.Equals(right);
+                return !(left == right);
             }
 
     public void SetGenericRef(string tag, object o)
@@ -796,11 +796,11 @@ namespace LandaTia.ZalneVik {
             }
 
             public static bool operator==(OEBestOverlayScore left, OEBestOverlayScore right) {
-                return left.Equals(right);
+                return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
             }
 
             public static bool operator!=(OEBestOverlayScore left, OEBestOverlayScore right) {
-                return !left.Equals(right);
+                return !(left == right);
             }
 
         /// <summary>

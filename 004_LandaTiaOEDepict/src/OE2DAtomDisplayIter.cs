@@ -58,8 +58,7 @@ public class OE2DAtomDisplayIter : System.Collections.Generic.IEnumerable<OE2DAt
   }
 
   public static bool operator ==(OE2DAtomDisplayIter left, OE2DAtomDisplayIter right) {
-      // Unlike the other wrappers, null operands are handled here, so comparing against null never
-      // throws.
+      // Null operands are handled here, so comparing against null never throws.
       if (object.ReferenceEquals(left, null)) return object.ReferenceEquals(right, null);
       return left.Equals(right);
   }

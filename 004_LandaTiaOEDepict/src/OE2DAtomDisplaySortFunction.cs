@@ -63,12 +63,12 @@ public class OE2DAtomDisplaySortFunction : IDisposable, IEquatable<OE2DAtomDispl
   }
 
   public static bool operator ==(OE2DAtomDisplaySortFunction left, OE2DAtomDisplaySortFunction right) {
-      // A null left operand throws, unlike the iterator's operator.
-      return left.Equals(right);
+      // A null left operand equals only a null right operand, as in the iterator's operator.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DAtomDisplaySortFunction left, OE2DAtomDisplaySortFunction right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   #region Generic Object API

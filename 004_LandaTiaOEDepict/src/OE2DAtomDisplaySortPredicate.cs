@@ -52,11 +52,11 @@ public class OE2DAtomDisplaySortPredicate : OE2DAtomDisplaySortFunction, IDispos
   }
 
   public static bool operator ==(OE2DAtomDisplaySortPredicate left, OE2DAtomDisplaySortPredicate right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DAtomDisplaySortPredicate left, OE2DAtomDisplaySortPredicate right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

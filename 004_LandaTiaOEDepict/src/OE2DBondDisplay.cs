@@ -48,11 +48,11 @@ public class OE2DBondDisplay : OEBondDisplayBase, IDisposable, IEquatable<OE2DBo
   }
 
   public static bool operator == (OE2DBondDisplay left, OE2DBondDisplay right) { 
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DBondDisplay left, OE2DBondDisplay right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 #endregion

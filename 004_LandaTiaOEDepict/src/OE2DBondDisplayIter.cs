@@ -57,11 +57,11 @@ public class OE2DBondDisplayIter : global::System.Collections.Generic.IEnumerabl
   }
 
   public static bool operator == (OE2DBondDisplayIter left, OE2DBondDisplayIter right) { 
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DBondDisplayIter left, OE2DBondDisplayIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 #endregion

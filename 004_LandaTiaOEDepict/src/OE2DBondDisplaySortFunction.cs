@@ -57,11 +57,11 @@ public class OE2DBondDisplaySortFunction : IDisposable, IEquatable<OE2DBondDispl
   }
 
   public static bool operator == (OE2DBondDisplaySortFunction left, OE2DBondDisplaySortFunction right) { 
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DBondDisplaySortFunction left, OE2DBondDisplaySortFunction right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 #endregion

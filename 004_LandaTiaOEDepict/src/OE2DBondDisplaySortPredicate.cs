@@ -51,11 +51,11 @@ public class OE2DBondDisplaySortPredicate : OE2DBondDisplaySortFunction, IDispos
   }
 
   public static bool operator == (OE2DBondDisplaySortPredicate left, OE2DBondDisplaySortPredicate right) { 
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DBondDisplaySortPredicate left, OE2DBondDisplaySortPredicate right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 #endregion

@@ -62,12 +62,12 @@ public class OE2DMolDisplay : OEMolDisplayBase, System.IDisposable, System.IEqua
 
   public static bool operator == (OE2DMolDisplay left, OE2DMolDisplay right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OE2DMolDisplay left, OE2DMolDisplay right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

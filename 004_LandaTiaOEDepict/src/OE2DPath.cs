@@ -61,14 +61,14 @@ public class OE2DPath : IDisposable, System.IEquatable<OE2DPath> {
   }
 
   /// <summary>
-  /// The left operand is dereferenced, so a null left side throws; the right side may be null.
+  /// A null left operand equals only a null right operand; the right side may be null.
   /// </summary>
   public static bool operator ==(OE2DPath left, OE2DPath right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DPath left, OE2DPath right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, System.Object o) {

@@ -49,14 +49,14 @@ public class OE2DPathPoint : IDisposable, System.IEquatable<OE2DPathPoint> {
   }
 
   /// <summary>
-  /// A null left operand throws; compare against null with ReferenceEquals instead.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OE2DPathPoint left, OE2DPathPoint right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DPathPoint left, OE2DPathPoint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, System.Object o) {

@@ -54,11 +54,11 @@ public class OE2DPathPointIter : System.Collections.Generic.IEnumerable<OE2DPath
   }
 
   public static bool operator ==(OE2DPathPointIter left, OE2DPathPointIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DPathPointIter left, OE2DPathPointIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, System.Object o) {

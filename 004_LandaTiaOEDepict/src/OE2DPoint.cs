@@ -46,14 +46,14 @@ public class OE2DPoint : IDisposable, System.IEquatable<OE2DPoint> {
   }
 
   /// <summary>
-  /// A null left operand throws here.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OE2DPoint left, OE2DPoint right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OE2DPoint left, OE2DPoint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, System.Object o) {

@@ -58,12 +58,12 @@ public class OEAtomDisplayBase : LandaTia.TelriRa.OEBase, IDisposable, IEquatabl
   }
 
   public static bool operator ==(OEAtomDisplayBase left, OEAtomDisplayBase right) {
-    // A null left operand throws here because Equals is called on it directly.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEAtomDisplayBase left, OEAtomDisplayBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

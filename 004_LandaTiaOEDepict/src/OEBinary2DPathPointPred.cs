@@ -73,14 +73,14 @@ namespace LandaTia.OEDepict {
     }
 
     /// <summary>
-    /// The left operand must not be null, because Equals is called on it.
+    /// A null left operand equals only a null right operand.
     /// </summary>
     public static bool operator ==(OEBinary2DPathPointPred left, OEBinary2DPathPointPred right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBinary2DPathPointPred left, OEBinary2DPathPointPred right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>

@@ -59,14 +59,14 @@ public class OEBondDisplayBase : OEBase, IDisposable, IEquatable<OEBondDisplayBa
   }
 
   /// <summary>
-  /// Throws NullReferenceException when the left operand is null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator == (OEBondDisplayBase left, OEBondDisplayBase right) { 
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEBondDisplayBase left, OEBondDisplayBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 #endregion

@@ -52,14 +52,14 @@ namespace LandaTia.OEDepict {
     }
 
     /// <summary>
-    /// The left operand must not be null.
+    /// A null left operand equals only a null right operand.
     /// </summary>
     public static bool operator ==(OEBondSVGNoMarkup left, OEBondSVGNoMarkup right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(OEBondSVGNoMarkup left, OEBondSVGNoMarkup right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>

@@ -47,14 +47,14 @@ public class OEPen : System.IDisposable, System.IEquatable<OEPen>{
   }
 
   /// <summary>
-  /// Null left operand throws. A null right operand is passed as a zero handle to the native
-  /// comparison.
+  /// A null left operand equals only a null right one. Otherwise a null right operand is passed as
+  /// a zero handle to the native comparison.
   /// </summary>
   public static bool operator== (OEPen left, OEPen right)
-{ return left.Equals(right); }
+{ return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
 
   public static bool operator!= (OEPen left, OEPen right)
-{ return !left.Equals(right); }
+{ return !(left == right); }
 
   /// <summary>
   /// Runs only when Dispose was not called, since Dispose suppresses finalization. It frees the
@@ -372,10 +372,10 @@ public class OEPrepareDepictionOptions : LandaTia.TelriRa.OEOptions, System.IDis
   }
 
   public static bool operator== (OEPrepareDepictionOptions left, OEPrepareDepictionOptions right)
-{ return left.Equals(right); }
+{ return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
 
   public static bool operator!= (OEPrepareDepictionOptions left, OEPrepareDepictionOptions right)
-{ return !left.Equals(right); }
+{ return !(left == right); }
 
   /// <summary>
   /// Deletes the derived native object first, then lets the base clear its own handle. Because
@@ -815,14 +815,13 @@ public class OEReport : System.IDisposable, System.IEquatable<OEReport>{
   }
 
   /// <summary>
-  /// Dereferences left without a null check, so a null left operand throws NullReferenceException.
-  /// Compare with object.ReferenceEquals for null tests.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator== (OEReport left, OEReport right)
-{ return left.Equals(right); }
+{ return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
 
   public static bool operator!= (OEReport left, OEReport right)
-{ return !left.Equals(right); }
+{ return !(left == right); }
 
     /// <summary>
     /// A managed-side keep-alive table. Values stored here are referenced only to pin their

@@ -64,13 +64,12 @@ public class OEDisplayBondPropBase : IDisposable, IEquatable<OEDisplayBondPropBa
   }
 
   public static bool operator ==(OEDisplayBondPropBase left,OEDisplayBondPropBase right) {
-    // left must be non-null, because calling Equals on a null left operand throws
-    // NullReferenceException.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEDisplayBondPropBase left,OEDisplayBondPropBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

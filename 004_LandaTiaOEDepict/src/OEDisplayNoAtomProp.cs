@@ -42,11 +42,11 @@ public class OEDisplayNoAtomProp : OEDisplayAtomPropBase, IDisposable, IEquatabl
   }
 
   public static bool operator ==(OEDisplayNoAtomProp left,OEDisplayNoAtomProp right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEDisplayNoAtomProp left,OEDisplayNoAtomProp right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 /** @cond SWIG_DOCUMENT_THIS */

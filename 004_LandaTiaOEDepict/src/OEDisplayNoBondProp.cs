@@ -42,11 +42,11 @@ public class OEDisplayNoBondProp : OEDisplayBondPropBase, IDisposable, IEquatabl
   }
 
   public static bool operator ==(OEDisplayNoBondProp left,OEDisplayNoBondProp right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEDisplayNoBondProp left,OEDisplayNoBondProp right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 /** @cond SWIG_DOCUMENT_THIS */

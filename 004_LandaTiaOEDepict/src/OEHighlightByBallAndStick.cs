@@ -48,10 +48,10 @@ public class OEHighlightByBallAndStick : OEHighlightBase, IDisposable, System.IE
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OEHighlightByBallAndStick left, OEHighlightByBallAndStick right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OEHighlightByBallAndStick left, OEHighlightByBallAndStick right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

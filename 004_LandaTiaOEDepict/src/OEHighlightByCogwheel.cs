@@ -47,10 +47,10 @@ public class OEHighlightByCogwheel : OEHighlightBase, IDisposable, System.IEquat
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OEHighlightByCogwheel left, OEHighlightByCogwheel right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OEHighlightByCogwheel left, OEHighlightByCogwheel right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

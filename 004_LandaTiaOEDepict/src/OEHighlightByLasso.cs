@@ -44,10 +44,10 @@ public class OEHighlightByLasso : OEHighlightBase, IDisposable, System.IEquatabl
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(OEHighlightByLasso left, OEHighlightByLasso right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(OEHighlightByLasso left, OEHighlightByLasso right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

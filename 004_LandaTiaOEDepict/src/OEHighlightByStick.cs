@@ -47,12 +47,12 @@ public class OEHighlightByStick : OEHighlightBase, IDisposable, IEquatable<OEHig
   }
 
   public static bool operator ==(OEHighlightByStick left, OEHighlightByStick right) {
-      // A null left operand throws here, because Equals is called on it.
-      return left.Equals(right);
+      // A null left operand equals only a null right operand.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighlightByStick left, OEHighlightByStick right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
   protected override void Dispose(bool disposing) {
     // The lock keeps the native delete to a single run when Dispose and the finalizer race.

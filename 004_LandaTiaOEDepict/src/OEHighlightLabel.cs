@@ -54,12 +54,12 @@ public class OEHighlightLabel : IDisposable, IEquatable<OEHighlightLabel> {
   }
 
   public static bool operator ==(OEHighlightLabel left, OEHighlightLabel right) {
-      // Throws when left is null, since Equals is called on it.
-      return left.Equals(right);
+      // A null left operand equals only a null right operand.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighlightLabel left, OEHighlightLabel right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   public void SetGenericRef(string tag, Object o) {

@@ -53,12 +53,12 @@ public class OEHighlightOverlayBase : IDisposable, IEquatable<OEHighlightOverlay
   }
 
   public static bool operator ==(OEHighlightOverlayBase left, OEHighlightOverlayBase right) {
-      // A null left operand throws NullReferenceException.
-      return left.Equals(right);
+      // A null left operand equals only a null right operand.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHighlightOverlayBase left, OEHighlightOverlayBase right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   public void SetGenericRef(string tag, Object o) {

@@ -69,14 +69,14 @@ public class OEImageBase : IDisposable, IEquatable<OEImageBase> {
   }
 
   /// <summary>
-  /// Calls Equals on left directly, so left must not be null.
+  /// Calls Equals on a non-null left; a null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEImageBase left, OEImageBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEImageBase left, OEImageBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -57,12 +57,12 @@ public class OEImageBaseSortFunction : IDisposable, IEquatable<OEImageBaseSortFu
 
   public static bool operator == (OEImageBaseSortFunction left, OEImageBaseSortFunction right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImageBaseSortFunction left, OEImageBaseSortFunction right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {

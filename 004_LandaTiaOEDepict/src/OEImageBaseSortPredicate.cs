@@ -50,12 +50,12 @@ public class OEImageBaseSortPredicate : OEImageBaseSortFunction, IDisposable, IE
 
   public static bool operator == (OEImageBaseSortPredicate left, OEImageBaseSortPredicate right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImageBaseSortPredicate left, OEImageBaseSortPredicate right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

@@ -94,13 +94,12 @@ public class OEImageIter : System.Collections.Generic.IEnumerable<OEImage>, Syst
   }
 
   public static bool operator == (OEImageIter left, OEImageIter right) {
-    // Throws NullReferenceException when the left operand is null, so compare against null with
-    // ReferenceEquals.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImageIter left, OEImageIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

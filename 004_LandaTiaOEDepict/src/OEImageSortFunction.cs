@@ -80,12 +80,12 @@ public class OEImageSortFunction : IDisposable, System.IEquatable<OEImageSortFun
   }
 
   public static bool operator == (OEImageSortFunction left, OEImageSortFunction right) {
-    // Throws NullReferenceException when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImageSortFunction left, OEImageSortFunction right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

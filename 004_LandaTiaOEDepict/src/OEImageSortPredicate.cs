@@ -70,11 +70,11 @@ public class OEImageSortPredicate : OEImageSortFunction, IDisposable, System.IEq
   }
 
   public static bool operator == (OEImageSortPredicate left, OEImageSortPredicate right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImageSortPredicate left, OEImageSortPredicate right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -88,11 +88,11 @@ public class OEImageTable : IDisposable, System.IEquatable<OEImageTable> {
   }
 
   public static bool operator == (OEImageTable left, OEImageTable right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEImageTable left, OEImageTable right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

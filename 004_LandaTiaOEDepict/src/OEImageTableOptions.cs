@@ -63,15 +63,14 @@ public class OEImageTableOptions : IDisposable, IEquatable<OEImageTableOptions> 
   }
 
   /// <summary>
-  /// left is dereferenced directly, so a null left operand throws NullReferenceException, even for
-  /// null == null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator== (OEImageTableOptions left, OEImageTableOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!= (OEImageTableOptions left, OEImageTableOptions right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   /// <summary>

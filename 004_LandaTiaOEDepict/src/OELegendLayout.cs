@@ -51,14 +51,14 @@ public class OELegendLayout : IDisposable, IEquatable<OELegendLayout> {
   }
 
   /// <summary>
-  /// Throws if left is null because Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator== (OELegendLayout left, OELegendLayout right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!= (OELegendLayout left, OELegendLayout right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

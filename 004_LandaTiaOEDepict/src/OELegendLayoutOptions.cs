@@ -51,14 +51,14 @@ public class OELegendLayoutOptions : IDisposable, IEquatable<OELegendLayoutOptio
   }
 
   /// <summary>
-  /// Calling this with a null left operand throws instead of returning a result.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator== (OELegendLayoutOptions left, OELegendLayoutOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!= (OELegendLayoutOptions left, OELegendLayoutOptions right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

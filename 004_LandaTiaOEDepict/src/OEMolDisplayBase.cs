@@ -48,11 +48,11 @@ public class OEMolDisplayBase : OEBase, IDisposable, IEquatable<OEMolDisplayBase
   }
 
   public static bool operator == (OEMolDisplayBase left, OEMolDisplayBase right) { 
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMolDisplayBase left, OEMolDisplayBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 #endregion

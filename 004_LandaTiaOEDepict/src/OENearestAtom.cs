@@ -53,12 +53,12 @@ public class OENearestAtom : IDisposable, IEquatable<OENearestAtom>
         
   public static bool operator ==(OENearestAtom left, OENearestAtom right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OENearestAtom left, OENearestAtom right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, Object o) {

@@ -53,12 +53,12 @@ public class OENearestBond : IDisposable, IEquatable<OENearestBond>
         
   public static bool operator ==(OENearestBond left, OENearestBond right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OENearestBond left, OENearestBond right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, Object o) {

@@ -46,11 +46,11 @@ public class IntParameterPOD : IntParameterTyped, System.IDisposable, System.IEq
   }
 
   public static bool operator==(IntParameterPOD left, IntParameterPOD right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!=(IntParameterPOD left, IntParameterPOD right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

@@ -58,12 +58,12 @@ public class IntParameterTyped : OEParameter, System.IDisposable, System.IEquata
   }
 
   public static bool operator==(IntParameterTyped left, IntParameterTyped right) {
-    // A null left operand throws NullReferenceException, while a null right operand yields false.
-    return (left.Equals(right));
+    // A null left operand equals only a null right operand; otherwise a null right yields false.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!=(IntParameterTyped left, IntParameterTyped right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -44,11 +44,11 @@ public class IsFalseAtom : OEUnaryAtomPred, System.IDisposable, System.IEquatabl
   }
 
   public static bool operator==(IsFalseAtom left, IsFalseAtom right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!=(IsFalseAtom left, IsFalseAtom right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

@@ -60,14 +60,13 @@ namespace LandaTia.TelriRa {
         
         public static bool operator == ( IsFalseConf left, IsFalseConf right)
         {
-          // Throws NullReferenceException when the left operand is null, because Equals is called
-          // on it.
-          return left.Equals(right);
+          // A null left operand equals only a null right operand.
+          return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator != ( IsFalseConf left, IsFalseConf right)
         {
-          return !left.Equals(right);
+          return !(left == right);
         }
 
         protected override void Dispose(bool disposing)

@@ -39,10 +39,10 @@ public class OEMolParameter : MolParameterPointer, IDisposable, IEquatable<OEMol
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEMolParameter left, OEMolParameter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEMolParameter left, OEMolParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// The derived delete runs first and clears swigCMemOwn, so when base.Dispose runs next it sees
@@ -236,10 +236,10 @@ public class OEMolPropertyList : IDisposable, IEquatable<OEMolPropertyList> {
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEMolPropertyList left, OEMolPropertyList right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEMolPropertyList left, OEMolPropertyList right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// A duplicate tag replaces the earlier object instead of throwing, as Dictionary.Add would.
@@ -399,10 +399,10 @@ public class OEMolReaderParameter : OEStringParameter, IDisposable, IEquatable<O
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEMolReaderParameter left, OEMolReaderParameter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEMolReaderParameter left, OEMolReaderParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// The derived delete runs before base.Dispose and clears ownership, so the native object is
@@ -484,10 +484,10 @@ public class OEMolSDPropertyFxn : OEMolPropertyFxn, IDisposable, IEquatable<OEMo
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEMolSDPropertyFxn left, OEMolSDPropertyFxn right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEMolSDPropertyFxn left, OEMolSDPropertyFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Ownership is cleared before base.Dispose runs, so the base does not delete the object a second
@@ -605,10 +605,10 @@ public class OEMolStyleColorer : IDisposable, IEquatable<OEMolStyleColorer> {
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEMolStyleColorer left, OEMolStyleColorer right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEMolStyleColorer left, OEMolStyleColorer right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ~OEMolStyleColorer() {

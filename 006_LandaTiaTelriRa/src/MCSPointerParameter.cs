@@ -59,13 +59,13 @@ namespace LandaTia.TelriRa {
         
         public static bool operator == ( MCSPointerParameter left, MCSPointerParameter right)
         {
-          // Throws NullReferenceException when the left operand is null.
-          return left.Equals(right);
+          // A null left operand equals only a null right operand.
+          return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator != ( MCSPointerParameter left, MCSPointerParameter right)
         {
-          return !left.Equals(right);
+          return !(left == right);
         }
 
         protected override void Dispose(bool disposing)

@@ -58,13 +58,13 @@ namespace LandaTia.TelriRa {
         
         public static bool operator == ( MolParameterPointer left, MolParameterPointer right)
         {
-          // Throws NullReferenceException when the left operand is null.
-          return left.Equals(right);
+          // A null left operand equals only a null right operand.
+          return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator != ( MolParameterPointer left, MolParameterPointer right)
         {
-          return !left.Equals(right);
+          return !(left == right);
         }
 
         protected override void Dispose(bool disposing)

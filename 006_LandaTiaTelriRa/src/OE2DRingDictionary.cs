@@ -58,15 +58,14 @@ public class OE2DRingDictionary : IDisposable, IEquatable<OE2DRingDictionary> {
     }
 
     /// <summary>
-    /// Calls Equals on left, so a null left operand throws NullReferenceException rather than
-    /// comparing.
+    /// Calls Equals on a non-null left; a null left operand equals only a null right operand.
     /// </summary>
     public static bool operator==(OE2DRingDictionary left, OE2DRingDictionary right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator!=(OE2DRingDictionary left, OE2DRingDictionary right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
     /// <summary>
     /// Keeps managed objects reachable for as long as this wrapper lives, keyed by tag; a repeated

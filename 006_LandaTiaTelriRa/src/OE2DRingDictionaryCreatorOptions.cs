@@ -54,14 +54,14 @@ public class OE2DRingDictionaryCreatorOptions : IDisposable, IEquatable<OE2DRing
     }
 
     /// <summary>
-    /// Null on the left throws, since the call goes through left.Equals.
+    /// Null on the left equals only null on the right; otherwise the call goes through left.Equals.
     /// </summary>
     public static bool operator==(OE2DRingDictionaryCreatorOptions left, OE2DRingDictionaryCreatorOptions right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator!=(OE2DRingDictionaryCreatorOptions left, OE2DRingDictionaryCreatorOptions right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
     /// <summary>
     /// Tagged references pin managed objects to this wrapper's lifetime; the same tag overwrites,

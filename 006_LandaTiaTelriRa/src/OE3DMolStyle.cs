@@ -45,14 +45,14 @@ public class OE3DMolStyle : IDisposable, IEquatable<OE3DMolStyle> {
     }
 
     /// <summary>
-    /// A null left operand throws NullReferenceException.
+    /// A null left operand equals only a null right operand.
     /// </summary>
     public static bool operator==(OE3DMolStyle left, OE3DMolStyle right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator!=(OE3DMolStyle left, OE3DMolStyle right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
   ~OE3DMolStyle() {

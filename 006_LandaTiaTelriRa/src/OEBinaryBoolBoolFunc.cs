@@ -57,11 +57,11 @@ public class OEBinaryBoolBoolFunc : IDisposable, IEquatable<OEBinaryBoolBoolFunc
   }
 
   public static bool operator ==(OEBinaryBoolBoolFunc left, OEBinaryBoolBoolFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryBoolBoolFunc left, OEBinaryBoolBoolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, Object o) {

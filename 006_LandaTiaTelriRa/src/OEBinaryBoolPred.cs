@@ -47,12 +47,12 @@ public class OEBinaryBoolPred : OEBinaryBoolBoolFunc, IDisposable, IEquatable<OE
   }
 
   public static bool operator ==(OEBinaryBoolPred left, OEBinaryBoolPred right) {
-    // Using == with a null left operand throws NullReferenceException.
-    return left.Equals(right);
+    // Using == with a null left operand is true only for a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryBoolPred left, OEBinaryBoolPred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

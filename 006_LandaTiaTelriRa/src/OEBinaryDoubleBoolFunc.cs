@@ -46,11 +46,11 @@ public class OEBinaryDoubleBoolFunc : IDisposable, IEquatable<OEBinaryDoubleBool
   }
 
   public static bool operator ==(OEBinaryDoubleBoolFunc left, OEBinaryDoubleBoolFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryDoubleBoolFunc left, OEBinaryDoubleBoolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
 
   }
   public void SetGenericRef( string tag, Object o ){

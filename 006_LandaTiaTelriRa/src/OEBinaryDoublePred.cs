@@ -43,11 +43,11 @@ public class OEBinaryDoublePred : OEBinaryDoubleBoolFunc, IDisposable, IEquatabl
   }
 
   public static bool operator ==(OEBinaryDoublePred left, OEBinaryDoublePred right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEBinaryDoublePred left, OEBinaryDoublePred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

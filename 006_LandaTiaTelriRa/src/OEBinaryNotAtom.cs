@@ -58,13 +58,13 @@ public class OEBinaryNotAtom : OEBinaryAtomPred, IDisposable, IEquatable<OEBinar
 
   public static bool operator == (OEBinaryNotAtom left, OEBinaryNotAtom right)
   {
-    // A null left operand throws here, because Equals is called on it directly.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEBinaryNotAtom left, OEBinaryNotAtom right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

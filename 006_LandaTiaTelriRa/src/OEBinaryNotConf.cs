@@ -55,13 +55,13 @@ public class OEBinaryNotConf : OEBinaryConfPred, IDisposable, IEquatable<OEBinar
 
   public static bool operator == (OEBinaryNotConf left, OEBinaryNotConf right)
   {
-    // A null left operand throws here.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEBinaryNotConf left, OEBinaryNotConf right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

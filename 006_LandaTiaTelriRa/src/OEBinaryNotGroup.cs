@@ -56,13 +56,13 @@ public class OEBinaryNotGroup : OEBinaryGroupBasePred, IDisposable, IEquatable<O
 
   public static bool operator == (OEBinaryNotGroup left, OEBinaryNotGroup right)
   {
-    // Calls Equals on the left operand, so a null left operand throws.
-    return left.Equals(right);
+    // Calls Equals on a non-null left operand; a null left operand equals only a null right one.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEBinaryNotGroup left, OEBinaryNotGroup right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

@@ -56,13 +56,13 @@ public class OEBinaryNotRoleSet : OEBinaryRoleSetPred, IDisposable, IEquatable<O
 
   public static bool operator == (OEBinaryNotRoleSet left, OEBinaryNotRoleSet right)
   {
-    // A null left operand throws, since Equals runs on it.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEBinaryNotRoleSet left, OEBinaryNotRoleSet right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

@@ -55,13 +55,13 @@ public class OEBinaryOrAtom : OEBinaryAtomPred, IDisposable, IEquatable<OEBinary
 
   public static bool operator == (OEBinaryOrAtom left, OEBinaryOrAtom right)
   {
-    // A null left operand throws.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEBinaryOrAtom left, OEBinaryOrAtom right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

@@ -56,13 +56,13 @@ public class OEBinaryOrBond : OEBinaryBondPred, IDisposable, IEquatable<OEBinary
 
   public static bool operator == (OEBinaryOrBond left, OEBinaryOrBond right)
   {
-    // Throws when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEBinaryOrBond left, OEBinaryOrBond right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

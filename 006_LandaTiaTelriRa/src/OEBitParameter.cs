@@ -56,14 +56,13 @@ public  class OEBitParameter : OEConstParameter,   IDisposable, IEquatable<OEBit
 
   public static bool operator==(OEBitParameter  left, OEBitParameter  right )
   {
-    // The left operand is dereferenced, so a null left side throws NullReferenceException, and
-    // even null == null throws.
-    return ( left.Equals(right) );
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator!=(OEBitParameter  left, OEBitParameter  right)
   {
-    return ( !left.Equals(right ) );
+    return !(left == right);
   }
 
   /// <summary>

@@ -62,14 +62,13 @@ public  class OEBitVector  : IDisposable, IEquatable<OEBitVector>
 
   public static bool operator==(OEBitVector  left, OEBitVector  right )
   {
-    // A null left operand throws NullReferenceException, so compare against null with
-    // ReferenceEquals.
-    return ( left.Equals(right) );
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator!=(OEBitVector  left, OEBitVector  right)
   {
-    return ( !left.Equals(right ) );
+    return !(left == right);
   }
 
   /*

@@ -54,13 +54,13 @@ public  class OEBondBase : OEBase, IDisposable, IEquatable<OEBondBase>
 
   public static bool operator==(OEBondBase  left, OEBondBase  right )
   {
-    // A null left operand throws NullReferenceException.
-    return ( left.Equals(right) );
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator!=(OEBondBase  left, OEBondBase  right)
   {
-    return ( !left.Equals(right ) );
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

@@ -110,13 +110,13 @@ public  class OEBondBaseIter  :  IEnumerable<OEBondBase> , IEquatable<OEBondBase
 
   public static bool operator==(OEBondBaseIter  left, OEBondBaseIter  right )
   {
-    // A null left operand throws NullReferenceException.
-    return ( left.Equals(right) );
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : ( left.Equals(right) );
   }
 
   public static bool operator!=(OEBondBaseIter  left, OEBondBaseIter  right)
   {
-    return ( !left.Equals(right ) );
+    return !(left == right);
   }
 
   /*

@@ -51,11 +51,11 @@ namespace LandaTia.TelriRa {
         }
 
         public static bool operator ==(OECIFOptions left, OECIFOptions right) {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OECIFOptions left, OECIFOptions right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         /// <summary>

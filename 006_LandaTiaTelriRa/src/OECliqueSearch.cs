@@ -46,11 +46,11 @@ namespace LandaTia.TelriRa {
         }
 
         public static bool operator ==(OECliqueSearch left, OECliqueSearch right) {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OECliqueSearch left, OECliqueSearch right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         public void SetGenericRef(string tag, object o){

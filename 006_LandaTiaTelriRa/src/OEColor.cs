@@ -47,14 +47,13 @@ public class OEColor : IDisposable, System.IEquatable<OEColor> {
 
   /// <summary>Overloaded equality operator</summary>
   public static bool operator==(OEColor left, OEColor right) {
-    // Throws NullReferenceException when left is null; compare against null with (object)x ==
-    // null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   /// <summary>Overloaded inequality operator</summary>
   public static bool operator!=(OEColor left, OEColor right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ~OEColor() {

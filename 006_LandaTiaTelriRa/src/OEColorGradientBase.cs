@@ -47,13 +47,13 @@ public class OEColorGradientBase : IDisposable, System.IEquatable<OEColorGradien
 
   /// <summary>Overloaded equality operator</summary>
   public static bool operator==(OEColorGradientBase left, OEColorGradientBase right) {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   /// <summary>Overloaded inequality operator</summary>
   public static bool operator!=(OEColorGradientBase left, OEColorGradientBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

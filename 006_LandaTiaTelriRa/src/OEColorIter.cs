@@ -54,13 +54,13 @@ public class OEColorIter : IEnumerable<OEColor>, System.IEquatable<OEColorIter>,
 
   /// <summary>Overloaded equality operator</summary>
   public static bool operator==(OEColorIter left, OEColorIter right) {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   /// <summary>Overloaded inequality operator</summary>
   public static bool operator!=(OEColorIter left, OEColorIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

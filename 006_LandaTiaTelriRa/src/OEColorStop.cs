@@ -46,13 +46,13 @@ public class OEColorStop : IDisposable, System.IEquatable<OEColorStop> {
 
   /// <summary>Overloaded equality operator</summary>
   public static bool operator==(OEColorStop left, OEColorStop right) {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   /// <summary>Overloaded inequality operator</summary>
   public static bool operator!=(OEColorStop left, OEColorStop right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

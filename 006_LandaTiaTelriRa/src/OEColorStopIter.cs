@@ -53,13 +53,13 @@ public class OEColorStopIter : IEnumerable<OEColorStop>, System.IEquatable<OECol
 
   /// <summary>Overloaded equality operator</summary>
   public static bool operator==(OEColorStopIter left, OEColorStopIter right) {
-    // Throws NullReferenceException when left is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   /// <summary>Overloaded inequality operator</summary>
   public static bool operator!=(OEColorStopIter left, OEColorStopIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

@@ -60,14 +60,14 @@ public class OEConfBase : OEMolBase, IDisposable, IEquatable<OEConfBase> {
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null; a null right gives false.
+  /// A null left operand equals only a null right operand; otherwise a null right gives false.
   /// </summary>
   public static bool operator==(OEConfBase left, OEConfBase right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEConfBase left, OEConfBase right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

@@ -57,12 +57,12 @@ public class OEDoubleGrid : OEFixedDoubleGrid, IDisposable, System.IEquatable<OE
   }
 
   public static bool operator == (OEDoubleGrid left, OEDoubleGrid right) {
-    // Calls Equals on the left operand, so a null left side throws NullReferenceException.
-    return left.Equals(right);
+    // Calls Equals on a non-null left operand; a null left side equals only a null right side.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEDoubleGrid left, OEDoubleGrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -65,11 +65,11 @@ public class OEDoubleIter : IEnumerable<Double>, System.Collections.IEnumerable,
   }
 
   public static bool operator == (OEDoubleIter left, OEDoubleIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEDoubleIter left, OEDoubleIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {

@@ -46,11 +46,11 @@ public class OEDoubleParameter : DoubleParameterPOD, IDisposable, System.IEquata
   }
 
   public static bool operator == (OEDoubleParameter left, OEDoubleParameter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEDoubleParameter left, OEDoubleParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -62,12 +62,12 @@ public class OEErrorHandlerImplBase : IDisposable, IEquatable<OEErrorHandlerImpl
   }
 
   public static bool operator==(OEErrorHandlerImplBase left, OEErrorHandlerImplBase right) {
-      // Throws NullReferenceException when left is null.
-      return left.Equals(right);
+      // A null left operand equals only a null right operand.
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEErrorHandlerImplBase left, OEErrorHandlerImplBase right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   /// <summary>

@@ -48,11 +48,11 @@ public class OEEuler : OETransBase, IDisposable, IEquatable<OEEuler> {
   }
 
   public static bool operator==(OEEuler left, OEEuler right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEEuler left, OEEuler right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

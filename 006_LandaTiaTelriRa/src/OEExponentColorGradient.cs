@@ -49,11 +49,11 @@ public class OEExponentColorGradient : OEColorGradientBase, IDisposable, IEquata
   }
 
   public static bool operator==(OEExponentColorGradient left, OEExponentColorGradient right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEExponentColorGradient left, OEExponentColorGradient right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

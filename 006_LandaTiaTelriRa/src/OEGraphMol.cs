@@ -61,15 +61,14 @@ public class OEGraphMol : OEMolBase, System.IDisposable, System.IEquatable<OEGra
   }
 
   /// <summary>
-  /// Calls Equals on the left operand, so a null left side throws NullReferenceException rather
-  /// than returning a result.
+  /// Calls Equals on a non-null left operand; a null left side equals only a null right side.
   /// </summary>
   public static bool operator== (OEGraphMol left, OEGraphMol right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!= (OEGraphMol left, OEGraphMol right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

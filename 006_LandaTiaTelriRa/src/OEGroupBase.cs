@@ -42,14 +42,14 @@ public class OEGroupBase : OEBase, System.IDisposable, System.IEquatable<OEGroup
   }
 
   /// <summary>
-  /// A null left operand throws instead of comparing.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator== (OEGroupBase left, OEGroupBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!= (OEGroupBase left, OEGroupBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -41,11 +41,11 @@ public class OEHasFragmentNumber : OEUnaryAtomPred, global::System.IDisposable, 
   }
 
   public static bool operator ==(OEHasFragmentNumber left, OEHasFragmentNumber right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasFragmentNumber left, OEHasFragmentNumber right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -41,11 +41,11 @@ public class OEHasGroupType : OEUnaryGroupBasePred, global::System.IDisposable, 
   }
 
   public static bool operator ==(OEHasGroupType left, OEHasGroupType right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasGroupType left, OEHasGroupType right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

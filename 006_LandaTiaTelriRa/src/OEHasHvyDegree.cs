@@ -37,11 +37,11 @@ public class OEHasHvyDegree : OEUnaryAtomPred, global::System.IDisposable, globa
   }
 
   public static bool operator ==(OEHasHvyDegree left, OEHasHvyDegree right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasHvyDegree left, OEHasHvyDegree right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -39,11 +39,11 @@ public class OEHasMapIdx : OEUnaryAtomPred, global::System.IDisposable, global::
   }
 
   public static bool operator ==(OEHasMapIdx left, OEHasMapIdx right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasMapIdx left, OEHasMapIdx right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

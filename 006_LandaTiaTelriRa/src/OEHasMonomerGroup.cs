@@ -33,11 +33,11 @@ public class OEHasMonomerGroup : OEUnaryGroupBasePred, global::System.IDisposabl
   }
 
   public static bool operator ==(OEHasMonomerGroup left, OEHasMonomerGroup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHasMonomerGroup left, OEHasMonomerGroup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -49,14 +49,14 @@ namespace LandaTia.TelriRa {
       }
     
       /// <summary>
-      /// Throws NullReferenceException when left is null.
+      /// A null left operand equals only a null right operand.
       /// </summary>
       public static bool operator ==(OEIOError left, OEIOError right) {
-        return left.Equals(right);
+        return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
       }
     
       public static bool operator !=(OEIOError left, OEIOError right) {
-        return !left.Equals(right);
+        return !(left == right);
       }
     
       /// <summary>

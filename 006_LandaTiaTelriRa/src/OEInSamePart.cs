@@ -45,11 +45,11 @@ namespace LandaTia.TelriRa {
 		}
 		
 		public static bool operator ==(OEInSamePart left, OEInSamePart right) {
-			return left.Equals(right);
+			return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 		}
 		
 		public static bool operator !=(OEInSamePart left, OEInSamePart right) {
-			return !left.Equals(right);
+			return !(left == right);
 		}
 		
 		protected override void Dispose(bool disposing) {

@@ -59,12 +59,12 @@ public class OEIntGrid : OEFixedIntGrid, System.IDisposable, System.IEquatable<O
 
   public static bool operator ==(OEIntGrid left, OEIntGrid right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIntGrid left, OEIntGrid right)
   {
-      return !left.Equals(right);
+      return !(left == right);
   }
   private System.Runtime.InteropServices.HandleRef swigCPtr;
 

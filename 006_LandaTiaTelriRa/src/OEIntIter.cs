@@ -68,12 +68,12 @@ namespace LandaTia.TelriRa {
       }
     
       public static bool operator ==(OEIntIter left, OEIntIter right) {
-        // Throws NullReferenceException when left is null; a null right gives false.
-        return left.Equals(right);
+        // A null left operand equals only a null right operand; otherwise a null right gives false.
+        return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
       }
     
       public static bool operator !=(OEIntIter left, OEIntIter right) {
-        return !left.Equals(right);
+        return !(left == right);
       }
     
       /// <summary>

@@ -83,16 +83,16 @@ public class OEInterface : IEquatable<OEInterface>, System.IDisposable
   }
 
   /// <summary>
-  /// A null left operand throws, since Equals is called on it directly.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEInterface left, OEInterface right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEInterface left, OEInterface right)
   {
-      return !left.Equals(right);
+      return !(left == right);
   }
   private System.Runtime.InteropServices.HandleRef swigCPtr;
   protected bool swigCMemOwn;

@@ -43,14 +43,14 @@ public class OEIsValidMDLAtomValence : OEUnaryAtomPred, System.IDisposable, Syst
   }
 
   /// <summary>
-  /// Calling this with a null left operand throws, because it dispatches through left.Equals.
+  /// A null left equals only a null right; otherwise this dispatches through left.Equals.
   /// </summary>
   public static bool operator==(OEIsValidMDLAtomValence left, OEIsValidMDLAtomValence right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsValidMDLAtomValence left, OEIsValidMDLAtomValence right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -54,11 +54,11 @@ public class OELibraryGen : System.IDisposable, System.IEquatable<OELibraryGen> 
   }
 
   public static bool operator==(OELibraryGen left, OELibraryGen right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OELibraryGen left, OELibraryGen right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -42,14 +42,14 @@ public class OELinearColorGradient : OEColorGradientBase, System.IDisposable, Sy
   }
 
   /// <summary>
-  /// Throws when left is null, since it calls left.Equals.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OELinearColorGradient left, OELinearColorGradient right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OELinearColorGradient left, OELinearColorGradient right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

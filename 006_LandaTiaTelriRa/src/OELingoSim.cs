@@ -52,11 +52,11 @@ public class OELingoSim : System.IDisposable, System.IEquatable<OELingoSim> {
   }
 
   public static bool operator==(OELingoSim left, OELingoSim right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OELingoSim left, OELingoSim right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, Object o) {

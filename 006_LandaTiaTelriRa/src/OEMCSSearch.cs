@@ -86,15 +86,14 @@ namespace LandaTia.TelriRa {
   }
 
   /// <summary>
-  /// left must not be null: a null left operand throws NullReferenceException, and null == null
-  /// throws too.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEMCSSearch left, OEMCSSearch right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMCSSearch left, OEMCSSearch right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   /// <summary>

@@ -80,14 +80,14 @@ public class OEMMFFTypeResult : System.IDisposable, System.IEquatable<OEMMFFType
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEMMFFTypeResult left, OEMMFFTypeResult right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMMFFTypeResult left, OEMMFFTypeResult right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   /// <summary>

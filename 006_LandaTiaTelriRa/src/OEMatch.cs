@@ -45,11 +45,11 @@ public class OEMatch : OEMatchBase, System.IDisposable, System.IEquatable<OEMatc
   }
 
   public static bool operator ==(OEMatch left, OEMatch right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMatch left, OEMatch right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -45,11 +45,11 @@ public class OEMatchAtom : OEUnaryAtomPred, System.IDisposable, System.IEquatabl
   }
 
   public static bool operator ==(OEMatchAtom left, OEMatchAtom right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMatchAtom left, OEMatchAtom right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -51,12 +51,12 @@ public class OEMatchBase : OERoleSet, System.IDisposable, System.IEquatable<OEMa
   }
 
   public static bool operator ==(OEMatchBase left, OEMatchBase right) {
-    // The left operand is dereferenced, so a null left side throws instead of comparing.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMatchBase left, OEMatchBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

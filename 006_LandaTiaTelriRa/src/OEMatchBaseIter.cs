@@ -61,11 +61,11 @@ public class OEMatchBaseIter : System.Collections.Generic.IEnumerable<OEMatchBas
   }
 
   public static bool operator ==(OEMatchBaseIter left, OEMatchBaseIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMatchBaseIter left, OEMatchBaseIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {

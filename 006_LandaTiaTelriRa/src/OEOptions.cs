@@ -72,14 +72,14 @@ namespace LandaTia.TelriRa {
         }
 
         /// <summary>
-        /// left must not be null, because left.Equals is called directly and a null left throws.
+        /// A null left operand equals only a null right operand.
         /// </summary>
         public static bool operator ==(OEOptions left, OEOptions right) {
-            return left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OEOptions left, OEOptions right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         /// <summary>

@@ -38,12 +38,12 @@ namespace LandaTia.TelriRa {
         }
 
         public static bool operator ==(OEOrBond left, OEOrBond right) {
-            // Throws when left is null because Equals is called on it.
-            return left.Equals(right);
+            // A null left operand equals only a null right operand.
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
 
         public static bool operator !=(OEOrBond left, OEOrBond right) {
-            return !left.Equals(right);
+            return !(left == right);
         }
 
         protected override void Dispose(bool disposing) {

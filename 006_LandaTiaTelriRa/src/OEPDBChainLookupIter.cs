@@ -83,12 +83,12 @@ public class OEPDBChainLookupIter : IEnumerable<OEResidue>, IEquatable<OEPDBChai
   }
 
   public static bool operator ==(OEPDBChainLookupIter left, OEPDBChainLookupIter right) {
-    // This throws NullReferenceException when left is null, and "null == x" is not special-cased.
-    return left.Equals(right);
+    // A null left operand is special-cased: "null == x" holds only for a null x.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEPDBChainLookupIter left, OEPDBChainLookupIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(String tag, Object o) {

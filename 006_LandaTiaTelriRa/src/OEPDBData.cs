@@ -60,14 +60,14 @@ public class OEPDBData : IEquatable<OEPDBData>, IDisposable
   }
 
   /// <summary>
-  /// A null left operand throws NullReferenceException.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEPDBData left, OEPDBData right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEPDBData left, OEPDBData right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(String tag, Object o) {

@@ -69,14 +69,14 @@ public class OEPDBDataIter : IEnumerable<OESDDataPair>, IEquatable<OEPDBDataIter
   }
 
   /// <summary>
-  /// This throws if left is null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEPDBDataIter left, OEPDBDataIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEPDBDataIter left, OEPDBDataIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(String tag, Object o) {

@@ -61,14 +61,14 @@ public class OEParseSmilesOptions : IDisposable, IEquatable<OEParseSmilesOptions
   }
 
   /// <summary>
-  /// This throws when left is null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator ==(OEParseSmilesOptions left, OEParseSmilesOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEParseSmilesOptions left, OEParseSmilesOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(String tag, Object o) {

@@ -51,11 +51,11 @@ public class OEPartPredAtom : OEUnaryAtomPred, IEquatable<OEPartPredAtom> {
   }
 
   public static bool operator ==(OEPartPredAtom left, OEPartPredAtom right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEPartPredAtom left, OEPartPredAtom right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -51,11 +51,11 @@ public class OESDDataPair : IDisposable, IEquatable<OESDDataPair> {
   }
   
   public static bool operator ==(OESDDataPair left, OESDDataPair right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESDDataPair left, OESDDataPair right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -46,11 +46,11 @@ public class OESimpleAppOptions : OEOptions, IDisposable, IEquatable<OESimpleApp
   }
   
   public static bool operator ==(OESimpleAppOptions left, OESimpleAppOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESimpleAppOptions left, OESimpleAppOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -49,11 +49,11 @@ public class OEStopwatch : IDisposable, IEquatable<OEStopwatch> {
   }
   
   public static bool operator ==(OEStopwatch left, OEStopwatch right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEStopwatch left, OEStopwatch right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

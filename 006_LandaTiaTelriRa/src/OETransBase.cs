@@ -53,11 +53,11 @@ public class OETransBase : IDisposable, IEquatable<OETransBase> {
   }
 
   public static bool operator==(OETransBase left, OETransBase right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETransBase left, OETransBase right) {
-      return !left.Equals(right);
+      return !(left == right);
   }
 
   private Dictionary<string, object> _refs = new Dictionary<string, object>();

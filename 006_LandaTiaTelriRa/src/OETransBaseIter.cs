@@ -56,12 +56,12 @@ public class OETransBaseIter : global::System.Collections.Generic.IEnumerable<OE
     
     public static bool operator ==(OETransBaseIter left, OETransBaseIter right)
     {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
     
     public static bool operator !=(OETransBaseIter left, OETransBaseIter right)
     {
-      return !left.Equals(right);
+      return !(left == right);
     }
   
   public void SetGenericRef(string tag, object o) {

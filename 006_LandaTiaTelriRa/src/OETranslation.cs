@@ -42,12 +42,12 @@ public class OETranslation : OETransBase, System.IDisposable, System.IEquatable<
     
     public static bool operator ==(OETranslation left, OETranslation right)
     {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
     
     public static bool operator !=(OETranslation left, OETranslation right)
     {
-      return !left.Equals(right);
+      return !(left == right);
     }
     /// <summary>
     /// The derived native object is deleted first, then base.Dispose runs; its own flag was set by

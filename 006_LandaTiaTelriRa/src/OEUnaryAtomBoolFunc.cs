@@ -55,11 +55,11 @@ public class OEUnaryAtomBoolFunc : System.IDisposable, System.IEquatable<OEUnary
   }
 
   public static bool operator==(OEUnaryAtomBoolFunc left, OEUnaryAtomBoolFunc right) {
-    return (left.Equals(right));
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : (left.Equals(right));
   }
 
   public static bool operator!=(OEUnaryAtomBoolFunc left, OEUnaryAtomBoolFunc right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary> Adds a generic object with tag to internal map used by interfaces. </summary>

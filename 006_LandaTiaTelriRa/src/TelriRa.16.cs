@@ -64,15 +64,15 @@ public class OEIsNonRingAtomDoubleBondedToRing : OEUnaryAtomPred, IDisposable, I
   }
 
   /// <summary>
-  /// Calls left.Equals directly, so a null left operand throws NullReferenceException, while a null
+  /// A null left operand equals only a null right one; otherwise left.Equals is called, and a null
   /// right operand gives false.
   /// </summary>
   public static bool operator==(OEIsNonRingAtomDoubleBondedToRing left, OEIsNonRingAtomDoubleBondedToRing right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsNonRingAtomDoubleBondedToRing left, OEIsNonRingAtomDoubleBondedToRing right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -171,14 +171,14 @@ public class OEIsomericConfTest : OEConfTestBase, IDisposable, IEquatable<OEIsom
   }
 
   /// <summary>
-  /// A null left operand throws; compare with object.ReferenceEquals when either side may be null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEIsomericConfTest left, OEIsomericConfTest right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsomericConfTest left, OEIsomericConfTest right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -279,11 +279,11 @@ public class OEIsOxygen : OEUnaryAtomPred, IDisposable, IEquatable<OEIsOxygen> {
   }
 
   public static bool operator==(OEIsOxygen left, OEIsOxygen right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsOxygen left, OEIsOxygen right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -363,11 +363,11 @@ public class OEIsPhosphorus : OEUnaryAtomPred, IDisposable, IEquatable<OEIsPhosp
   }
 
   public static bool operator==(OEIsPhosphorus left, OEIsPhosphorus right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsPhosphorus left, OEIsPhosphorus right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -443,11 +443,11 @@ public class OEIsPolar : OEUnaryAtomPred, IDisposable, IEquatable<OEIsPolar> {
   }
 
   public static bool operator==(OEIsPolar left, OEIsPolar right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsPolar left, OEIsPolar right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -524,11 +524,11 @@ public class OEIsPolarHydrogen : OEUnaryAtomPred, IDisposable, IEquatable<OEIsPo
   }
 
   public static bool operator==(OEIsPolarHydrogen left, OEIsPolarHydrogen right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsPolarHydrogen left, OEIsPolarHydrogen right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -609,11 +609,11 @@ public class OEIsProductGroup : OEUnaryGroupBasePred, IDisposable, IEquatable<OE
   }
 
   public static bool operator==(OEIsProductGroup left, OEIsProductGroup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsProductGroup left, OEIsProductGroup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -693,11 +693,11 @@ public class OEIsReactantGroup : OEUnaryGroupBasePred, IDisposable, IEquatable<O
   }
 
   public static bool operator==(OEIsReactantGroup left, OEIsReactantGroup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsReactantGroup left, OEIsReactantGroup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -773,11 +773,11 @@ public class OEIsRGroup : OEUnaryAtomPred, IDisposable, IEquatable<OEIsRGroup> {
   }
 
   public static bool operator==(OEIsRGroup left, OEIsRGroup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEIsRGroup left, OEIsRGroup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -91,11 +91,11 @@ public class OEIsRotor : OEUnaryBondPred, IDisposable, IEquatable<OEIsRotor> {
   }
 
   public static bool operator==(OEIsRotor left, OEIsRotor right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsRotor left, OEIsRotor right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -179,11 +179,11 @@ public class OEIsRxnComponentGroup : OEUnaryGroupBasePred, IDisposable, IEquatab
   }
 
   public static bool operator==(OEIsRxnComponentGroup left, OEIsRxnComponentGroup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsRxnComponentGroup left, OEIsRxnComponentGroup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -319,11 +319,11 @@ public class oeisstream : oeistream, IDisposable, IEquatable<oeisstream> {
   }
 
   public static bool operator==(oeisstream left, oeisstream right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(oeisstream left, oeisstream right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -402,11 +402,11 @@ public class OEIsSulfur : OEUnaryAtomPred, IDisposable, IEquatable<OEIsSulfur> {
   }
 
   public static bool operator==(OEIsSulfur left, OEIsSulfur right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsSulfur left, OEIsSulfur right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -482,11 +482,11 @@ public class OEIsTermHeavyAtom : OEUnaryAtomPred, IDisposable, IEquatable<OEIsTe
   }
 
   public static bool operator==(OEIsTermHeavyAtom left, OEIsTermHeavyAtom right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsTermHeavyAtom left, OEIsTermHeavyAtom right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -549,11 +549,11 @@ public class OEIsTrueAtom : IsTrueAtom, IDisposable, IEquatable<OEIsTrueAtom> {
   }
 
   public static bool operator==(OEIsTrueAtom left, OEIsTrueAtom right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsTrueAtom left, OEIsTrueAtom right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -613,11 +613,11 @@ public class OEIsTrueBond : IsTrueBond, IDisposable, IEquatable<OEIsTrueBond> {
   }
 
   public static bool operator==(OEIsTrueBond left, OEIsTrueBond right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsTrueBond left, OEIsTrueBond right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -676,11 +676,11 @@ public class OEIsTrueConf : IsTrueConf, IDisposable, IEquatable<OEIsTrueConf> {
   }
 
   public static bool operator==(OEIsTrueConf left, OEIsTrueConf right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsTrueConf left, OEIsTrueConf right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -754,11 +754,11 @@ public class OEIsTrueRoleSet : OEUnaryRoleSetPred, IDisposable, IEquatable<OEIsT
   }
 
   public static bool operator==(OEIsTrueRoleSet left, OEIsTrueRoleSet right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsTrueRoleSet left, OEIsTrueRoleSet right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -818,11 +818,11 @@ public class OEIsValidAtomValence : OEUnaryAtomPred, IDisposable, IEquatable<OEI
   }
 
   public static bool operator==(OEIsValidAtomValence left, OEIsValidAtomValence right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEIsValidAtomValence left, OEIsValidAtomValence right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -205,12 +205,12 @@ public void ClearGenericRef(string tag) {
 
   public static bool operator==(OEConstMatchBaseIter left, OEConstMatchBaseIter right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEConstMatchBaseIter left, OEConstMatchBaseIter right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public OEConstMatchBaseIter() : this(TelriRaPINVOKE.new_OEConstMatchBaseIter__SWIG_0(), true) {
@@ -422,12 +422,12 @@ public void ClearGenericRef(string tag) {
 
   public static bool operator==(OEConstMolBaseIter left, OEConstMolBaseIter right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEConstMolBaseIter left, OEConstMolBaseIter right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public OEConstMolBaseIter() : this(TelriRaPINVOKE.new_OEConstMolBaseIter__SWIG_0(), true) {
@@ -636,12 +636,12 @@ public void ClearGenericRef(string tag) {
 
   public static bool operator==(OEConstUnsignedIter left, OEConstUnsignedIter right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEConstUnsignedIter left, OEConstUnsignedIter right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public OEConstUnsignedIter() : this(TelriRaPINVOKE.new_OEConstUnsignedIter__SWIG_0(), true) {
@@ -733,11 +733,11 @@ public class OEContainer : OEBase, global::System.IDisposable, global::System.IE
   }
 
   public static bool operator==(OEContainer left, OEContainer right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEContainer left, OEContainer right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -929,12 +929,12 @@ public void ClearGenericRef(string tag) {
 
   public static bool operator==(OECreateSubSearchDatabaseOptions left, OECreateSubSearchDatabaseOptions right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OECreateSubSearchDatabaseOptions left, OECreateSubSearchDatabaseOptions right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

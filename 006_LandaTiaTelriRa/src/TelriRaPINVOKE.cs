@@ -210,11 +210,11 @@ public class OEStringParameter : StringParameterPOD, System.IDisposable, System.
   }
 
   public static bool operator ==(OEStringParameter left, OEStringParameter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEStringParameter left, OEStringParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -346,11 +346,11 @@ public class OEFileStringParameter : OEStringParameter, System.IDisposable, Syst
   }
 
   public static bool operator ==(OEFileStringParameter left, OEFileStringParameter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFileStringParameter left, OEFileStringParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -514,11 +514,11 @@ public class OEFixedFloatGrid : OEGridBase, System.IDisposable, System.IEquatabl
   }
 
   public static bool operator ==(OEFixedFloatGrid left, OEFixedFloatGrid right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFixedFloatGrid left, OEFixedFloatGrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -631,11 +631,11 @@ public class OEFixedIntGrid : OEGridBase, System.IDisposable, System.IEquatable<
   }
 
   public static bool operator ==(OEFixedIntGrid left, OEFixedIntGrid right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFixedIntGrid left, OEFixedIntGrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -746,11 +746,11 @@ public class OEFixedMultiBoolGrid : OEGridBase, System.IDisposable, System.IEqua
   }
 
   public static bool operator ==(OEFixedMultiBoolGrid left, OEFixedMultiBoolGrid right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFixedMultiBoolGrid left, OEFixedMultiBoolGrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

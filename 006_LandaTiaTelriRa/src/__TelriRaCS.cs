@@ -404,11 +404,11 @@ public class OEGridBase : OEGridAbstractBase, IDisposable, IEquatable<OEGridBase
   }
 
   public static bool operator==(OEGridBase left, OEGridBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEGridBase left, OEGridBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -1079,11 +1079,11 @@ public class OEFixedBoolGrid : OEGridBase, IDisposable, IEquatable<OEFixedBoolGr
   }
 
   public static bool operator==(OEFixedBoolGrid left, OEFixedBoolGrid right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFixedBoolGrid left, OEFixedBoolGrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -1266,11 +1266,11 @@ public class OEBoolGrid : OEFixedBoolGrid, IDisposable, IEquatable<OEBoolGrid> {
   }
 
   public static bool operator==(OEBoolGrid left, OEBoolGrid right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEBoolGrid left, OEBoolGrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -52,13 +52,12 @@ namespace LandaTia.TelriRa {
 		}
 		
 		public static bool operator ==(oeistream left, oeistream right) {
-			// Calls Equals on the left operand, so a null left side throws NullReferenceException
-			// instead of comparing.
-			return left.Equals(right);
+			// Calls Equals on a non-null left; a null left side equals only a null right side.
+			return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 		}
 		
 		public static bool operator !=(oeistream left, oeistream right) {
-			return !left.Equals(right);
+			return !(left == right);
 		}
 		
 		protected override void Dispose(bool disposing) {

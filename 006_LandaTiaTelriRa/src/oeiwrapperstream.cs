@@ -35,11 +35,11 @@ public class oeiwrapperstream : oeistream, System.IDisposable, System.IEquatable
   }
 
   public static bool operator==(oeiwrapperstream left, oeiwrapperstream right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(oeiwrapperstream left, oeiwrapperstream right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -71,13 +71,12 @@ public class OEUnaryMCMolBaseBoolFunc : IDisposable, System.IEquatable<OEUnaryMC
   }
 
   public static bool operator ==(OEUnaryMCMolBaseBoolFunc left, OEUnaryMCMolBaseBoolFunc right) {
-    // Throws NullReferenceException when left is null, so compare a possibly null wrapper with
-    // ReferenceEquals instead.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEUnaryMCMolBaseBoolFunc left, OEUnaryMCMolBaseBoolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {
@@ -246,11 +245,11 @@ public class OEUnaryMCMolBasePred : OEUnaryMCMolBaseBoolFunc, IDisposable, Syste
   }
 
   public static bool operator ==(OEUnaryMCMolBasePred left, OEUnaryMCMolBasePred right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEUnaryMCMolBasePred left, OEUnaryMCMolBasePred right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

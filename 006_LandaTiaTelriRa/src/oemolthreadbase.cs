@@ -41,11 +41,11 @@ public class oemolthreadbase : oemolstreambase, System.IDisposable, System.IEqua
     }
 
     public static bool operator ==(oemolthreadbase left, oemolthreadbase right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator !=(oemolthreadbase left, oemolthreadbase right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
   protected override void Dispose(bool disposing) {

@@ -54,14 +54,14 @@ public class OEAltGroup : IDisposable, IEquatable<OEAltGroup> {
   }
 
   /// <summary>
-  /// Calls left.Equals, so a null left operand throws NullReferenceException instead of comparing.
+  /// Calls left.Equals unless left is null; a null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEAltGroup left, OEAltGroup right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEAltGroup left, OEAltGroup right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

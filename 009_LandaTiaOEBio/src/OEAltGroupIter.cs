@@ -55,14 +55,14 @@ public class OEAltGroupIter : IEnumerable<OEAltGroup>, System.Collections.IEnume
   }
 
   /// <summary>
-  /// Calls left.Equals, so a null left operand throws NullReferenceException.
+  /// Calls left.Equals unless left is null; a null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEAltGroupIter left, OEAltGroupIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEAltGroupIter left, OEAltGroupIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

@@ -51,14 +51,14 @@ public class OEAltLocation : IDisposable, IEquatable<OEAltLocation> {
   }
 
   /// <summary>
-  /// Calls left.Equals, so a null left operand throws NullReferenceException.
+  /// Calls left.Equals unless left is null; a null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEAltLocation left, OEAltLocation right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEAltLocation left, OEAltLocation right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

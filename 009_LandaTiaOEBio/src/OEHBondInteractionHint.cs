@@ -39,11 +39,11 @@ public class OEHBondInteractionHint : OEInteractionHintTypeBase, IDisposable, Sy
   }
 
   public static bool operator == (OEHBondInteractionHint left, OEHBondInteractionHint right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEHBondInteractionHint left, OEHBondInteractionHint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Clears ownership before deleting so the native object is freed once.

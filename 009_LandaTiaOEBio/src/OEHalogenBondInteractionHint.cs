@@ -46,12 +46,12 @@ public class OEHalogenBondInteractionHint : OEInteractionHintTypeBase, IDisposab
   }
 
   public static bool operator == (OEHalogenBondInteractionHint left, OEHalogenBondInteractionHint right) {
-    // Calls Equals on the left operand, so a null left side throws instead of comparing.
-    return left.Equals(right);
+    // Calls Equals on a non-null left operand; a null left side equals only a null right side.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEHalogenBondInteractionHint left, OEHalogenBondInteractionHint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Frees native memory only when this wrapper owns it, and clears the flag first so a second

@@ -39,11 +39,11 @@ public class OEHasInteractionHint : OEUnaryInteractionHintPred, IDisposable, Sys
   }
 
   public static bool operator == (OEHasInteractionHint left, OEHasInteractionHint right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEHasInteractionHint left, OEHasInteractionHint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Ownership is cleared before deletion so repeated or concurrent Dispose calls free the native

@@ -40,11 +40,11 @@ public class OEHasInteractionHintType : OEUnaryInteractionHintPred, IDisposable,
   }
 
   public static bool operator == (OEHasInteractionHintType left, OEHasInteractionHintType right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEHasInteractionHintType left, OEHasInteractionHintType right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Deletes the native predicate only if owned, then zeroes the handle so later calls cannot reach

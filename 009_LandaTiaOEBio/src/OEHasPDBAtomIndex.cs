@@ -39,11 +39,11 @@ public class OEHasPDBAtomIndex : LandaTia.TelriRa.OEUnaryAtomPred, IDisposable, 
   }
 
   public static bool operator == (OEHasPDBAtomIndex left, OEHasPDBAtomIndex right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEHasPDBAtomIndex left, OEHasPDBAtomIndex right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// The ownership flag guards deletion, so a non-owning wrapper only drops its handle.

@@ -40,11 +40,11 @@ public class OEHasResidueInteractionHint : OEUnaryInteractionHintPred, IDisposab
   }
 
   public static bool operator == (OEHasResidueInteractionHint left, OEHasResidueInteractionHint right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEHasResidueInteractionHint left, OEHasResidueInteractionHint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   /// <summary>
   /// Ownership is cleared before the native delete so a second Dispose only clears the handle.

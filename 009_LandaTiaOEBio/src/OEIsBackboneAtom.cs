@@ -44,11 +44,11 @@ namespace LandaTia.OEBio {
     }
 
     public static bool operator==(OEIsBackboneAtom left, OEIsBackboneAtom right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator!=(OEIsBackboneAtom left, OEIsBackboneAtom right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>

@@ -44,11 +44,11 @@ namespace LandaTia.OEBio {
     }
 
     public static bool operator==(OEIsChelatorInteractionHint left, OEIsChelatorInteractionHint right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator!=(OEIsChelatorInteractionHint left, OEIsChelatorInteractionHint right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
     /// <summary>

@@ -43,11 +43,11 @@ public class OEMolComplexFilter : LandaTia.TelriRa.OEUnaryRoleSetPred , IDisposa
   } 
   
   public static bool operator==(OEMolComplexFilter left, OEMolComplexFilter right) { 
-    return left.Equals(right); 
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); 
   } 
   
   public static bool operator!=(OEMolComplexFilter left, OEMolComplexFilter right) { 
-    return !left.Equals(right); 
+    return !(left == right); 
   } 
   
   protected override void Dispose(bool disposing) { 

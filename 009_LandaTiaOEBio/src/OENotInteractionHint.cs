@@ -43,11 +43,11 @@ public class OENotInteractionHint : OEUnaryInteractionHintPred , IDisposable, Sy
   } 
   
   public static bool operator==(OENotInteractionHint left, OENotInteractionHint right) { 
-    return left.Equals(right); 
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); 
   } 
   
   public static bool operator!=(OENotInteractionHint left, OENotInteractionHint right) { 
-    return !left.Equals(right); 
+    return !(left == right); 
   } 
   
   protected override void Dispose(bool disposing) { 

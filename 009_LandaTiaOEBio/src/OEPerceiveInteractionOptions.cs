@@ -58,11 +58,11 @@ public class OEPerceiveInteractionOptions : IDisposable, System.IEquatable<OEPer
   } 
   
   public static bool operator==(OEPerceiveInteractionOptions left, OEPerceiveInteractionOptions right) { 
-    return left.Equals(right); 
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); 
   } 
   
   public static bool operator!=(OEPerceiveInteractionOptions left, OEPerceiveInteractionOptions right) { 
-    return !left.Equals(right); 
+    return !(left == right); 
   } 
 
 

@@ -61,14 +61,14 @@ public class OEPlaceHydrogensMoverNote : IDisposable, IEquatable<OEPlaceHydrogen
   }
 
   /// <summary>
-  /// Throws NullReferenceException when the left operand is null.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator == (OEPlaceHydrogensMoverNote left, OEPlaceHydrogensMoverNote right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEPlaceHydrogensMoverNote left, OEPlaceHydrogensMoverNote right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /**

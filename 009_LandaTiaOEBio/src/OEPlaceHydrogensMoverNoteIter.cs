@@ -73,13 +73,13 @@ public class OEPlaceHydrogensMoverNoteIter : IEnumerable<OEPlaceHydrogensMoverNo
 
   public static bool operator == (OEPlaceHydrogensMoverNoteIter left, OEPlaceHydrogensMoverNoteIter right)
   {
-    // Throws NullReferenceException when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OEPlaceHydrogensMoverNoteIter left, OEPlaceHydrogensMoverNoteIter right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /**

@@ -64,11 +64,11 @@ public class OEReceptorCustomConstraints : IDisposable, IEquatable<OEReceptorCus
 
   // Overloaded operators for wrapped C++ pointer type equality.
   public static bool operator==(OEReceptorCustomConstraints left, OEReceptorCustomConstraints right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEReceptorCustomConstraints left, OEReceptorCustomConstraints right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   public void SetGenericRef(string tag, object o)
   {

@@ -57,11 +57,11 @@ public class OEReceptorProteinConstraint : IDisposable, IEquatable<OEReceptorPro
 
   // Overloaded operators for wrapped C++ pointer type equality.
   public static bool operator==(OEReceptorProteinConstraint left, OEReceptorProteinConstraint right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEReceptorProteinConstraint left, OEReceptorProteinConstraint right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   public void SetGenericRef(string tag, object o)
   {

@@ -57,11 +57,11 @@ public class OEResidueCategoryData : IDisposable, IEquatable<OEResidueCategoryDa
 
   // Overloaded operators for wrapped C++ pointer type equality.
   public static bool operator==(OEResidueCategoryData left, OEResidueCategoryData right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEResidueCategoryData left, OEResidueCategoryData right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   public void SetGenericRef(string tag, object o)
   {

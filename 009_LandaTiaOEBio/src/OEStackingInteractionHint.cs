@@ -46,14 +46,14 @@ namespace LandaTia.OEBio {
     }
 
     /// <summary>
-    /// Calls Equals on left, so a null left operand throws NullReferenceException.
+    /// Calls Equals on a non-null left; a null left operand equals only a null right operand.
     /// </summary>
     public static bool operator==(OEStackingInteractionHint left, OEStackingInteractionHint right) {
-      return left.Equals(right);
+      return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
     }
 
     public static bool operator!=(OEStackingInteractionHint left, OEStackingInteractionHint right) {
-      return !left.Equals(right);
+      return !(left == right);
     }
 
 

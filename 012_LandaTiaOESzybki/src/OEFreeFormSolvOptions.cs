@@ -59,15 +59,14 @@ public class OEFreeFormSolvOptions : global::LandaTia.TelriRa.OEOptions, global:
   }
 
   /// <summary>
-  /// This calls Equals on the left operand, so a null left side throws NullReferenceException
-  /// rather than returning a result.
+  /// This calls Equals on a non-null left operand; a null left side equals only a null right side.
   /// </summary>
   public static bool operator==(OEFreeFormSolvOptions left, OEFreeFormSolvOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFreeFormSolvOptions left, OEFreeFormSolvOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -59,14 +59,14 @@ public class OEFreeFormSolvResults : global::System.IDisposable, global::System.
   }
 
   /// <summary>
-  /// A null left operand throws, because the operator calls Equals on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEFreeFormSolvResults left, OEFreeFormSolvResults right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFreeFormSolvResults left, OEFreeFormSolvResults right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

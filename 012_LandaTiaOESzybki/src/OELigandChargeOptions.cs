@@ -59,13 +59,13 @@ public class OELigandChargeOptions : OEOptions, IDisposable, IEquatable<OELigand
 
   public static bool operator ==(OELigandChargeOptions left, OELigandChargeOptions right)
   {
-    // Throws NullReferenceException when left is null, because Equals is called on it directly.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OELigandChargeOptions left, OELigandChargeOptions right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

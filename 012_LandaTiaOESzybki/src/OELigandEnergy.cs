@@ -59,14 +59,14 @@ public class OELigandEnergy : global::System.IDisposable, global::System.IEquata
   }
 
   /// <summary>
-  /// A null left operand throws NullReferenceException.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OELigandEnergy left, OELigandEnergy right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OELigandEnergy left, OELigandEnergy right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

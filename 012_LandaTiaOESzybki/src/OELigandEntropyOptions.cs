@@ -48,14 +48,14 @@ public class OELigandEntropyOptions : OELigandChargeOptions, global::System.IDis
   }
 
   /// <summary>
-  /// A null left operand throws NullReferenceException.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OELigandEntropyOptions left, OELigandEntropyOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OELigandEntropyOptions left, OELigandEntropyOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

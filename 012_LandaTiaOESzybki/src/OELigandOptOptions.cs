@@ -48,14 +48,14 @@ public class OELigandOptOptions : global::LandaTia.TelriRa.OEOptions, global::Sy
   }
 
   /// <summary>
-  /// A null left operand throws NullReferenceException.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OELigandOptOptions left, OELigandOptOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OELigandOptOptions left, OELigandOptOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

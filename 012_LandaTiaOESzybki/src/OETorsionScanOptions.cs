@@ -58,13 +58,12 @@ public class OETorsionScanOptions : OELigandChargeOptions, IDisposable, IEquatab
   }
 
   public static bool operator==(OETorsionScanOptions left, OETorsionScanOptions right) {
-    // A null left operand throws NullReferenceException; compare to null with ReferenceEquals
-    // instead.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETorsionScanOptions left, OETorsionScanOptions right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing)

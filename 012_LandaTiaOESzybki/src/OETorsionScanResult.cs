@@ -62,12 +62,12 @@ public class OETorsionScanResult : IDisposable, IEquatable<OETorsionScanResult> 
   }
 
   public static bool operator==(OETorsionScanResult left, OETorsionScanResult right) {
-    // A null left operand throws rather than comparing.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETorsionScanResult left, OETorsionScanResult right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

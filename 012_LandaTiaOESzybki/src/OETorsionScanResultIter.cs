@@ -60,12 +60,12 @@ public class OETorsionScanResultIter : System.Collections.Generic.IEnumerable<OE
   }
 
   public static bool operator==(OETorsionScanResultIter left, OETorsionScanResultIter right) {
-    // A null left operand throws NullReferenceException.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETorsionScanResultIter left, OETorsionScanResultIter right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

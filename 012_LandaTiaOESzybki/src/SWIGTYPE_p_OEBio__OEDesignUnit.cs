@@ -59,12 +59,12 @@ public class SWIGTYPE_p_OEBio__OEDesignUnit {
   }
 
   public static bool operator==(SWIGTYPE_p_OEBio__OEDesignUnit left, SWIGTYPE_p_OEBio__OEDesignUnit right) {
-    // A null left operand throws NullReferenceException.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(SWIGTYPE_p_OEBio__OEDesignUnit left, SWIGTYPE_p_OEBio__OEDesignUnit right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

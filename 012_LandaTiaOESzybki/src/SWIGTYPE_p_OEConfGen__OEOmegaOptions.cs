@@ -59,12 +59,12 @@ public class SWIGTYPE_p_OEConfGen__OEOmegaOptions {
   }
 
   public static bool operator==(SWIGTYPE_p_OEConfGen__OEOmegaOptions left, SWIGTYPE_p_OEConfGen__OEOmegaOptions right) {
-    // A null left operand throws NullReferenceException.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(SWIGTYPE_p_OEConfGen__OEOmegaOptions left, SWIGTYPE_p_OEConfGen__OEOmegaOptions right) {
-    return !(left.Equals(right));
+    return !(left == right);
   }
 
   /// <summary>

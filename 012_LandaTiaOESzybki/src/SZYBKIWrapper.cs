@@ -436,11 +436,11 @@ public class OESzybkiSolventOptions : OEOptions, System.IDisposable, System.IEqu
   }
 
   public static bool operator ==(OESzybkiSolventOptions left, OESzybkiSolventOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OESzybkiSolventOptions left, OESzybkiSolventOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
@@ -615,11 +615,11 @@ public class OETorConstraintOptimizer: System.IEquatable<OETorConstraintOptimize
   }
 
   public static bool operator ==(OETorConstraintOptimizer left, OETorConstraintOptimizer right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OETorConstraintOptimizer left, OETorConstraintOptimizer right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
@@ -796,11 +796,11 @@ public class OETorConstraintOptOptions : OELigandOptOptions, System.IDisposable,
   }
 
   public static bool operator ==(OETorConstraintOptOptions left, OETorConstraintOptOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OETorConstraintOptOptions left, OETorConstraintOptOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
@@ -918,11 +918,11 @@ public class OETorsionScanner: System.IEquatable<OETorsionScanner>, IDisposable
   }
 
   public static bool operator ==(OETorsionScanner left, OETorsionScanner right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OETorsionScanner left, OETorsionScanner right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

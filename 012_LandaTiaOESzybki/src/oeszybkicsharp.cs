@@ -62,14 +62,14 @@ public class OEFreeFormConfAdvanced : OEFreeFormConf, IDisposable, IEquatable<OE
   }
 
   /// <summary>
-  /// Calls Equals on the left operand, so the left side has to be a non-null reference.
+  /// Calls Equals on a non-null left operand; a null left side equals only a null right side.
   /// </summary>
   public static bool operator ==(OEFreeFormConfAdvanced left, OEFreeFormConfAdvanced right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFreeFormConfAdvanced left, OEFreeFormConfAdvanced right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <summary>
@@ -227,11 +227,11 @@ public class OEFreeFormConfOptions : LandaTia.TelriRa.OEOptions, IDisposable, IE
   }
 
   public static bool operator ==(OEFreeFormConfOptions left, OEFreeFormConfOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFreeFormConfOptions left, OEFreeFormConfOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <summary>
@@ -522,11 +522,11 @@ public class OEResult : IDisposable, IEquatable<OEResult> {
   }
 
   public static bool operator ==(OEResult left, OEResult right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEResult left, OEResult right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <summary>
@@ -653,11 +653,11 @@ public class OEFreeFormConfResults : OEResult, IDisposable, IEquatable<OEFreeFor
   }
 
   public static bool operator ==(OEFreeFormConfResults left, OEFreeFormConfResults right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFreeFormConfResults left, OEFreeFormConfResults right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
   
   /// <summary>

@@ -57,15 +57,14 @@ public class OEInterMolFunc2 : OEInterMolFunc1, global::System.IDisposable, Syst
   }
 
   /// <summary>
-  /// The left side is dereferenced without a null check, so comparing with a null left operand
-  /// throws NullReferenceException instead of returning a result.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator==(OEInterMolFunc2 left, OEInterMolFunc2 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEInterMolFunc2 left, OEInterMolFunc2 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ///<summary> 
@@ -148,11 +147,11 @@ public class OEMMFF94Charges : OEChargeEngineBase, global::System.IDisposable, S
   }
 
   public static bool operator==(OEMMFF94Charges left, OEMMFF94Charges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMMFF94Charges left, OEMMFF94Charges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ///<summary> 
@@ -251,11 +250,11 @@ public class OEMolFunc : global::System.IDisposable, System.IEquatable<OEMolFunc
   }
 
   public static bool operator==(OEMolFunc left, OEMolFunc right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMolFunc left, OEMolFunc right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -444,11 +443,11 @@ public class OEMolFunc0 : OEFunc0, global::System.IDisposable, System.IEquatable
   }
 
   public static bool operator==(OEMolFunc0 left, OEMolFunc0 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMolFunc0 left, OEMolFunc0 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ///<summary> 
@@ -504,11 +503,11 @@ public class OEMolFunc2 : OEFunc2, global::System.IDisposable, System.IEquatable
   }
 
   public static bool operator==(OEMolFunc2 left, OEMolFunc2 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMolFunc2 left, OEMolFunc2 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ///<summary> 
@@ -578,11 +577,11 @@ public class OEMolFunctionBase : global::System.IDisposable, System.IEquatable<O
   }
 
   public static bool operator==(OEMolFunctionBase left, OEMolFunctionBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEMolFunctionBase left, OEMolFunctionBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -839,11 +838,11 @@ public class OEOptimizedAM1 : global::System.IDisposable, System.IEquatable<OEOp
   }
 
   public static bool operator==(OEOptimizedAM1 left, OEOptimizedAM1 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEOptimizedAM1 left, OEOptimizedAM1 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -48,11 +48,11 @@ public class OEAM1BCCELF10Charges : OEELFCharges, System.IDisposable, System.IEq
   }
 
   public static bool  operator ==(OEAM1BCCELF10Charges left, OEAM1BCCELF10Charges right) {
-return left.Equals(right);
+return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 }
 
   public static bool  operator !=(OEAM1BCCELF10Charges left, OEAM1BCCELF10Charges right) {
-return !left.Equals(right);
+return !(left == right);
 }
 
   /// <summary>

@@ -42,11 +42,11 @@ public class OEAM1Charges : OEChargeEngineBase, System.IDisposable, System.IEqua
   }
 
   public static bool  operator ==(OEAM1Charges left, OEAM1Charges right) {
-return left.Equals(right);
+return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 }
 
   public static bool  operator !=(OEAM1Charges left, OEAM1Charges right) {
-return !left.Equals(right);
+return !(left == right);
 }
 
   protected override void Dispose(bool disposing) {

@@ -44,11 +44,11 @@ public class OEAM1Options : LandaTia.TelriRa.OEOptions, System.IDisposable, Syst
   }
 
   public static bool  operator ==(OEAM1Options left, OEAM1Options right) {
-return left.Equals(right);
+return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 }
 
   public static bool  operator !=(OEAM1Options left, OEAM1Options right) {
-return !left.Equals(right);
+return !(left == right);
 }
 
   protected override void Dispose(bool disposing) {

@@ -56,11 +56,11 @@ public class OEAM1Results : IDisposable, System.IEquatable<OEAM1Results>
   }
 
   public static bool  operator ==(OEAM1Results left, OEAM1Results right) {
-return left.Equals(right);
+return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 }
 
   public static bool  operator !=(OEAM1Results left, OEAM1Results right) {
-return !left.Equals(right);
+return !(left == right);
 }
 
   /// <summary>

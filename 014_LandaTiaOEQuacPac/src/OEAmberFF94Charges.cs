@@ -41,11 +41,11 @@ public class OEAmberFF94Charges : OEChargeEngineBase, System.IDisposable, System
   }
 
   public static bool  operator ==(OEAmberFF94Charges left, OEAmberFF94Charges right) {
-return left.Equals(right);
+return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 }
 
   public static bool  operator !=(OEAmberFF94Charges left, OEAmberFF94Charges right) {
-return !left.Equals(right);
+return !(left == right);
 }
 
   protected override void Dispose(bool disposing) {

@@ -56,11 +56,11 @@ public class OEChargeEngineBase : IDisposable, IEquatable<OEChargeEngineBase> {
   }
 
   public static bool operator==(OEChargeEngineBase left, OEChargeEngineBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEChargeEngineBase left, OEChargeEngineBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

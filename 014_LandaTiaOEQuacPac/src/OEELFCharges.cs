@@ -54,14 +54,14 @@ public class OEELFCharges : OEChargeEngineBase, System.IDisposable, System.IEqua
   }
 
   /// <summary>
-  /// Calls Equals on the left operand, so a null left side throws NullReferenceException.
+  /// Calls Equals on a non-null left operand; a null left side equals only a null right side.
   /// </summary>
   public static bool  operator ==(OEELFCharges left, OEELFCharges right) {
-return left.Equals(right);
+return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 }
 
   public static bool  operator !=(OEELFCharges left, OEELFCharges right) {
-return !left.Equals(right);
+return !(left == right);
 }
 
   protected override void Dispose(bool disposing) {

@@ -60,11 +60,11 @@ public class OEFormalChargeOptions : System.IDisposable
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEFormalChargeOptions left, OEFormalChargeOptions right) {
-    // Throws when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEFormalChargeOptions left, OEFormalChargeOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

@@ -44,10 +44,10 @@ public class OEFormalToPartialCharges : OEChargeEngineBase
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEFormalToPartialCharges left, OEFormalToPartialCharges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEFormalToPartialCharges left, OEFormalToPartialCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   override protected void Dispose(bool disposing) {

@@ -70,12 +70,12 @@ public class OEFunc0 : IDisposable, IEquatable<OEFunc0> {
   }
 
   public static bool operator==(OEFunc0 left, OEFunc0 right) {
-    // Throws NullReferenceException when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEFunc0 left, OEFunc0 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -48,10 +48,10 @@ public class OEInterMolFunc1 : OEMolFunc1
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEInterMolFunc1 left, OEInterMolFunc1 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEInterMolFunc1 left, OEInterMolFunc1 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   override protected void Dispose(bool disposing) {

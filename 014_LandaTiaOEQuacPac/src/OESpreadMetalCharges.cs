@@ -47,13 +47,12 @@ public class OESpreadMetalCharges : OEChargeEngineBase, IDisposable, IEquatable<
   }
 
   public static bool operator==(OESpreadMetalCharges left, OESpreadMetalCharges right) {
-    // Calls Equals on the left operand, so a null left side throws NullReferenceException instead
-    // of comparing.
-    return left.Equals(right);
+    // Calls Equals on a non-null left operand; a null left side equals only a null right side.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OESpreadMetalCharges left, OESpreadMetalCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

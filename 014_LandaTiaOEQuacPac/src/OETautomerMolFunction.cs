@@ -47,11 +47,11 @@ public class OETautomerMolFunction : OEMolFunctionBase, IDisposable, IEquatable<
   }
 
   public static bool operator==(OETautomerMolFunction left, OETautomerMolFunction right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETautomerMolFunction left, OETautomerMolFunction right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

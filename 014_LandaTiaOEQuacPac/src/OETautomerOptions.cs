@@ -52,12 +52,12 @@ public class OETautomerOptions : IDisposable, IEquatable<OETautomerOptions> {
 
 
   public static bool operator==(OETautomerOptions left, OETautomerOptions right) {
-    // Throws NullReferenceException when the left operand is null.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OETautomerOptions left, OETautomerOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {

@@ -43,11 +43,11 @@ public class SWIGTYPE_p_OESystem__OEIterBaseT_OEMolPotential__OEInteraction_t {
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(SWIGTYPE_p_OESystem__OEIterBaseT_OEMolPotential__OEInteraction_t left, SWIGTYPE_p_OESystem__OEIterBaseT_OEMolPotential__OEInteraction_t right) {
-    // A null left operand throws NullReferenceException rather than comparing.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(SWIGTYPE_p_OESystem__OEIterBaseT_OEMolPotential__OEInteraction_t left, SWIGTYPE_p_OESystem__OEIterBaseT_OEMolPotential__OEInteraction_t right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

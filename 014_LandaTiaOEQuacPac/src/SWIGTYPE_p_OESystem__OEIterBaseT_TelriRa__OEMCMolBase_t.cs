@@ -43,11 +43,10 @@ public class SWIGTYPE_p_OESystem__OEIterBaseT_TelriRa__OEMCMolBase_t {
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(SWIGTYPE_p_OESystem__OEIterBaseT_TelriRa__OEMCMolBase_t left, SWIGTYPE_p_OESystem__OEIterBaseT_TelriRa__OEMCMolBase_t right) {
-    // A null left operand throws NullReferenceException instead of returning false.
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(SWIGTYPE_p_OESystem__OEIterBaseT_TelriRa__OEMCMolBase_t left, SWIGTYPE_p_OESystem__OEIterBaseT_TelriRa__OEMCMolBase_t right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -42,11 +42,11 @@ public class SWIGTYPE_p_p_float {
     return swigCPtr.Handle.GetHashCode();
   }
   public static bool operator ==(SWIGTYPE_p_p_float left, SWIGTYPE_p_p_float right) {
-    // A null left operand throws NullReferenceException.
-    return left.Equals(right);
+    // A null left operand equals only a null right operand.
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator !=(SWIGTYPE_p_p_float left, SWIGTYPE_p_p_float right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -47,13 +47,13 @@ public class OEChargeEngineNoOp : LandaTia.OEQuacPac.OEChargeEngineBase, System.
   }
 
   public static bool operator==(OEChargeEngineNoOp left, OEChargeEngineNoOp right) {
-    // Comparing with a null left operand throws NullReferenceException, because Equals is called
+    // A null left operand equals only a null right one; for a non-null left, Equals is called
     // on it directly; a null right operand gives false.
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEChargeEngineNoOp left, OEChargeEngineNoOp right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -166,11 +166,11 @@ public class OEChargeParameter : System.IDisposable, System.IEquatable<OEChargeP
   }
 
   public static bool operator==(OEChargeParameter left, OEChargeParameter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEChargeParameter left, OEChargeParameter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -363,11 +363,11 @@ public class OEClearCharges : LandaTia.OEQuacPac.OEChargeEngineBase, System.IDis
   }
 
   public static bool operator==(OEClearCharges left, OEClearCharges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEClearCharges left, OEClearCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -447,11 +447,11 @@ public class OECombineChargeEngines : LandaTia.OEQuacPac.OEChargeEngineBase, Sys
   }
 
   public static bool operator==(OECombineChargeEngines left, OECombineChargeEngines right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OECombineChargeEngines left, OECombineChargeEngines right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -569,11 +569,11 @@ public class OEDesignUnitCharges : LandaTia.OEQuacPac.OEChargeEngineBase, System
   }
 
   public static bool operator==(OEDesignUnitCharges left, OEDesignUnitCharges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator!=(OEDesignUnitCharges left, OEDesignUnitCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

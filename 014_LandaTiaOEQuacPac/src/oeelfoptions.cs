@@ -49,10 +49,10 @@ public class OEELFOptions : LandaTia.TelriRa.OEOptions
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEELFOptions left, OEELFOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEELFOptions left, OEELFOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   override protected void Dispose(bool disposing) {

@@ -44,10 +44,10 @@ public class OEFunc2 : OEFunc1
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEFunc2 left, OEFunc2 right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEFunc2 left, OEFunc2 right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -44,10 +44,10 @@ public class OEGasteigerCharges : OEChargeEngineBase
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEGasteigerCharges left, OEGasteigerCharges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEGasteigerCharges left, OEGasteigerCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   override protected void Dispose(bool disposing) {

@@ -44,10 +44,10 @@ public class OEInitialCharges : OEChargeEngineBase
     return this.swigCPtr.Handle.GetHashCode();
   }
   public static bool operator==(OEInitialCharges left, OEInitialCharges right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEInitialCharges left, OEInitialCharges right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   override protected void Dispose(bool disposing) {

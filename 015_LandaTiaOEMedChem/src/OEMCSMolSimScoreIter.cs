@@ -77,15 +77,14 @@ public class OEMCSMolSimScoreIter : IEnumerable<OEMCSMolSimScore> , IEquatable<O
   }
 
   /// <summary>
-  /// Both operators call Equals on the left side, so a null left operand throws
-  /// NullReferenceException.
+  /// A null left operand equals only a null right one under ==, and != is its negation.
   /// </summary>
   public static bool operator ==(OEMCSMolSimScoreIter left, OEMCSMolSimScoreIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMCSMolSimScoreIter left, OEMCSMolSimScoreIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

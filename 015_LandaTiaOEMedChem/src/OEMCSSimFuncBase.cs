@@ -59,11 +59,11 @@ public class OEMCSSimFuncBase : IDisposable, IEquatable<OEMCSSimFuncBase> {
   }
 
   public static bool operator ==(OEMCSSimFuncBase left, OEMCSSimFuncBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMCSSimFuncBase left, OEMCSSimFuncBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   Dictionary<string, object> _refs = new Dictionary<string, object>();

@@ -67,12 +67,11 @@ namespace LandaTia.OEGraphSim {
         public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
 
         /// <summary>
-        /// This calls Equals on the left operand, so a null left side throws NullReferenceException
-        /// instead of comparing.
+        /// This calls Equals on a non-null left; a null left side equals only a null right side.
         /// </summary>
-        public static bool operator ==(OEFPDatabaseOptions left, OEFPDatabaseOptions right) { return left.Equals(right); }
+        public static bool operator ==(OEFPDatabaseOptions left, OEFPDatabaseOptions right) { return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
 
-        public static bool operator !=(OEFPDatabaseOptions left, OEFPDatabaseOptions right) { return !left.Equals(right); }
+        public static bool operator !=(OEFPDatabaseOptions left, OEFPDatabaseOptions right) { return !(left == right); }
         
     /// <summary>
     /// Stores a managed object under a tag so it stays reachable as long as this wrapper does.
@@ -306,9 +305,9 @@ public class OEFPHistogram : global::System.IDisposable, global::System.IEquatab
     
     public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
     
-    public static bool operator ==(OEFPHistogram left, OEFPHistogram right) { return left.Equals(right); }
+    public static bool operator ==(OEFPHistogram left, OEFPHistogram right) { return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
     
-    public static bool operator !=(OEFPHistogram left, OEFPHistogram right) { return !left.Equals(right); }
+    public static bool operator !=(OEFPHistogram left, OEFPHistogram right) { return !(left == right); }
     
     public void SetGenericRef(string tag, object o)
     {
@@ -528,9 +527,9 @@ public class OEFPPattern : LandaTia.TelriRa.OEAtomBondSet, global::System.IDispo
     
     public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
     
-    public static bool operator ==(OEFPPattern left, OEFPPattern right) { return left.Equals(right); }
+    public static bool operator ==(OEFPPattern left, OEFPPattern right) { return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
     
-    public static bool operator !=(OEFPPattern left, OEFPPattern right) { return !left.Equals(right); }
+    public static bool operator !=(OEFPPattern left, OEFPPattern right) { return !(left == right); }
     
     /// <summary>
     /// The derived native delete runs first and clears the shared ownership flag. The later
@@ -619,9 +618,9 @@ public class OEFPPatternIter : global::System.Collections.Generic.IEnumerable<La
     
     public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
     
-    public static bool operator ==(OEFPPatternIter left, OEFPPatternIter right) { return left.Equals(right); }
+    public static bool operator ==(OEFPPatternIter left, OEFPPatternIter right) { return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
     
-    public static bool operator !=(OEFPPatternIter left, OEFPPatternIter right) { return !left.Equals(right); }
+    public static bool operator !=(OEFPPatternIter left, OEFPPatternIter right) { return !(left == right); }
     
     public void SetGenericRef(string tag, object o)
     {
@@ -887,9 +886,9 @@ public class OEFPTypeBase : global::System.IDisposable, global::System.IEquatabl
     
     public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
     
-    public static bool operator ==(OEFPTypeBase left, OEFPTypeBase right) { return left.Equals(right); }
+    public static bool operator ==(OEFPTypeBase left, OEFPTypeBase right) { return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right); }
     
-    public static bool operator !=(OEFPTypeBase left, OEFPTypeBase right) { return !left.Equals(right); }
+    public static bool operator !=(OEFPTypeBase left, OEFPTypeBase right) { return !(left == right); }
     
     public void SetGenericRef(string tag, object o)
     {

@@ -63,11 +63,11 @@ public class OESimFuncBase : IDisposable, IEquatable<OESimFuncBase> {
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null, since Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
-  public static bool operator==(OESimFuncBase left, OESimFuncBase right) => left.Equals(right);
+  public static bool operator==(OESimFuncBase left, OESimFuncBase right) => object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 
-  public static bool operator!=(OESimFuncBase left, OESimFuncBase right) => !left.Equals(right);
+  public static bool operator!=(OESimFuncBase left, OESimFuncBase right) => !(left == right);
 
   /// <summary>
   /// Keeps managed objects reachable for this wrapper's lifetime; a second set with the same tag

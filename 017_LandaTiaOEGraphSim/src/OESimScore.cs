@@ -49,11 +49,11 @@ public class OESimScore : IDisposable, IEquatable<OESimScore> {
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null, since Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
-  public static bool operator==(OESimScore left, OESimScore right) => left.Equals(right);
+  public static bool operator==(OESimScore left, OESimScore right) => object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 
-  public static bool operator!=(OESimScore left, OESimScore right) => !left.Equals(right);
+  public static bool operator!=(OESimScore left, OESimScore right) => !(left == right);
 
   public void SetGenericRef(string tag, object o){
     if(_refs.ContainsKey(tag)){

@@ -114,9 +114,9 @@ public class OESimScoreIter : IEnumerable<OESimScore>, IEquatable<OESimScoreIter
     return swigCPtr.Handle.GetHashCode();
   }
 
-  public static bool operator==(OESimScoreIter left, OESimScoreIter right) => left.Equals(right);
+  public static bool operator==(OESimScoreIter left, OESimScoreIter right) => object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 
-  public static bool operator!=(OESimScoreIter left, OESimScoreIter right) => !left.Equals(right);
+  public static bool operator!=(OESimScoreIter left, OESimScoreIter right) => !(left == right);
 
   public void SetGenericRef(string tag, object o){
     if(_refs.ContainsKey(tag)){

@@ -48,11 +48,11 @@ public class OESimScorePair : IDisposable, IEquatable<OESimScorePair> {
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null, since Equals is called on it.
+  /// A null left operand equals only a null right operand.
   /// </summary>
-  public static bool operator==(OESimScorePair left, OESimScorePair right) => left.Equals(right);
+  public static bool operator==(OESimScorePair left, OESimScorePair right) => object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 
-  public static bool operator!=(OESimScorePair left, OESimScorePair right) => !left.Equals(right);
+  public static bool operator!=(OESimScorePair left, OESimScorePair right) => !(left == right);
 
   public void SetGenericRef(string tag, object o){
     if(_refs.ContainsKey(tag)){

@@ -44,9 +44,9 @@ public class OESimSearchResult : IDisposable, IEquatable<OESimSearchResult> {
     return swigCPtr.Handle.GetHashCode();
   }
 
-  public static bool operator==(OESimSearchResult left, OESimSearchResult right) => left.Equals(right);
+  public static bool operator==(OESimSearchResult left, OESimSearchResult right) => object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
 
-  public static bool operator!=(OESimSearchResult left, OESimSearchResult right) => !left.Equals(right);
+  public static bool operator!=(OESimSearchResult left, OESimSearchResult right) => !(left == right);
 
   public void SetGenericRef(string tag, object o){
     if(_refs.ContainsKey(tag)){

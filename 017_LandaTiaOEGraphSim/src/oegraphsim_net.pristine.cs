@@ -71,16 +71,16 @@ public class OEFastFPDatabase : IDisposable, IEquatable<OEFastFPDatabase> {
   }
 
   /// <summary>
-  /// Throws NullReferenceException when left is null; a null right yields false.
+  /// A null left operand equals only a null right operand; otherwise a null right yields false.
   /// </summary>
   public static bool operator ==(OEFastFPDatabase left, OEFastFPDatabase right)
   {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFastFPDatabase left, OEFastFPDatabase right)
   {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o)

@@ -34,10 +34,10 @@ public class OEXLogPResult : IDisposable, IEquatable<OEXLogPResult> {
   }
   public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
   public static bool operator==(OEXLogPResult left, OEXLogPResult right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEXLogPResult left, OEXLogPResult right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   ~OEXLogPResult() {

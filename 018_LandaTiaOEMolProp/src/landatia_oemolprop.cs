@@ -55,14 +55,14 @@ public class OEFilter : IDisposable, IEquatable<OEFilter> {
   /// </summary>
   public override int GetHashCode() { return swigCPtr.Handle.GetHashCode(); }
   /// <summary>
-  /// Calls Equals on the left operand, so a null left side throws NullReferenceException instead of
-  /// comparing; a null right side gives false.
+  /// Calls Equals on a non-null left operand, where a null right side gives false; a null left side
+  /// equals only a null right side.
   /// </summary>
   public static bool operator==(OEFilter left, OEFilter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
   public static bool operator!=(OEFilter left, OEFilter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   

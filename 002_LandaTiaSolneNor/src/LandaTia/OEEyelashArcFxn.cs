@@ -50,11 +50,11 @@ public class OEEyelashArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatable<OEEy
   }
 
   public static bool operator ==(OEEyelashArcFxn left, OEEyelashArcFxn right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEEyelashArcFxn left, OEEyelashArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

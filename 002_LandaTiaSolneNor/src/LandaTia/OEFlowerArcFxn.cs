@@ -50,11 +50,11 @@ public class OEFlowerArcFxn : OESurfaceArcFxnBase, IDisposable, IEquatable<OEFlo
   }
 
   public static bool operator ==(OEFlowerArcFxn left, OEFlowerArcFxn right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFlowerArcFxn left, OEFlowerArcFxn right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

@@ -51,7 +51,7 @@ public class OEPositOptions : LandaTia.TelriRa.OEOptions, System.IDisposable, Sy
   }
 
   public static bool operator != (OEPositOptions left, OEPositOptions right) {
-  return !left.Equals(right);
+  return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -321,7 +321,7 @@ public class OEPositProbability : IDisposable, IEquatable<OEPositProbability> {
   }
 
   public static bool operator != (OEPositProbability left, OEPositProbability right) {
-  return !left.Equals(right);
+  return !(left == right);
   }
 
   /// <summary>
@@ -497,7 +497,7 @@ public class OEPositResults : IDisposable, IEquatable<OEPositResults> {
   }
 
   public static bool operator != (OEPositResults left, OEPositResults right) {
-  return !left.Equals(right);
+  return !(left == right);
   }
 
   public void SetGenericRef(string tag, object o) {
@@ -621,7 +621,7 @@ public class OEProteinConstraint : LandaTia.OEBio.OEReceptorProteinConstraint, S
   }
 
   public static bool operator != (OEProteinConstraint left, OEProteinConstraint right) {
-  return !left.Equals(right);
+  return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -91,11 +91,11 @@ public class OEDocking_OEBox : OEBoxBase, IDisposable, System.IEquatable<OEDocki
   }
 
   public static bool operator ==(OEDocking_OEBox left, OEDocking_OEBox right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEDocking_OEBox left, OEDocking_OEBox right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>
@@ -209,11 +209,11 @@ public class OEDockOptions : LandaTia.TelriRa.OEOptions, IDisposable, System.IEq
   }
 
   public static bool operator ==(OEDockOptions left, OEDockOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEDockOptions left, OEDockOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -316,11 +316,11 @@ public class OEFeature : LandaTia.OEBio.OEReceptorConstraintFeature, IDisposable
   }
 
   public static bool operator ==(OEFeature left, OEFeature right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFeature left, OEFeature right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -436,11 +436,11 @@ private Dictionary<string,object> _refs=new Dictionary<string,object>();
   }
 
   public static bool operator ==(OEFeatureIter left, OEFeatureIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEFeatureIter left, OEFeatureIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 /// <summary>
@@ -693,11 +693,11 @@ public class OEHybrid : OEDock, IDisposable, System.IEquatable<OEHybrid>
   }
 
   public static bool operator ==(OEHybrid left, OEHybrid right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEHybrid left, OEHybrid right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {
@@ -768,11 +768,11 @@ public class OEMakeReceptorOptions : LandaTia.TelriRa.OEOptions, IDisposable, Sy
   }
 
   public static bool operator ==(OEMakeReceptorOptions left, OEMakeReceptorOptions right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator !=(OEMakeReceptorOptions left, OEMakeReceptorOptions right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   protected override void Dispose(bool disposing) {

@@ -57,14 +57,14 @@ public class OESinglePoseResultIter : System.Collections.Generic.IEnumerable<OES
   }
 
   /// <summary>
-  /// left must be non-null or the comparison throws.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator == (OESinglePoseResultIter left, OESinglePoseResultIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OESinglePoseResultIter left, OESinglePoseResultIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

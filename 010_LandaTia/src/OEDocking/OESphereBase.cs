@@ -41,11 +41,11 @@ public class OESphereBase : LandaTia.OEBio.OESphere, IDisposable, IEquatable<OES
   }
 
   public static bool operator == (OESphereBase left, OESphereBase right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OESphereBase left, OESphereBase right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
   /// <summary>

@@ -55,14 +55,14 @@ public class OESphereBaseIter : System.Collections.Generic.IEnumerable<OESphereB
   }
 
   /// <summary>
-  /// left must not be null or this throws.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator == (OESphereBaseIter left, OESphereBaseIter right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (OESphereBaseIter left, OESphereBaseIter right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 

@@ -56,14 +56,14 @@ public class SWIGTYPE_p_OEFF__OEComplexFF {
   }
 
   /// <summary>
-  /// left must not be null or this throws.
+  /// A null left operand equals only a null right operand.
   /// </summary>
   public static bool operator == (SWIGTYPE_p_OEFF__OEComplexFF left, SWIGTYPE_p_OEFF__OEComplexFF right) {
-    return left.Equals(right);
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
   }
 
   public static bool operator != (SWIGTYPE_p_OEFF__OEComplexFF left, SWIGTYPE_p_OEFF__OEComplexFF right) {
-    return !left.Equals(right);
+    return !(left == right);
   }
 
 
