@@ -31,6 +31,7 @@ public class OEDepictTests {
     using (var bitmap = new Bitmap(120, 120))
     using (var graphics = Graphics.FromImage(bitmap)) {
       var depiction = new OEMolDepiction(graphics, 120.0, 120.0);
+      Assert.True(depiction.Equals((object)depiction));
       depiction.Clear(new OEColor(255, 255, 255, 255));
       var pen = new OEPen(new OEColor(0, 0, 255, 255), new OEColor(255, 0, 0, 255), OEFill.On, 4.0);
       depiction.DrawLine(new OE2DPoint(10, 10), new OE2DPoint(110, 10), pen);

@@ -34,6 +34,12 @@ namespace LandaTia.Tests
             var mol = new OEGraphMol();
             Assert.Throws<ArgumentNullException>(() => mol.NewAtom((OEAtomBase)null));
             Assert.Equal(0u, mol.NumAtoms());
+
+            // A wrapper variable that holds null compares with == and != like any reference.
+            OEGraphMol missing = null;
+            Assert.True(missing == null);
+            Assert.False(missing != null);
+            Assert.False(missing == mol);
         }
 
         [Fact]
