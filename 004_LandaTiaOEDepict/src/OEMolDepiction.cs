@@ -10,7 +10,7 @@ namespace LandaTia.OEDepict {
 /// <summary>Draw two-dimensional objects on a System.Drawing.Graphics context</summary>
 public class OEMolDepiction : OEImageFileBase {
     /// <summary>Graphic context</summary>
-    private Graphics g;
+    private Graphics graphics;
     /// <summary>Width of graphic context</summary>
     private float width = 300;
     /// <summary>Height of graphic context</summary>
@@ -25,10 +25,10 @@ public class OEMolDepiction : OEImageFileBase {
     /// <param name="w">width of the graphics context</param>
     /// <param name="h">height of the graphics context</param>
     public OEMolDepiction(Graphics g, float w, float h) : base(w, h) {
-		this.g = g;
+		graphics = g;
         // Smoothing is always turned on here; the AntiAliasing property stores a flag but never
         // changes the graphics mode.
-        this.g.SmoothingMode = SmoothingMode.AntiAlias;
+        graphics.SmoothingMode = SmoothingMode.AntiAlias;
         width = w;
         height = h;
     }
@@ -40,8 +40,8 @@ public class OEMolDepiction : OEImageFileBase {
     /// <param name="w">width of the graphics context</param>
     /// <param name="h">height of the graphics context</param>
     public OEMolDepiction(Graphics g, double w, double h) : base(w, h) {
-		this.g = g;
-        this.g.SmoothingMode = SmoothingMode.AntiAlias;
+		graphics = g;
+        graphics.SmoothingMode = SmoothingMode.AntiAlias;
         width = Convert.ToSingle(w);
         height = Convert.ToSingle(h);
     }
@@ -64,7 +64,7 @@ public class OEMolDepiction : OEImageFileBase {
 		// The pixel is drawn as a 1 by 1 rectangle, because GDI+ has no call to draw a single
 		// point.
 		using (SolidBrush brush = MakeBrush(c)) {
-			g.FillRectangle(brush, (float) p.GetX(), (float) p.GetY(), 1.0f, 1.0f);
+			graphics.FillRectangle(brush, (float) p.GetX(), (float) p.GetY(), 1.0f, 1.0f);
 		}
     }
 
@@ -76,7 +76,7 @@ public class OEMolDepiction : OEImageFileBase {
 		using (SolidBrush brush = MakeBrush(c)) {
 			// Clear fills the size given to the constructor, not the actual bounds of the graphics
 			// surface.
-			g.FillRectangle(brush, (float) 0.0, (float) 0.0, width, height);
+			graphics.FillRectangle(brush, (float) 0.0, (float) 0.0, width, height);
 		}
     }
     
@@ -88,7 +88,7 @@ public class OEMolDepiction : OEImageFileBase {
     /// <param name="p">OEPen</param>
     public override void DrawLine(OE2DPoint bgn, OE2DPoint end, OEPen p) {
 		using (Pen pen = MakePen(p)) {
-			g.DrawLine(pen, (float) bgn.GetX(), (float) bgn.GetY(), (float) end.GetX(), (float) end.GetY());
+			graphics.DrawLine(pen, (float) bgn.GetX(), (float) bgn.GetY(), (float) end.GetX(), (float) end.GetY());
 		}
     }
 
@@ -106,17 +106,17 @@ public class OEMolDepiction : OEImageFileBase {
 				float w = (float) (br.GetX() - tl.GetX());
 				float h = (float) (br.GetY() - tl.GetY());
 				// When fill is on with a non-zero stipple, the outline is drawn after the fill so
-				// the dashes stay on top. A solid stipple with fill on draws the fill only, with
+				// the dashes stay on top. A NoLine stipple with fill on draws the fill only, with
 				// no outline. The same order is used for the pie, circle and polygon.
 				if (p.GetFill() == OEFill.On) {
-					if (p.GetLineStipple() == 0) {
-						g.FillRectangle(brush, (float) tl.GetX(), (float) tl.GetY(), w, h);
+					if (p.GetLineStipple() == OEStipple.NoLine) {
+						graphics.FillRectangle(brush, (float) tl.GetX(), (float) tl.GetY(), w, h);
 					} else {
-						g.FillRectangle(brush, (float) tl.GetX(), (float) tl.GetY(), w, h);
-						g.DrawRectangle(pen, (float) tl.GetX(), (float) tl.GetY(), w, h);
+						graphics.FillRectangle(brush, (float) tl.GetX(), (float) tl.GetY(), w, h);
+						graphics.DrawRectangle(pen, (float) tl.GetX(), (float) tl.GetY(), w, h);
 					}
 				} else {
-					g.DrawRectangle(pen, (float) tl.GetX(), (float) tl.GetY(), w, h);
+					graphics.DrawRectangle(pen, (float) tl.GetX(), (float) tl.GetY(), w, h);
 				}
 			}
 		}
@@ -163,14 +163,14 @@ public class OEMolDepiction : OEImageFileBase {
         // raised to the caller.
         try {
         	if (p.GetFill() == OEFill.On) {
-        		// A filled arc with a solid stipple draws nothing; arcs are only stroked when a
+        		// A filled arc with a NoLine stipple draws nothing; arcs are only stroked when a
         		// stipple is set or fill is off.
-        		if (p.GetLineStipple() == 0) {
+        		if (p.GetLineStipple() == OEStipple.NoLine) {
         		} else {
-        			g.DrawArc(pen, x, y, w, h, bgn, sweepAngle);
+        			graphics.DrawArc(pen, x, y, w, h, bgn, sweepAngle);
         		}
         	} else {
-        		g.DrawArc(pen, x, y, w, h, bgn, sweepAngle);
+        		graphics.DrawArc(pen, x, y, w, h, bgn, sweepAngle);
         	}
         } catch (System.OutOfMemoryException) {}
         }
@@ -197,14 +197,14 @@ public class OEMolDepiction : OEImageFileBase {
 				// normalize counterclockwise vs. clockwise
 				if (sweepAngle < 0) sweepAngle += 360;
 				if (p.GetFill() == OEFill.On) {
-					if (p.GetLineStipple() == 0) {
-						g.FillPie(brush, x, y, w, h, bgn, sweepAngle);
+					if (p.GetLineStipple() == OEStipple.NoLine) {
+						graphics.FillPie(brush, x, y, w, h, bgn, sweepAngle);
 					} else {
-						g.FillPie(brush, x, y, w, h, bgn, sweepAngle);
-						g.DrawPie(pen, x, y, w, h, bgn, sweepAngle);
+						graphics.FillPie(brush, x, y, w, h, bgn, sweepAngle);
+						graphics.DrawPie(pen, x, y, w, h, bgn, sweepAngle);
 					}	
 				} else {
-					g.DrawPie(pen, x, y, w, h, bgn, sweepAngle);
+					graphics.DrawPie(pen, x, y, w, h, bgn, sweepAngle);
 				}
 			}
 		}
@@ -224,14 +224,14 @@ public class OEMolDepiction : OEImageFileBase {
 				float w = (float) (2.0 * rad);
 				float h = (float) (2.0 * rad);
 				if (p.GetFill() == OEFill.On) {
-					if (p.GetLineStipple() == 0) {
-						g.FillEllipse(brush, x, y, w, h);
+					if (p.GetLineStipple() == OEStipple.NoLine) {
+						graphics.FillEllipse(brush, x, y, w, h);
 					} else {
-						g.FillEllipse(brush, x, y, w, h);
-						g.DrawEllipse(pen, x, y, w, h);
+						graphics.FillEllipse(brush, x, y, w, h);
+						graphics.DrawEllipse(pen, x, y, w, h);
 					}
 				} else {
-					g.DrawEllipse(pen, x, y, w, h);
+					graphics.DrawEllipse(pen, x, y, w, h);
 				}
 			}
 		}
@@ -248,28 +248,28 @@ public class OEMolDepiction : OEImageFileBase {
 		// The font is copied so that resizing it to fit maxwidth never changes the caller's font.
 		OEFont font = new OEFont(f);
 
-		float width = (float) OEDepict.OEEstimateTextWidth(text, font);
+		float textWidth = (float) OEDepict.OEEstimateTextWidth(text, font);
 		// A maxwidth of zero or less turns fitting off. Otherwise the size is reduced, never below
 		// GetMinFontSize(), and the width is measured again for alignment.
 		if (maxwidth > 0.0) {
 			uint size = OEDepict.OEReduceFontSizeToFit(text, font, GetMinFontSize(), maxwidth);
 			font.SetSize(size);
-			width = (float) OEDepict.OEEstimateTextWidth(text, font);
+			textWidth = (float) OEDepict.OEEstimateTextWidth(text, font);
 		}
-		float size2 = (float) font.GetSize();
+		float fontSize = (float) font.GetSize();
 		// GDI+ places the top-left corner of the text box, but c is treated as a baseline point.
 		// The text is moved left by 0.1 of its size and up by 0.95 of its size. For example, a
 		// 20-pixel font is drawn 2 pixels left of and 19 pixels above c.
-		float x = (float) (c.GetX() - 0.1 * size2);
+		float x = (float) (c.GetX() - 0.1 * fontSize);
 		if (font.GetAlignment() == OEAlignment.Right) {
 			// Right alignment ends the text at x, and center alignment centers it on x. Any other
 			// alignment starts the text at x.
-			x -= width;
+			x -= textWidth;
 		} else if (font.GetAlignment() == OEAlignment.Center) {
-			x -= width / 2.0f;
+			x -= textWidth / 2.0f;
 		}
 		
-		float y = (float) (c.GetY() - 0.95 * size2);
+		float y = (float) (c.GetY() - 0.95 * fontSize);
 
 		uint style = font.GetStyle();
 		System.Drawing.FontStyle fontStyle = System.Drawing.FontStyle.Regular;
@@ -279,19 +279,19 @@ public class OEMolDepiction : OEImageFileBase {
 		using (SolidBrush brush = new SolidBrush(System.Drawing.Color.FromArgb((int) font.GetColor().GetA(), (int) font.GetColor().GetR(), (int) font.GetColor().GetG(), (int) font.GetColor().GetB()))) {
 			// The generic sans-serif font is used for any family not listed below. When a family
 			// does match, the generic font is replaced without being disposed.
-			System.Drawing.Font fd = new System.Drawing.Font(FontFamily.GenericSansSerif, size2, fontStyle, GraphicsUnit.Pixel);
+			System.Drawing.Font gdiFont = new System.Drawing.Font(FontFamily.GenericSansSerif, fontSize, fontStyle, GraphicsUnit.Pixel);
 			if (font.GetFamily() == OEFontFamily.Arial) {
-				fd = new System.Drawing.Font(new FontFamily("Arial"), size2, fontStyle, GraphicsUnit.Pixel);
+				gdiFont = new System.Drawing.Font(new FontFamily("Arial"), fontSize, fontStyle, GraphicsUnit.Pixel);
 			} else if (font.GetFamily() == OEFontFamily.Courier) {
-				fd = new System.Drawing.Font(new FontFamily("Courier New"), size2, fontStyle, GraphicsUnit.Pixel);
+				gdiFont = new System.Drawing.Font(new FontFamily("Courier New"), fontSize, fontStyle, GraphicsUnit.Pixel);
 			} else if (font.GetFamily() == OEFontFamily.Helvetica) {
-				fd = new System.Drawing.Font(new FontFamily("Helvetica"), size2, fontStyle, GraphicsUnit.Pixel);
+				gdiFont = new System.Drawing.Font(new FontFamily("Helvetica"), fontSize, fontStyle, GraphicsUnit.Pixel);
 			} else if (font.GetFamily() == OEFontFamily.Times) {
-				fd = new System.Drawing.Font(new FontFamily("Times New Roman"), size2, fontStyle, GraphicsUnit.Pixel);
+				gdiFont = new System.Drawing.Font(new FontFamily("Times New Roman"), fontSize, fontStyle, GraphicsUnit.Pixel);
 			}
 			PointF point = new PointF(x, y);
-			g.DrawString(text, fd, brush, point);
-			fd.Dispose();
+			graphics.DrawString(text, gdiFont, brush, point);
+			gdiFont.Dispose();
 		}
     }
 
@@ -340,14 +340,14 @@ public class OEMolDepiction : OEImageFileBase {
 							pts[i] = new PointF((float) endPoints[i].GetX(), (float) endPoints[i].GetY());
 						}
 						if (p.GetFill() == OEFill.On) {
-							if (p.GetLineStipple() == 0) {
-								g.FillPolygon(brush, pts);
+							if (p.GetLineStipple() == OEStipple.NoLine) {
+								graphics.FillPolygon(brush, pts);
 							} else {
-								g.FillPolygon(brush, pts);
-								g.DrawPolygon(pen, pts);
+								graphics.FillPolygon(brush, pts);
+								graphics.DrawPolygon(pen, pts);
 							}
 						} else {
-							g.DrawPolygon(pen, pts);
+							graphics.DrawPolygon(pen, pts);
 						}
 					}
 				}
@@ -430,14 +430,14 @@ public class OEMolDepiction : OEImageFileBase {
 			break;
 		case OELineStipple.Hidden:
 			pen.DashStyle = DashStyle.Custom;
-			float[] dash2 = new float[2];
-			dash2[0] = 1.0f/w; 
-			dash2[1] = 7.0f/w;
+			float[] hidden = new float[2];
+			hidden[0] = 1.0f/w; 
+			hidden[1] = 7.0f/w;
 			if (mult > 1.0f) {
-				dash2[0] *= mult;
-				dash2[1] *= mult;
+				hidden[0] *= mult;
+				hidden[1] *= mult;
 			}
-			pen.DashPattern = dash2;
+			pen.DashPattern = hidden;
 			break;
 		// The User stipple gets no dash pattern here, so the pen keeps the solid style it was
 		// created with.
