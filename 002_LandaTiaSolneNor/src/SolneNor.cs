@@ -21,20 +21,20 @@ namespace LandaTia.SolneNor {
       IntPtr tagptr = IntPtr.Zero;
       // moltag holds the native address the list was made for. If the molecule now wraps a
       // different native object, the stored address will not match.
-      if (((LandaTia.TelriRa.OEBase)mol).HasGenericRef(moltag)) {
-        tagptr = (IntPtr)((LandaTia.TelriRa.OEBase)mol).GetGenericRef(moltag);
+      if (mol.HasGenericRef(moltag)) {
+        tagptr = (IntPtr)mol.GetGenericRef(moltag);
       }
       // The existing list is reused only when both tags exist and the stored address equals the
       // current one. Otherwise a fresh list replaces whatever was stored, so functions recorded
       // for another native object are dropped rather than mixed in.
-      if (((LandaTia.TelriRa.OEBase)mol).HasGenericRef(arctag) && molptr.Equals(tagptr)) {
-        fxns = (((LandaTia.TelriRa.OEBase)mol).GetGenericRef(arctag) as System.Collections.Generic.List<OESurfaceArcFxnBase>);
+      if (mol.HasGenericRef(arctag) && molptr.Equals(tagptr)) {
+        fxns = (mol.GetGenericRef(arctag) as System.Collections.Generic.List<OESurfaceArcFxnBase>);
       } else {
         // This branch also runs after OEClearSurfaceArcFxn(mol), because that removes arctag but
         // leaves moltag in place.
         fxns = new System.Collections.Generic.List<OESurfaceArcFxnBase>();
-        ((LandaTia.TelriRa.OEBase)mol).SetGenericRef(arctag, fxns);
-        ((LandaTia.TelriRa.OEBase)mol).SetGenericRef(moltag, molptr);
+        mol.SetGenericRef(arctag, fxns);
+        mol.SetGenericRef(moltag, molptr);
       }
       
       // The function is added before the native call and stays in the list even if that call
@@ -49,10 +49,8 @@ namespace LandaTia.SolneNor {
     /// OESetSurfaceArcFxn starts a new list.
     /// </summary>
     public static void OEClearSurfaceArcFxn(LandaTia.TelriRa.OEMolBase mol) {
-      ((LandaTia.TelriRa.OEBase)mol).ClearGenericRef(LandaTia.SolneNor.SolneNor.arctag);
-      LandaTia.TelriRa.OEAtomBase atom;
-      foreach (LandaTia.TelriRa.OEAtomBase tmpLoopVar0 in mol.GetAtoms()) {
-        atom = tmpLoopVar0;
+      mol.ClearGenericRef(LandaTia.SolneNor.SolneNor.arctag);
+      foreach (LandaTia.TelriRa.OEAtomBase atom in mol.GetAtoms()) {
         // Every atom is visited, not only heavy atoms, so any arc function set directly on a
         // hydrogen is cleared too.
         OEClearSurfaceArcFxn(atom);
@@ -72,35 +70,33 @@ namespace LandaTia.SolneNor {
       // Existing arc functions are cleared, so calling this again replaces earlier arcs instead of
       // stacking them.
       OEClearSurfaceArcFxn(ligand);
-      LandaTia.TelriRa.OEAtomBase atom;
       // Only heavy atoms are visited. Annotations on hydrogens, if any, are neither read nor
       // deleted.
-      foreach (LandaTia.TelriRa.OEAtomBase tmpLoopVar0 in ligand.GetAtoms(new LandaTia.TelriRa.OEIsHeavy())) {
-        atom = tmpLoopVar0;
+      foreach (LandaTia.TelriRa.OEAtomBase atom in ligand.GetAtoms(new LandaTia.TelriRa.OEIsHeavy())) {
         // Branch order sets precedence: solvent exposed, then cavity, then protein contact, then
         // void. Only the key of the chosen branch is deleted, so an atom with several annotations
         // keeps the lower-priority ones. Atoms with none get no arc.
-        if (((LandaTia.TelriRa.OEBase)atom).GetBoolData("SolventExposed")) {
+        if (atom.GetBoolData("SolventExposed")) {
           // A copy is made per atom, so atoms never share one function object. A null
           // solventExposedFxn fails only when some atom reaches this branch.
           OESurfaceArcFxnBase fxncopy = solventExposedFxn.CreateCopy();
           OESetSurfaceArcFxn(ligand, atom, fxncopy);
-          ((LandaTia.TelriRa.OEBase)atom).DeleteData("SolventExposed");
-        } else if (((LandaTia.TelriRa.OEBase)atom).HasData("CavityDepth")) {
-          double depth = ((LandaTia.TelriRa.OEBase)atom).GetDoubleData("CavityDepth");
+          atom.DeleteData("SolventExposed");
+        } else if (atom.HasData("CavityDepth")) {
+          double depth = atom.GetDoubleData("CavityDepth");
           // CreateComplexCopy keeps the complex type, so SetDepth can carry this atom's own cavity
           // depth.
           OEComplexSurfaceArcFxnBase cplxfxn = cavityFxn.CreateComplexCopy();
           cplxfxn.SetDepth(depth);
           OESetSurfaceArcFxn(ligand, atom, cplxfxn);
-          ((LandaTia.TelriRa.OEBase)atom).DeleteData("CavityDepth");
-        } else if (((LandaTia.TelriRa.OEBase)atom).GetBoolData("ProteinContact")) {
+          atom.DeleteData("CavityDepth");
+        } else if (atom.GetBoolData("ProteinContact")) {
           // Buried atoms share buriedFxn's settings but each gets a separate copy.
           OESurfaceArcFxnBase fxncopy = buriedFxn.CreateCopy();
           OESetSurfaceArcFxn(ligand, atom, fxncopy);
-          ((LandaTia.TelriRa.OEBase)atom).DeleteData("ProteinContact");
-        } else if (((LandaTia.TelriRa.OEBase)atom).HasData("VoidDistance")) {
-          double depth = ((LandaTia.TelriRa.OEBase)atom).GetDoubleData("VoidDistance");
+          atom.DeleteData("ProteinContact");
+        } else if (atom.HasData("VoidDistance")) {
+          double depth = atom.GetDoubleData("VoidDistance");
           // Void distances below 0.5 are drawn as buried. For example, 0.3 uses buriedFxn, while
           // 0.5 and above use voidFxn with the distance passed as depth: 0.8 gives SetDepth(0.8).
           if (depth < 0.5) {
@@ -111,7 +107,7 @@ namespace LandaTia.SolneNor {
             cplxfxn.SetDepth(depth);
             OESetSurfaceArcFxn(ligand, atom, cplxfxn);
           }
-          ((LandaTia.TelriRa.OEBase)atom).DeleteData("VoidDistance");
+          atom.DeleteData("VoidDistance");
         }
       }
       // Always true, whatever the native annotation or per-atom calls returned.
