@@ -173,7 +173,7 @@ public class OEOverlayScoreCutoffFunc : IDisposable, IEquatable<OEOverlayScoreCu
     // wrapper no longer frees it when disposed or finalized.
     OEOverlayScoreCutoffFunc copy = CreateCopy();
     if ((object) copy != null) copy.ReleaseOwnership();
-    return (IntPtr)LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
+    return LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
   }
 
 }

@@ -133,7 +133,7 @@ public class OEOverlayScoreCutoffPred : OEOverlayScoreCutoffFunc, IDisposable, I
   private IntPtr SwigDirectorMethodCreateCopy() {
     LandaTia.ZalneVik.OEOverlayScoreCutoffFunc copy = CreateCopy();
     if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
-    return (IntPtr)LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
+    return LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
   }
 
 }

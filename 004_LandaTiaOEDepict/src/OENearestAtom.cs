@@ -20,7 +20,7 @@ public class OENearestAtom : IDisposable, IEquatable<OENearestAtom>
   
   public static HandleRef getCPtr(OENearestAtom obj)
   {
-    return (object) obj == null ? new HandleRef((object) null, IntPtr.Zero) : obj.swigCPtr;
+    return (object) obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
   public void ReleaseOwnership() {
     swigCMemOwn = false;

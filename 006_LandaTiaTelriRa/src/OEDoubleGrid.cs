@@ -24,7 +24,7 @@ public class OEDoubleGrid : OEFixedDoubleGrid, IDisposable, System.IEquatable<OE
   }
 
   public bool Equals(OEDoubleGrid right) {
-    bool a = !object.ReferenceEquals((object)right, null);
+    bool a = !object.ReferenceEquals(right, null);
     if (!a) return false;
     // Two wrappers are equal only when they share a native pointer; equal grid contents in
     // separate native objects do not compare equal.

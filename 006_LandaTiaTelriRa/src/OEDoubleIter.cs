@@ -40,7 +40,7 @@ public class OEDoubleIter : IEnumerable<Double>, System.Collections.IEnumerable,
   }
 
   public bool Equals(OEDoubleIter right) {
-    bool a = !object.ReferenceEquals((object)right, null);
+    bool a = !object.ReferenceEquals(right, null);
     if (!a) return false;
     a = !(swigCPtr.Handle.Equals(right.swigCPtr.Handle));
     if (!a) return true;

@@ -21,7 +21,7 @@ public class OEDoubleParameter : DoubleParameterPOD, IDisposable, System.IEquata
   }
 
   public bool Equals(OEDoubleParameter right) {
-    bool a = !object.ReferenceEquals((object)right, null);
+    bool a = !object.ReferenceEquals(right, null);
     if (!a) return false;
     a = !(swigCPtr.Handle.Equals(right.swigCPtr.Handle));
     if (!a) return true;

@@ -15,7 +15,7 @@ public class OEMatch : OEMatchBase, System.IDisposable, System.IEquatable<OEMatc
   }
 
   public static HandleRef getCPtr(OEMatch obj) {
-    return (object)obj == null ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (object)obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public bool Equals(OEMatch right) {

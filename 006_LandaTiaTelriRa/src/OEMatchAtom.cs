@@ -15,7 +15,7 @@ public class OEMatchAtom : OEUnaryAtomPred, System.IDisposable, System.IEquatabl
   }
 
   public static HandleRef getCPtr(OEMatchAtom obj) {
-    return (object)obj == null ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (object)obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public bool Equals(OEMatchAtom right) {

@@ -19,7 +19,7 @@ public class OEMatchBase : OERoleSet, System.IDisposable, System.IEquatable<OEMa
   }
 
   public static HandleRef getCPtr(OEMatchBase obj) {
-    return (object)obj == null ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (object)obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public bool Equals(OEMatchBase right) {

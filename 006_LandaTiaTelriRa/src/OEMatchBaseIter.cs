@@ -27,7 +27,7 @@ public class OEMatchBaseIter : System.Collections.Generic.IEnumerable<OEMatchBas
   }
 
   public static HandleRef getCPtr(OEMatchBaseIter obj) {
-    return (object)obj == null ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (object)obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public void ReleaseOwnership() {

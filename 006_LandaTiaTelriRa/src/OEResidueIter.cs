@@ -16,7 +16,7 @@ public class OEResidueIter : System.Collections.Generic.IEnumerable<LandaTia.Tel
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(LandaTia.TelriRa.OEResidueIter obj) {
     // A null wrapper maps to a zero handle so that null can be passed through to native calls.
-    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

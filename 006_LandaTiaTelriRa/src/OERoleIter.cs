@@ -16,7 +16,7 @@ public class OERoleIter : System.Collections.Generic.IEnumerable<LandaTia.TelriR
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(LandaTia.TelriRa.OERoleIter obj) {
     // A null wrapper becomes a zero handle for native calls.
-    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   public void ReleaseOwnership() {

@@ -16,7 +16,7 @@ public class OERoles : LandaTia.TelriRa.OERoleSet, System.IDisposable, System.IE
   }
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(LandaTia.TelriRa.OERoles obj) {
-    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

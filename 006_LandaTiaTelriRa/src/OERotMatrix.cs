@@ -14,7 +14,7 @@ public class OERotMatrix : LandaTia.TelriRa.OETransBase, System.IDisposable, Sys
   }
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(LandaTia.TelriRa.OERotMatrix obj) {
-    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

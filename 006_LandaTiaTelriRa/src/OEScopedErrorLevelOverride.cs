@@ -11,7 +11,7 @@ public class OEScopedErrorLevelOverride : System.IDisposable, System.IEquatable<
   }
 
   public static System.Runtime.InteropServices.HandleRef getCPtr(LandaTia.TelriRa.OEScopedErrorLevelOverride obj) {
-    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef((object) null, System.IntPtr.Zero) : obj.swigCPtr;
+    return (object) obj == null ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 
   /// <summary>

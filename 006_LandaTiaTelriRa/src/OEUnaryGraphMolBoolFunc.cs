@@ -16,7 +16,7 @@ public class OEUnaryGraphMolBoolFunc : System.IDisposable, System.IEquatable<OEU
   }
 
   public static HandleRef getCPtr(OEUnaryGraphMolBoolFunc obj) {
-    return (object)obj == null ? new HandleRef((object)null, IntPtr.Zero) : obj.swigCPtr;
+    return (object)obj == null ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   public void ReleaseOwnership() {

@@ -28,12 +28,12 @@ namespace LandaTia.OEMedChem {
             swigCMemOwn = cMemoryOwn;
             // HandleRef ties this wrapper to the pointer so the wrapper is kept alive while the
             // handle is passed to native code.
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         public static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_OEMedChem__OEMatchedPairTransformImpl obj) {
             // A null wrapper maps to a zero pointer, so callers can pass null through to native
             // code without a check.
-            return object.ReferenceEquals((object)obj, (object)null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         /// <summary>
         /// Only clears the ownership flag; the native object is not freed here, and whoever takes
@@ -43,11 +43,11 @@ namespace LandaTia.OEMedChem {
             swigCMemOwn = false;
         }
         public bool Equals(SWIGTYPE_p_OEMedChem__OEMatchedPairTransformImpl right) {
-            bool a = !object.ReferenceEquals((object)right, (object)null);
+            bool a = !object.ReferenceEquals(right, null);
             if (!a) return false; else {
                 // The comparison is by native address only; two wrappers over the same pointer are
                 // equal even if one owns the memory and the other does not.
-                a = !swigCPtr.Handle.Equals((object)right.swigCPtr.Handle);
+                a = !swigCPtr.Handle.Equals(right.swigCPtr.Handle);
                 if (!a) return true; else return false;
             }
         }
@@ -75,7 +75,7 @@ namespace LandaTia.OEMedChem {
         public static bool operator ==(SWIGTYPE_p_OEMedChem__OEMatchedPairTransformImpl left, SWIGTYPE_p_OEMedChem__OEMatchedPairTransformImpl right) {
             // Null on the left is handled here since calling Equals on it would throw; two nulls
             // compare equal, and null never equals a wrapper, not even one holding a zero pointer.
-            return object.ReferenceEquals((object)left, (object)null) ? object.ReferenceEquals((object)right, (object)null) : left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(SWIGTYPE_p_OEMedChem__OEMatchedPairTransformImpl left, SWIGTYPE_p_OEMedChem__OEMatchedPairTransformImpl right) {
             return !(left == right);
@@ -122,18 +122,18 @@ namespace LandaTia.OEMedChem {
         private System.Collections.Generic.Dictionary<string, object> _refs = new System.Collections.Generic.Dictionary<string, object>();
         public SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl(nint cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         public static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl obj) {
-            return object.ReferenceEquals((object)obj, (object)null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         public void ReleaseOwnership() {
             swigCMemOwn = false;
         }
         public bool Equals(SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl right) {
-            bool a = !object.ReferenceEquals((object)right, (object)null);
+            bool a = !object.ReferenceEquals(right, null);
             if (!a) return false; else {
-                a = !swigCPtr.Handle.Equals((object)right.swigCPtr.Handle);
+                a = !swigCPtr.Handle.Equals(right.swigCPtr.Handle);
                 if (!a) return true; else return false;
             }
         }
@@ -152,7 +152,7 @@ namespace LandaTia.OEMedChem {
             return swigCPtr.Handle.GetHashCode();
         }
         public static bool operator ==(SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl left, SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl right) {
-            return object.ReferenceEquals((object)left, (object)null) ? object.ReferenceEquals((object)right, (object)null) : left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl left, SWIGTYPE_p_OEMedChem__OEMCSFragDatabaseImpl right) {
             return !(left == right);
@@ -188,18 +188,18 @@ namespace LandaTia.OEMedChem {
         private System.Collections.Generic.Dictionary<string, object> _refs = new System.Collections.Generic.Dictionary<string, object>();
         public SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t(nint cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         public static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t obj) {
-            return object.ReferenceEquals((object)obj, (object)null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         public void ReleaseOwnership() {
             swigCMemOwn = false;
         }
         public bool Equals(SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t right) {
-            bool a = !object.ReferenceEquals((object)right, (object)null);
+            bool a = !object.ReferenceEquals(right, null);
             if (!a) return false; else {
-                a = !swigCPtr.Handle.Equals((object)right.swigCPtr.Handle);
+                a = !swigCPtr.Handle.Equals(right.swigCPtr.Handle);
                 if (!a) return true; else return false;
             }
         }
@@ -218,7 +218,7 @@ namespace LandaTia.OEMedChem {
             return swigCPtr.Handle.GetHashCode();
         }
         public static bool operator ==(SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t left, SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t right) {
-            return object.ReferenceEquals((object)left, (object)null) ? object.ReferenceEquals((object)right, (object)null) : left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t left, SWIGTYPE_p_OESystem__OEBinaryPredicateT_OEMedChem__OEMCSMolSimScore_OEMedChem__OEMCSMolSimScore_t right) {
             return !(left == right);
@@ -254,18 +254,18 @@ namespace LandaTia.OEMedChem {
         private System.Collections.Generic.Dictionary<string, object> _refs = new System.Collections.Generic.Dictionary<string, object>();
         public SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t(nint cPtr, bool cMemoryOwn) {
             swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef((object)this, cPtr);
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
         }
         public static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t obj) {
-            return object.ReferenceEquals((object)obj, (object)null) ? new System.Runtime.InteropServices.HandleRef((object)null, System.IntPtr.Zero) : obj.swigCPtr;
+            return object.ReferenceEquals(obj, null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
         public void ReleaseOwnership() {
             swigCMemOwn = false;
         }
         public bool Equals(SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t right) {
-            bool a = !object.ReferenceEquals((object)right, (object)null);
+            bool a = !object.ReferenceEquals(right, null);
             if (!a) return false; else {
-                a = !swigCPtr.Handle.Equals((object)right.swigCPtr.Handle);
+                a = !swigCPtr.Handle.Equals(right.swigCPtr.Handle);
                 if (!a) return true; else return false;
             }
         }
@@ -284,7 +284,7 @@ namespace LandaTia.OEMedChem {
             return swigCPtr.Handle.GetHashCode();
         }
         public static bool operator ==(SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t left, SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t right) {
-            return object.ReferenceEquals((object)left, (object)null) ? object.ReferenceEquals((object)right, (object)null) : left.Equals(right);
+            return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
         }
         public static bool operator !=(SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t left, SWIGTYPE_p_OESystem__OEIterBaseT_OEMedChem__OEMatchedPair_t right) {
             return !(left == right);
