@@ -1,933 +1,678 @@
-using System.Collections;
-using System.Collections.Generic;
+namespace LandaTia.OESzybki {
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
-
-using LandaTia.TelriRa;
-
-namespace LandaTia.OESzybki {
-/**
- * The OELigandOptResults class encapsulates the result of optimizing a ligand.
- * 
- * @see LandaTia::OEMinimizeLigandPose
- */
- public class OELigandOptResults : IDisposable , IEquatable<OELigandOptResults> {
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  private Dictionary<string,Object> _refs = new Dictionary<string, Object>();
-  
+public class OESzybki : IDisposable, IEquatable<OESzybki>
+{
   /// <summary>
-  /// The wrapper takes the native pointer as given. When cMemoryOwn is true, this wrapper deletes
-  /// the native object on Dispose or finalization. When it is false, the native object is never
-  /// deleted from here.
+  /// cMemoryOwn decides whether Dispose deletes the native object. Pass false when another owner
+  /// frees the pointer, or it would be deleted twice.
   /// </summary>
-  public OELigandOptResults(IntPtr cPtr, bool cMemoryOwn) {
+  public OESzybki(IntPtr cPtr, bool cMemoryOwn) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }
-  
-  
+
+  protected bool swigCMemOwn;
+  private HandleRef swigCPtr;
+  private Dictionary<string,object> _refs = new Dictionary<string,object>();
+
   /// <summary>
-  /// A null wrapper maps to a zero handle, so native calls receive a null pointer rather than a
-  /// NullReferenceException being thrown here.
+  /// A null wrapper maps to a zero handle, so native calls receive a null pointer instead of this
+  /// throwing.
   /// </summary>
-  public static HandleRef getCPtr(OELigandOptResults obj) {
-    return object.ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  public static HandleRef getCPtr(OESzybki obj) {
+    return (object.ReferenceEquals(obj, null)) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
-  
-  
-  // ADDITIONAL METHODS
-  
-  
-  public void ReleaseOwnership() {
-    // After this call, Dispose still zeroes the handle but no longer deletes the native object, so
-    // freeing it becomes the native side's responsibility.
+
+  /// <summary>
+  /// After this, disposal only drops the handle and leaves the native object alive. Whoever takes
+  /// over the pointer must free it.
+  /// </summary>
+  public void ReleaseOwnership(){
     swigCMemOwn = false;
   }
-  
+
   /// <summary>
-  /// Equality is identity of the native pointer. Two distinct wrappers around the same native
-  /// object are equal. After Dispose every handle is zero, so any two disposed wrappers compare
-  /// equal.
+  /// Two wrappers compare equal exactly when they hold the same native pointer, even if they are
+  /// different managed objects. A null argument is never equal.
   /// </summary>
-  public bool Equals(OELigandOptResults right) {
-     if ( object.ReferenceEquals( right, null ) )
-       return false;
-     if (swigCPtr.Handle.Equals(right.swigCPtr.Handle))
-       return true;
-     return false;
+  public bool Equals(OESzybki right) {
+    bool r = (!object.ReferenceEquals(right, null));
+    if (!r) return false;
+    r = !swigCPtr.Handle.Equals(right.swigCPtr.Handle);
+    if(!r) return true;
+    return false;
   }
-  
-  public override bool Equals( object right ) {
-     if ( right == null )
-       return false;
-     // The exact type must match, so an instance of a derived class is never equal to a base-class
-     // instance, even if both wrap the same pointer.
-     if ( this.GetType() != right.GetType() )
-       return false;
-     if ( right.GetType().Equals( typeof( OELigandOptResults ) ) )
-       return Equals( right as OELigandOptResults );
-     return false;
+
+  public override bool Equals(object right) {
+    // Only an object whose runtime type is exactly OESzybki can be equal. A subclass instance
+    // compares unequal even with the same pointer.
+    bool r = right != null && this.GetType() == right.GetType();
+    if (!r) {
+      return false;
+    }
+    r = right.GetType() == typeof(OESzybki);
+    if (r) {
+      return Equals(right as OESzybki);
+    }
+    return false;
   }
-  
+
   /// <summary>
-  /// The hash follows the native pointer to stay consistent with Equals. It changes once Dispose
-  /// zeroes the handle, so do not dispose an instance while it is a key in a hash set or
-  /// dictionary.
+  /// Hashes the native pointer so that equal wrappers, which share a pointer, get equal hash codes.
   /// </summary>
   public override int GetHashCode() {
-     return swigCPtr.Handle.GetHashCode();
+    return swigCPtr.Handle.GetHashCode();
   }
-  
-  
-  public static bool operator==(OELigandOptResults left, OELigandOptResults right)
-  {
-      // A null left operand is handled here because left.Equals would throw on null. Two nulls
-      // compare equal.
-      if (object.ReferenceEquals(left, null))
-        return object.ReferenceEquals(right, null);
-      return left.Equals(right);
-  }
-  
-  
-  public static bool operator!=(OELigandOptResults left, OELigandOptResults right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return !object.ReferenceEquals(right, null);
-      return !left.Equals(right);
-  }
-  
+
   /// <summary>
-  /// Adding under an existing tag replaces the earlier object rather than throwing. Held objects
-  /// stay reachable for as long as this wrapper is.
+  /// Delegates to Equals on the left operand, so equality follows native pointer identity rather
+  /// than managed reference identity.
   /// </summary>
-  public void SetGenericRef(string tag, Object o) {
-    if (_refs.ContainsKey(tag)) {
+  public static bool operator ==(OESzybki left, OESzybki right) {
+    return object.ReferenceEquals(left, null) ? object.ReferenceEquals(right, null) : left.Equals(right);
+  }
+
+  public static bool operator !=(OESzybki left, OESzybki right) {
+    return !(left == right);
+  }
+
+  /// <summary>
+  /// Stores a managed object under a tag, replacing any earlier value for that tag. Holding it here
+  /// keeps the object reachable for as long as this wrapper is.
+  /// </summary>
+  public void SetGenericRef(string tag, object o)
+  {
+    if (_refs.ContainsKey (tag)) {
       _refs[tag] = o;
     } else {
       _refs.Add(tag, o);
     }
   }
-  
-  public bool HasGenericRef(string tag) {
-    return _refs.ContainsKey(tag);
+
+  public bool HasGenericRef(string tag)
+  {
+    return _refs.ContainsKey (tag);
   }
-  
+
   /// <summary>
-  /// A missing tag yields null, so a null result cannot tell an absent tag from one stored with
-  /// null.
+  /// Returns null both for a missing tag and for a tag stored with a null value. Use HasGenericRef
+  /// to tell the two apart.
   /// </summary>
-  public Object GetGenericRef(string tag) {
-    if (_refs.ContainsKey(tag)) {
+  public object GetGenericRef(string tag)
+  {
+    if (_refs.ContainsKey (tag)) {
       return _refs[tag];
     }
     return null;
   }
-  
+
   /// <summary>
-  /// Clearing a tag that was never set does nothing.
+  /// Removing a tag that is not present does nothing.
   /// </summary>
-  public void ClearGenericRef(string tag) {
-    if (_refs.ContainsKey(tag)) { 
-      _refs.Remove(tag);
+  public void ClearGenericRef(string tag)
+  {
+    if (_refs.ContainsKey (tag)) {
+      _refs.Remove (tag);
     }
   }
-  
-  ~OELigandOptResults() {
+
+  /// <summary>
+  /// Only reached when Dispose was never called. It frees native memory if this wrapper still owns
+  /// it.
+  /// </summary>
+  ~OESzybki() {
     Dispose(false);
   }
 
   public void Dispose() {
     Dispose(true);
+    // The native object is already released, so finalization is skipped.
     GC.SuppressFinalize(this);
   }
+
   /// <summary>
-  /// The flag is cleared before the native delete so that a second pass (an explicit Dispose
-  /// followed by the finalizer, or a re-entrant call) cannot delete twice. The handle is then
-  /// zeroed so every later call finds nothing to do.
+  /// Runs under a lock on this instance, so an explicit Dispose and the finalizer cannot both
+  /// delete the native object. Once the handle is zero, later calls do nothing, so disposing twice
+  /// is harmless.
   /// </summary>
   protected virtual void Dispose(bool disposing) {
     lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          // The flag is cleared before the native delete, so a re-entrant or repeated call cannot
+          // delete the same pointer again.
           swigCMemOwn = false;
-          OESzybkilibPINVOKE.delete_OELigandOptResults(swigCPtr);
+          OESzybkilibPINVOKE.delete_OESzybki(swigCPtr);
         }
+        // The handle is zeroed whether or not this wrapper owned the memory. Any later native call
+        // on this instance then receives a null pointer.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
     }
   }
-  
-  public OELigandOptResults() : this(OESzybkilibPINVOKE.new_OELigandOptResults__SWIG_0(), true) {
+
+  public OESzybki(uint force_field) : this(OESzybkilibPINVOKE.new_OESzybki__SWIG_0(force_field), true) {
   }
-  
+
+  public OESzybki() : this(OESzybkilibPINVOKE.new_OESzybki__SWIG_1(), true) {
+  }
+
   /// <summary>
-  /// Copies the native object into a new one owned by this wrapper. Native errors raised during the
-  /// copy are rethrown here as managed exceptions.
+  /// The options are read by the native constructor. An error raised there is stored by the native
+  /// side and rethrown here as a managed exception.
   /// </summary>
-  public OELigandOptResults(OELigandOptResults arg0) : this(OESzybkilibPINVOKE.new_OELigandOptResults__SWIG_1(OELigandOptResults.getCPtr(arg0)), true) {
+  public OESzybki(OESzybkiOptions opts) : this(OESzybkilibPINVOKE.new_OESzybki__SWIG_2(OESzybkiOptions.getCPtr(opts)), true) {
     if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
   }
-  
-  public OELigandEnergy GetInitialEnergies() {
-    // The returned wrapper owns its native object, so each call yields an independent object that
-    // the caller should dispose.
-    OELigandEnergy ret = new OELigandEnergy(OESzybkilibPINVOKE.OELigandOptResults_GetInitialEnergies(swigCPtr), true);
-    return ret;
-  }
-  
-  public OELigandEnergy GetFinalEnergies() {
-    OELigandEnergy ret = new OELigandEnergy(OESzybkilibPINVOKE.OELigandOptResults_GetFinalEnergies(swigCPtr), true);
-    return ret;
-  }
-  
-  public double GetRMSD() {
-    double ret = OESzybkilibPINVOKE.OELigandOptResults_GetRMSD(swigCPtr);
-    return ret;
-  }
-  
-  public uint GetReturnCode() {
-    uint ret = OESzybkilibPINVOKE.OELigandOptResults_GetReturnCode(swigCPtr);
+
+  public bool SetForceFieldType(uint ff) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetForceFieldType(swigCPtr, ff);
     return ret;
   }
 
-}
-
-/// <summary>
-/// Plain numeric codes passed to native calls. The private constructor prevents instances.
-/// </summary>
-public class OEOptimizationType {
-    public const uint Cartesian = 0;
-    public const uint PoseCartesian = 1;
-  
-  private OEOptimizationType() {}
-
-}
-
-
-public class OEOptType {
-    public const uint BFGS = 0;
-    public const uint CG = 1;
-    public const uint SD = 2;
-    public const uint SD_BFGS = 3;
-    public const uint SD_CG = 4;
-    public const uint NEWTON = 5;
-  
-  private OEOptType() {}
-
-}
-
-
-/// <summary>
-/// Several names share one value: the MMFF... and SMIR... names are aliases of the generic term
-/// with the same number, such as VdW, MMFFVdW and SMIRVdW, which are all 0. Passing an alias
-/// selects exactly the same term.
-/// </summary>
-public class OEPotentialTerms {
-    public const uint VdW = 0;
-    public const uint Coulomb = 1;
-    public const uint Bond = 2;
-    public const uint Bend = 3;
-    public const uint StretchBend = 4;
-    public const uint Torsion = 5;
-    public const uint ImproperTorsion = 6;
-    public const uint LigandVdW = 7;
-    public const uint LigandCoulomb = 8;
-    public const uint LigandBond = 9;
-    public const uint LigandBend = 10;
-    public const uint LigandStretchBend = 11;
-    public const uint LigandTorsion = 12;
-    public const uint LigandImproperTorsion = 13;
-    public const uint ProteinVdW = 14;
-    public const uint ProteinCoulomb = 15;
-    public const uint ProteinBond = 16;
-    public const uint ProteinBend = 17;
-    public const uint ProteinStretchBend = 18;
-    public const uint ProteinTorsion = 19;
-    public const uint ProteinImproperTorsion = 20;
-    public const uint ProteinLigandVdW = 21;
-    public const uint ProteinLigandCoulomb = 22;
-    public const uint ProteinLigandInteraction = 23;
-    public const uint SheffieldSolvation = 24;
-    public const uint HarmonicConstraint = 25;
-    public const uint PBSolvation = 26;
-    public const uint CavitySolvation = 27;
-    public const uint VdWProteinLigand = 28;
-    public const uint CoulombProteinLigand = 29;
-    public const uint ProteinDesolvation = 30;
-    public const uint LigandDesolvation = 31;
-    public const uint SolventScreening = 32;
-    public const uint GridCoulomb = 33;
-    /// <summary>
-    /// These term codes (33, 34) differ from the same-named codes in OEProteinElectrostatics (2,
-    /// 3). Pass the constant from the class the receiving call expects.
-    /// </summary>
-    public const uint ExactCoulomb = 34;
-    public const uint ProteinPseudoLigandInteraction = 35;
-    public const uint ProteinLigandAmberVdW = 36;
-    public const uint ProteinLigandAmberCoulomb = 37;
-    public const uint TorsionHarmonicConstraint = 38;
-    public const uint IEFFInteraction = 39;
-    public const uint InterLigandIEFF = 40;
-    public const uint MMFFVdW = 0;
-    public const uint SMIRVdW = 0;
-    public const uint MMFFCoulomb = 1;
-    public const uint SMIRCou = 1;
-    public const uint MMFFBond = 2;
-    public const uint SMIRBond = 2;
-    public const uint MMFFBend = 3;
-    public const uint SMIRAngle = 3;
-    public const uint MMFFStretchBend = 4;
-    public const uint MMFFTorsion = 5;
-    public const uint SMIRTor = 5;
-    public const uint MMFFImproperTorsion = 6;
-    public const uint SMIRImp = 6;
-    public const uint LigandMMFFVdW = 7;
-    public const uint LigandSMIRNOFFVdW = 7;
-    public const uint LigandMMFFCoulomb = 8;
-    public const uint LigandSMIRNOFFCoulomb = 8;
-    public const uint LigandMMFFBond = 9;
-    public const uint LigandSMIRNOFFBond = 9;
-    public const uint LigandMMFFBend = 10;
-    public const uint LigandSMIRNOFFBend = 10;
-    public const uint LigandMMFFStretchBend = 11;
-    public const uint LigandMMFFTorsion = 12;
-    public const uint LigandSMIRNOFFTorsion = 12;
-    public const uint LigandMMFFImproperTorsion = 13;
-    public const uint LigandSMIRNOFFImproperTorsion = 13;
-    public const uint ProteinMMFFVdW = 14;
-    public const uint ProteinSMIRNOFFVdW = 14;
-    public const uint ProteinMMFFCoulomb = 15;
-    public const uint ProteinSMIRNOFFCoulomb = 15;
-    public const uint ProteinMMFFBond = 16;
-    public const uint ProteinSMIRNOFFBond = 16;
-    public const uint ProteinMMFFBend = 17;
-    public const uint ProteinSMIRNOFFBend = 17;
-    public const uint ProteinMMFFStretchBend = 18;
-    public const uint ProteinMMFFTorsion = 19;
-    public const uint ProteinSMIRNOFFTorsion = 19;
-    public const uint ProteinMMFFImproperTorsion = 20;
-    public const uint ProteinSMIRNOFFImproperTorsion = 20;
-    public const uint ProteinLigandMMFFVdW = 21;
-    public const uint ProteinLigandSMIRNOFFVdW = 21;
-    public const uint ProteinLigandMMFFCoulomb = 22;
-    public const uint ProteinLigandSMIRNOFFCoulomb = 22;
-    /// <summary>
-    /// One past the highest distinct term code (40), which makes it usable as a count or array size
-    /// for per-term arrays.
-    /// </summary>
-    public const uint Max = 41;
-  
-  private OEPotentialTerms() {}
-
-}
-
-
-public class OEProteinElectrostatics {
-    public const uint NoElectrostatics = 0;
-    public const uint GridPB = 1;
-    public const uint GridCoulomb = 2;
-    public const uint ExactCoulomb = 3;
-    public const uint SolventPBForces = 4;
-  
-  private OEProteinElectrostatics() {}
-
-}
-
-
-/// <summary>
-/// Apart from NoFlex, the values are distinct powers of two, so they can be combined with bitwise
-/// OR. NoFlex (0) means no bits are set.
-/// </summary>
-public class OEProtFlex {
-    public const uint NoFlex = 0;
-    public const uint PolarH = 1;
-    public const uint SideChains = 2;
-    public const uint Residues = 4;
-    public const uint ResidueList = 8;
-    public const uint SideChainsList = 16;
-    public const uint PolarHResList = 32;
-  
-  private OEProtFlex() {}
-
-}
-
-
-/**
- * The OERestrictionEnergyResult encapsulates the results of OERestrictedSinglePoint for one conformation.
- * 
- * @see LandaTia::OERestrictedSinglePoint
- */
- public class OERestrictionEnergyResult : OEResult , IDisposable , IEquatable<OERestrictionEnergyResult> {
-  private HandleRef swigCPtr;
-
-  /// <summary>
-  /// The base class receives the pointer upcast to its own native type, while this class keeps the
-  /// original pointer for its own native calls. The two pointers need not be numerically equal.
-  /// </summary>
-  public OERestrictionEnergyResult(IntPtr cPtr, bool cMemoryOwn) : base(OESzybkilibPINVOKE.OERestrictionEnergyResult_SWIGUpcast(cPtr), cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-  
-  
-  public static HandleRef getCPtr(OERestrictionEnergyResult obj) {
-    return object.ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-  
-  
-  // ADDITIONAL METHODS
-  
-  public bool Equals(OERestrictionEnergyResult right) {
-     if ( object.ReferenceEquals( right, null ) )
-       return false;
-     if (swigCPtr.Handle.Equals(right.swigCPtr.Handle))
-       return true;
-     return false;
-  }
-  
-  public override bool Equals( object right ) {
-     if ( right == null )
-       return false;
-     if ( this.GetType() != right.GetType() )
-       return false;
-     if ( right.GetType().Equals( typeof( OERestrictionEnergyResult ) ) )
-       return Equals( right as OERestrictionEnergyResult );
-     return false;
-  }
-  
-  public override int GetHashCode() {
-     return swigCPtr.Handle.GetHashCode();
-  }
-  
-  
-  public static bool operator==(OERestrictionEnergyResult left, OERestrictionEnergyResult right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return object.ReferenceEquals(right, null);
-      return left.Equals(right);
-  }
-  
-  
-  public static bool operator!=(OERestrictionEnergyResult left, OERestrictionEnergyResult right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return !object.ReferenceEquals(right, null);
-      return !left.Equals(right);
+  public uint GetForceFieldType() {
+    uint ret = OESzybkilibPINVOKE.OESzybki_GetForceFieldType(swigCPtr);
+    return ret;
   }
 
-  /// <summary>
-  /// Deletes through the derived pointer first, then lets the base clear its own handle. Because
-  /// the ownership flag is already false at that point, the base does not delete a second time.
-  /// </summary>
-  protected override void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OESzybkilibPINVOKE.delete_OERestrictionEnergyResult(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      base.Dispose(disposing);
+  public bool SetRunType(uint type) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetRunType(swigCPtr, type);
+    return ret;
+  }
+
+  public uint GetRunType() {
+    uint ret = OESzybkilibPINVOKE.OESzybki_GetRunType(swigCPtr);
+    return ret;
+  }
+
+  public void SetOptimizerType(uint type) {
+    OESzybkilibPINVOKE.OESzybki_SetOptimizerType(swigCPtr, type);
+  }
+
+  public uint GetOptimizerType() {
+    uint ret = OESzybkilibPINVOKE.OESzybki_GetOptimizerType(swigCPtr);
+    return ret;
+  }
+
+  public void SetOptCriteria(uint imax, double gtol) {
+    OESzybkilibPINVOKE.OESzybki_SetOptCriteria__SWIG_0(swigCPtr, imax, gtol);
+  }
+
+  public void SetOptCriteria(uint imax) {
+    OESzybkilibPINVOKE.OESzybki_SetOptCriteria__SWIG_1(swigCPtr, imax);
+  }
+
+  public OESzybkiResultsIter Call(LandaTia.TelriRa.OEMCMolBase m) {
+    IntPtr cPtr = OESzybkilibPINVOKE.OESzybki_Call__SWIG_0(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m));
+    // Native errors are not thrown across the boundary. They are recorded as pending and must be
+    // rethrown right after the call, before any other native call, or they would surface in the
+    // wrong place.
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    // A zero native pointer comes back as null rather than an empty iterator. A non-null iterator
+    // owns its native memory and frees it on its own disposal.
+    OESzybkiResultsIter ret = (cPtr == IntPtr.Zero) ? null : new OESzybkiResultsIter(cPtr, true);
+    if (cPtr != IntPtr.Zero) {
+      // The iterator holds a reference to this wrapper under this tag, so the engine is not
+      // finalized and its native memory not freed while results are still being iterated. Keep
+      // this tag in step with any code that reads or clears it.
+      ret.SetGenericRef("__iter_owner__", this);
     }
+    return ret;
   }
+
   /// <summary>
-  /// ResCount equals the number of result kinds listed before it (2), so it can size per-kind
-  /// storage.
+  /// Fills the caller's results object and returns the native success flag. Any pending native
+  /// error still takes precedence and throws.
   /// </summary>
-  public enum enumResType {
-    LocalStrain,
-    GlobalStrain,
-    ResCount
+  public bool Call(LandaTia.TelriRa.OEMolBase m, OESzybkiResults res) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_Call__SWIG_1(swigCPtr, LandaTia.TelriRa.OEMolBase.getCPtr(m), OESzybkiResults.getCPtr(res));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
-  
-  public OERestrictionEnergyResult() : this(OESzybkilibPINVOKE.new_OERestrictionEnergyResult__SWIG_0(), true) {
+
+  public double GetEntropy(LandaTia.TelriRa.OEMCMolBase m, uint method, uint env) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetEntropy__SWIG_0(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), method, env);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
-  
-  public OERestrictionEnergyResult(LandaTia.TelriRa.OEMolBase argConf) : this(OESzybkilibPINVOKE.new_OERestrictionEnergyResult__SWIG_1(LandaTia.TelriRa.OEMolBase.getCPtr(argConf)), true) {
+
+  public double GetEntropy(LandaTia.TelriRa.OEMCMolBase m, uint method) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetEntropy__SWIG_1(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), method);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double GetEntropy(LandaTia.TelriRa.OEMCMolBase m) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetEntropy__SWIG_2(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// sconf and ssolv are native double pointers that the call writes into. The returned value is
+  /// separate from what lands in them.
+  /// </summary>
+  public double GetSolutionEntropy(LandaTia.TelriRa.OEMCMolBase m, LandaTia.TelriRa.SWIGTYPE_p_double sconf, LandaTia.TelriRa.SWIGTYPE_p_double ssolv, uint method, uint env) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetSolutionEntropy__SWIG_0(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(sconf), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(ssolv), method, env);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double GetSolutionEntropy(LandaTia.TelriRa.OEMCMolBase m, LandaTia.TelriRa.SWIGTYPE_p_double sconf, LandaTia.TelriRa.SWIGTYPE_p_double ssolv, uint method) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetSolutionEntropy__SWIG_1(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(sconf), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(ssolv), method);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double GetSolutionEntropy(LandaTia.TelriRa.OEMCMolBase m, LandaTia.TelriRa.SWIGTYPE_p_double sconf, LandaTia.TelriRa.SWIGTYPE_p_double ssolv) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetSolutionEntropy__SWIG_2(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(sconf), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(ssolv));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The array is passed straight to the native call with the given dimension. No managed check
+  /// ties the array length to that dimension.
+  /// </summary>
+  public bool ImportHessian(double[] source, uint dimension) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_ImportHessian(swigCPtr, source, dimension);
+    return ret;
+  }
+
+  /// <summary>
+  /// sconf, psole and pdesole are native double pointers the call writes into. They must stay valid
+  /// for the duration of the call.
+  /// </summary>
+  public double GetProteinBoundLigandEntropy(LandaTia.TelriRa.OEMCMolBase m, LandaTia.TelriRa.SWIGTYPE_p_double sconf, LandaTia.TelriRa.SWIGTYPE_p_double psole, LandaTia.TelriRa.SWIGTYPE_p_double pdesole) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetProteinBoundLigandEntropy(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(sconf), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(psole), LandaTia.TelriRa.SWIGTYPE_p_double.getCPtr(pdesole));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// These overloads also fill the ensemble results object r alongside the returned entropy.
+  /// </summary>
+  public double GetEntropy(LandaTia.TelriRa.OEMCMolBase m, OESzybkiEnsembleResults r, uint method, uint env) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetEntropy__SWIG_3(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), OESzybkiEnsembleResults.getCPtr(r), method, env);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double GetEntropy(LandaTia.TelriRa.OEMCMolBase m, OESzybkiEnsembleResults r, uint method) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetEntropy__SWIG_4(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), OESzybkiEnsembleResults.getCPtr(r), method);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double GetEntropy(LandaTia.TelriRa.OEMCMolBase m, OESzybkiEnsembleResults r) {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetEntropy__SWIG_5(swigCPtr, LandaTia.TelriRa.OEMCMolBase.getCPtr(m), OESzybkiEnsembleResults.getCPtr(r));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void SetTemperature(double t) {
+    OESzybkilibPINVOKE.OESzybki_SetTemperature(swigCPtr, t);
+  }
+
+  public double GetTemperature() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetTemperature(swigCPtr);
+    return ret;
+  }
+
+  public bool SetRemoveCoulombTerms(bool state) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetRemoveCoulombTerms(swigCPtr, state);
+    return ret;
+  }
+
+  public bool GetRemoveCoulombTerms() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetRemoveCoulombTerms(swigCPtr);
+    return ret;
+  }
+
+  public bool SetRemoveAttractiveVdWForces(bool state) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetRemoveAttractiveVdWForces(swigCPtr, state);
+    return ret;
+  }
+
+  public bool GetRemoveAttractiveVdWForces() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetRemoveAttractiveVdWForces(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// Only atoms matching the predicate are constrained. The shorter overloads leave that choice and
+  /// kd to native defaults.
+  /// </summary>
+  public bool SetHarmonicConstraints(double kc, double kd, LandaTia.TelriRa.OEUnaryAtomPred pred) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetHarmonicConstraints__SWIG_0(swigCPtr, kc, kd, LandaTia.TelriRa.OEUnaryAtomPred.getCPtr(pred));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool SetHarmonicConstraints(double kc, double kd) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetHarmonicConstraints__SWIG_1(swigCPtr, kc, kd);
+    return ret;
+  }
+
+  public bool SetHarmonicConstraints(double kc) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetHarmonicConstraints__SWIG_2(swigCPtr, kc);
+    return ret;
+  }
+
+  public bool ClearHarmonicConstraints() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_ClearHarmonicConstraints(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// The pattern is parsed natively. A pattern that fails to parse may surface as a pending
+  /// exception rather than a false return.
+  /// </summary>
+  public bool SetTorsionConstraint(string tor_pattern, double k, double phi0) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetTorsionConstraint__SWIG_0(swigCPtr, tor_pattern, k, phi0);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool SetTorsionConstraint(LandaTia.TelriRa.OETorsion tor, double k) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetTorsionConstraint__SWIG_1(swigCPtr, LandaTia.TelriRa.OETorsion.getCPtr(tor), k);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool ClearTorsionConstraint() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_ClearTorsionConstraint(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// The pattern is parsed natively. Both FixAtoms overloads can raise a pending native error,
+  /// which is rethrown here.
+  /// </summary>
+  public bool FixAtoms(string smarts_pattern) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_FixAtoms__SWIG_0(swigCPtr, smarts_pattern);
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool FixAtoms(LandaTia.TelriRa.OEUnaryAtomPred arg0) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_FixAtoms__SWIG_1(swigCPtr, LandaTia.TelriRa.OEUnaryAtomPred.getCPtr(arg0));
+    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string GetFixPattern() {
+    string ret = OESzybkilibPINVOKE.OESzybki_GetFixPattern(swigCPtr);
+    return ret;
+  }
+
+  public LandaTia.TelriRa.OEUnaryAtomPred GetFixPredicate() {
+    IntPtr cPtr = OESzybkilibPINVOKE.OESzybki_GetFixPredicate(swigCPtr);
+    // The wrapper is created without ownership, so disposing it never frees the predicate. The
+    // native engine keeps it, so it should not be used after this engine is disposed or after the
+    // fixed atoms are cleared.
+    LandaTia.TelriRa.OEUnaryAtomPred ret = (cPtr == IntPtr.Zero) ? null : new LandaTia.TelriRa.OEUnaryAtomPred(cPtr, false);
+    return ret;
+  }
+
+  public void ClearFixAtoms() {
+    OESzybkilibPINVOKE.OESzybki_ClearFixAtoms(swigCPtr);
+  }
+
+  /// <summary>
+  /// The shorter overloads leave the omitted dielectric values to native defaults rather than
+  /// keeping earlier settings on this side.
+  /// </summary>
+  public bool SetSolventModel(uint type, float outdi, float indi) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetSolventModel__SWIG_0(swigCPtr, type, outdi, indi);
+    return ret;
+  }
+
+  public bool SetSolventModel(uint type, float outdi) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetSolventModel__SWIG_1(swigCPtr, type, outdi);
+    return ret;
+  }
+
+  public bool SetSolventModel(uint type) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetSolventModel__SWIG_2(swigCPtr, type);
+    return ret;
+  }
+
+  public uint GetSolventModel() {
+    uint ret = OESzybkilibPINVOKE.OESzybki_GetSolventModel(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// With two arguments, the internal dielectric is left to the native default.
+  /// </summary>
+  public void SetSheffieldParameters(double a, double b, double indi) {
+    OESzybkilibPINVOKE.OESzybki_SetSheffieldParameters__SWIG_0(swigCPtr, a, b, indi);
+  }
+
+  public void SetSheffieldParameters(double a, double b) {
+    OESzybkilibPINVOKE.OESzybki_SetSheffieldParameters__SWIG_1(swigCPtr, a, b);
+  }
+
+  public void SetCavitySolventParameter(double area_factor) {
+    OESzybkilibPINVOKE.OESzybki_SetCavitySolventParameter(swigCPtr, area_factor);
+  }
+
+  public double GetCavitySolventParameter() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetCavitySolventParameter(swigCPtr);
+    return ret;
+  }
+
+  public void SetUseCurrentCharges(bool state) {
+    OESzybkilibPINVOKE.OESzybki_SetUseCurrentCharges(swigCPtr, state);
+  }
+
+  public bool GetUseCurrentCharges() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetUseCurrentCharges(swigCPtr);
+    return ret;
+  }
+
+  public void SetEveryConfAM1BCCCharges(bool state) {
+    OESzybkilibPINVOKE.OESzybki_SetEveryConfAM1BCCCharges(swigCPtr, state);
+  }
+
+  public bool GetEveryConfAM1BCCCharges() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetEveryConfAM1BCCCharges(swigCPtr);
+    return ret;
+  }
+
+  /// <summary>
+  /// File errors come back as pending native exceptions and are rethrown here.
+  /// </summary>
+  public void LoadPotentialGrid(string fname) {
+    OESzybkilibPINVOKE.OESzybki_LoadPotentialGrid(swigCPtr, fname);
     if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
   }
-  
-  public OERestrictionEnergyResult(OERestrictionEnergyResult argRes) : this(OESzybkilibPINVOKE.new_OERestrictionEnergyResult__SWIG_2(OERestrictionEnergyResult.getCPtr(argRes)), true) {
+
+  public void SavePotentialGrid(string fname) {
+    OESzybkilibPINVOKE.OESzybki_SavePotentialGrid(swigCPtr, fname);
     if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
   }
-  
-  public double GetGlobalStrain() {
-    double ret = OESzybkilibPINVOKE.OERestrictionEnergyResult_GetGlobalStrain(swigCPtr);
-    return ret;
-  }
-  
-  public double GetLocalStrain() {
-    double ret = OESzybkilibPINVOKE.OERestrictionEnergyResult_GetLocalStrain(swigCPtr);
-    return ret;
-  }
 
-}
-
-public class OERunType {
-    public const uint SinglePoint = 0;
-    public const uint TorsionsOpt = 1;
-    public const uint CartesiansOpt = 2;
-    public const uint SolidBodyOpt = 3;
-  
-  private OERunType() {}
-
-}
-
-
-/**
- * The OESingleConfResult encapsulates the results of running OESinglePoint for one conformation.
- * 
- * @see LandaTia::OESinglePoint
- */
- public class OESingleConfResult : OEResult , IDisposable , IEquatable<OESingleConfResult> {
-  private HandleRef swigCPtr;
-
-  public OESingleConfResult(IntPtr cPtr, bool cMemoryOwn) : base(OESzybkilibPINVOKE.OESingleConfResult_SWIGUpcast(cPtr), cMemoryOwn) {
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-  
-  
-  public static HandleRef getCPtr(OESingleConfResult obj) {
-    return object.ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-  
-  
-  // ADDITIONAL METHODS
-  
-  public bool Equals(OESingleConfResult right) {
-     if ( object.ReferenceEquals( right, null ) )
-       return false;
-     if (swigCPtr.Handle.Equals(right.swigCPtr.Handle))
-       return true;
-     return false;
-  }
-  
-  public override bool Equals( object right ) {
-     if ( right == null )
-       return false;
-     if ( this.GetType() != right.GetType() )
-       return false;
-     if ( right.GetType().Equals( typeof( OESingleConfResult ) ) )
-       return Equals( right as OESingleConfResult );
-     return false;
-  }
-  
-  public override int GetHashCode() {
-     return swigCPtr.Handle.GetHashCode();
-  }
-  
-  
-  public static bool operator==(OESingleConfResult left, OESingleConfResult right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return object.ReferenceEquals(right, null);
-      return left.Equals(right);
-  }
-  
-  
-  public static bool operator!=(OESingleConfResult left, OESingleConfResult right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return !object.ReferenceEquals(right, null);
-      return !left.Equals(right);
-  }
-
-  protected override void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OESzybkilibPINVOKE.delete_OESingleConfResult(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-      base.Dispose(disposing);
-    }
-  }
   /// <summary>
-  /// ResCount equals the number of result kinds listed before it (14).
+  /// The protein is handed to the engine natively. A false return means the engine did not accept
+  /// it.
   /// </summary>
-  public enum enumResType {
-    LnQrot,
-    LnQvib,
-    InternalEne,
-    SolvEne,
-    TotalEne,
-    RelEne,
-    RelVibEne,
-    RelLnQ,
-    dGConf,
-    dEConf,
-    VibEneConf,
-    Svib,
-    Srot,
-    Prob,
-    ResCount
-  }
-  
-  public OESingleConfResult() : this(OESzybkilibPINVOKE.new_OESingleConfResult__SWIG_0(), true) {
-  }
-  
-  public OESingleConfResult(LandaTia.TelriRa.OEConfBase argConf) : this(OESzybkilibPINVOKE.new_OESingleConfResult__SWIG_1(LandaTia.TelriRa.OEConfBase.getCPtr(argConf)), true) {
+  public bool SetProtein(LandaTia.TelriRa.OEMolBase protein) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetProtein(swigCPtr, LandaTia.TelriRa.OEMolBase.getCPtr(protein));
     if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
-  
-  public OESingleConfResult(OESingleConfResult argRes) : this(OESzybkilibPINVOKE.new_OESingleConfResult__SWIG_2(OESingleConfResult.getCPtr(argRes)), true) {
+
+  /// <summary>
+  /// Copies the engine's protein into the caller's molecule. The return value reports whether a
+  /// protein was available to copy.
+  /// </summary>
+  public bool GetProtein(LandaTia.TelriRa.OEMolBase p) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetProtein(swigCPtr, LandaTia.TelriRa.OEMolBase.getCPtr(p));
     if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
-  }
-  
-  public uint GetConfIdx() {
-    uint ret = OESzybkilibPINVOKE.OESingleConfResult_GetConfIdx(swigCPtr);
-    return ret;
-  }
-  
-  public double GetRotationalEntropy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetRotationalEntropy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetVibrationalEntropy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetVibrationalEntropy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetLnQvibrational() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetLnQvibrational(swigCPtr);
-    return ret;
-  }
-  
-  public double GetLnQrotational() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetLnQrotational(swigCPtr);
-    return ret;
-  }
-  
-  public double GetRelLnQ() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetRelLnQ(swigCPtr);
-    return ret;
-  }
-  
-  public double GetSolvEnergy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetSolvEnergy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetMMFFEnergy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetMMFFEnergy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetTotalEnergy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetTotalEnergy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetRelativeEnergy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetRelativeEnergy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetDeltaG() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetDeltaG(swigCPtr);
-    return ret;
-  }
-  
-  public double GetDeltaE() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetDeltaE(swigCPtr);
-    return ret;
-  }
-  
-  public double GetVibrationalEnergy() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetVibrationalEnergy(swigCPtr);
-    return ret;
-  }
-  
-  public double GetProbability() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetProbability(swigCPtr);
-    return ret;
-  }
-  
-  public double GetRMSD() {
-    double ret = OESzybkilibPINVOKE.OESingleConfResult_GetRMSD(swigCPtr);
     return ret;
   }
 
-}
+  public void UnsetProtein() {
+    OESzybkilibPINVOKE.OESzybki_UnsetProtein(swigCPtr);
+  }
 
-/**
- * The OESingleConfResultIter encapsulates results of running OESinglePoint for multiple conformations.
- * 
- * @see LandaTia::OESinglePoint
- */
- public class OESingleConfResultIter : IEnumerable<OESingleConfResult> , IEnumerable , IEquatable<OESingleConfResultIter> , IDisposable {
+  public void SetProteinElectrostaticModel(uint type) {
+    OESzybkilibPINVOKE.OESzybki_SetProteinElectrostaticModel(swigCPtr, type);
+  }
+
+  public uint GetProteinElectrostaticModel() {
+    uint ret = OESzybkilibPINVOKE.OESzybki_GetProteinElectrostaticModel(swigCPtr);
+    return ret;
+  }
+
+  public void SetAtomicRadii(uint type) {
+    OESzybkilibPINVOKE.OESzybki_SetAtomicRadii(swigCPtr, type);
+  }
+
+  public uint GetAtomicRadiiType() {
+    uint ret = OESzybkilibPINVOKE.OESzybki_GetAtomicRadiiType(swigCPtr);
+    return ret;
+  }
+
+  public void SetExactVdWProteinLigand(bool state) {
+    OESzybkilibPINVOKE.OESzybki_SetExactVdWProteinLigand(swigCPtr, state);
+  }
+
+  public bool GetExactVdWProteinLigand() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetExactVdWProteinLigand(swigCPtr);
+    return ret;
+  }
+
+  public void SetIntermolecularVdWCutoff(double r) {
+    OESzybkilibPINVOKE.OESzybki_SetIntermolecularVdWCutoff(swigCPtr, r);
+  }
+
+  public double GetIntermolecularVdWCutoff() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetIntermolecularVdWCutoff(swigCPtr);
+    return ret;
+  }
+
+  public void SetProteinVdWCutoff(double r) {
+    OESzybkilibPINVOKE.OESzybki_SetProteinVdWCutoff(swigCPtr, r);
+  }
+
+  public double GetProteinVdWCutoff() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetProteinVdWCutoff(swigCPtr);
+    return ret;
+  }
+
+  public void SetIntramolecularVdWCutoff(double r) {
+    OESzybkilibPINVOKE.OESzybki_SetIntramolecularVdWCutoff(swigCPtr, r);
+  }
+
+  public double GetIntramolecularVdWCutoff() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetIntramolecularVdWCutoff(swigCPtr);
+    return ret;
+  }
+
+  public void SetProteinDielectric(double indi) {
+    OESzybkilibPINVOKE.OESzybki_SetProteinDielectric(swigCPtr, indi);
+  }
+
+  public double GetProteinDielectric() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetProteinDielectric(swigCPtr);
+    return ret;
+  }
+
+  public void SetSolventDielectric(double outdi) {
+    OESzybkilibPINVOKE.OESzybki_SetSolventDielectric(swigCPtr, outdi);
+  }
+
+  public double GetSolventDielectric() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetSolventDielectric(swigCPtr);
+    return ret;
+  }
+
   /// <summary>
-  /// The iterator class wraps native iteration (ToFirst, IsValid, Target, Increment) and exposes it
-  /// through IEnumerable for use with foreach.
+  /// Takes a float, unlike most other numeric settings here, which take doubles. The return value
+  /// reports whether the native side accepted it.
   /// </summary>
-  private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  /// <summary>
-  /// These fields hold managed molecules so they stay reachable for as long as this iterator is
-  /// reachable.
-  /// </summary>
-  private LandaTia.TelriRa.OEMolBase molRef;
-  private LandaTia.TelriRa.OEMolBase leftMolRef;
-  private LandaTia.TelriRa.OEMolBase rightMolRef;
-  private Dictionary<string,Object> _refs = new Dictionary<string, Object>();
-  
-  public OESingleConfResultIter(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
-    swigCPtr = new HandleRef(this, cPtr);
-  }
-  
-  
-  public static HandleRef getCPtr(OESingleConfResultIter obj) {
-    return object.ReferenceEquals(obj, null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-  }
-  
-  
-  // ADDITIONAL METHODS
-  
-  public void ReleaseOwnership() {
-    swigCMemOwn = false;
-  }
-  
-  public bool Equals(OESingleConfResultIter right) {
-     if ( object.ReferenceEquals( right, null ) )
-       return false;
-     if (swigCPtr.Handle.Equals(right.swigCPtr.Handle))
-       return true;
-     return false;
-  }
-  
-  public override bool Equals( object right ) {
-     if ( right == null )
-       return false;
-     if ( this.GetType() != right.GetType() )
-       return false;
-     if ( right.GetType().Equals( typeof( OESingleConfResultIter ) ) )
-       return Equals( right as OESingleConfResultIter );
-     return false;
-  }
-  
-  public override int GetHashCode() {
-     return swigCPtr.Handle.GetHashCode();
-  }
-  
-  
-  public static bool operator==(OESingleConfResultIter left, OESingleConfResultIter right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return object.ReferenceEquals(right, null);
-      return left.Equals(right);
-  }
-  
-  
-  public static bool operator!=(OESingleConfResultIter left, OESingleConfResultIter right)
-  {
-      if (object.ReferenceEquals(left, null))
-        return !object.ReferenceEquals(right, null);
-      return !left.Equals(right);
-  }
-  
-  public void SetGenericRef(string tag, Object o) {
-    if (_refs.ContainsKey(tag)) {
-      _refs[tag] = o;
-    } else {
-      _refs.Add(tag, o);
-    }
-  }
-  
-  public bool HasGenericRef(string tag) {
-    return _refs.ContainsKey(tag);
-  }
-  
-  public Object GetGenericRef(string tag) {
-    if (_refs.ContainsKey(tag)) {
-      return _refs[tag];
-    }
-    return null;
-  }
-  
-  public void ClearGenericRef(string tag) {
-    if (_refs.ContainsKey(tag)) { 
-      _refs.Remove(tag);
-    }
-  }
-  
-  ~OESingleConfResultIter() {
-    Dispose(false);
-  }
-
-  public void Dispose() {
-    Dispose(true);
-    GC.SuppressFinalize(this);
-  }
-  protected virtual void Dispose(bool disposing) {
-    lock(this) {
-      if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
-          OESzybkilibPINVOKE.delete_OESingleConfResultIter(swigCPtr);
-        }
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-      }
-    }
-  }
-  
-  /// <summary>
-  /// Every enumerator drives this same native iterator, so two enumerations running at once move
-  /// each other's position.
-  /// </summary>
-  public IEnumerator<OESingleConfResult> GetEnumerator() {
-    return new OEOESingleConfResultIterEnumerator(this);
-}
-
-IEnumerator IEnumerable.GetEnumerator() {
-  return new OEOESingleConfResultIterEnumerator(this);
-}
-
-  class OEOESingleConfResultIterEnumerator : IEnumerator<OESingleConfResult> {
-    OESingleConfResultIter _iter = null;
-    bool _first;
-    private OEOESingleConfResultIterEnumerator() {
-    }
-    
-    public OEOESingleConfResultIterEnumerator(OESingleConfResultIter iter) {
-      _iter = iter;
-      // Reset moves the native iterator to its first element. The _first flag makes the first
-      // MoveNext test that element without advancing past it.
-      Reset();
-    }
-
-    public bool MoveNext() {
-      // Once Dispose has cleared the iterator, enumeration simply reports its end.
-      if (_iter == null) return false;
-      // Only MoveNext calls after the first one advance. For an empty sequence, IsValid is false
-      // right away and the loop body never runs.
-      if (_first == false)
-        _iter.Increment();
-    _first = false;
-      return _iter.IsValid();
-    }
-
-    public void Reset() {
-      if (_iter != null) {
-        _iter.ToFirst();
-        _first = true;
-    }
-    }
-
-    public OESingleConfResult Current {
-      get {
-        // Reading Current before the first MoveNext, or after the end, throws instead of reading
-        // through an invalid native position.
-        if (_iter.IsValid() == false)  throw new InvalidOperationException("Enumeration invalid.");
-        return _iter.Target(); 
-      }
-    }
-
-    object IEnumerator.Current {
-      get {
-        return Current;
-      }
-    }
-
-    /// <summary>
-    /// Drops only the reference. The underlying iterator and its native object are not disposed
-    /// here.
-    /// </summary>
-    public void Dispose() {
-      _iter = null;
-    }
-  }
-  
-  public void addMolRef( LandaTia.TelriRa.OEMolBase mol ) {
-    molRef = mol;
-  }
-  
-  public void addLeftReference( LandaTia.TelriRa.OEMolBase mol ) {
-    leftMolRef = mol;
-  }
-  
-  public void addRightReference( LandaTia.TelriRa.OEMolBase mol ) {
-    rightMolRef = mol;
-  }
-  
-  public OESingleConfResultIter() : this(OESzybkilibPINVOKE.new_OESingleConfResultIter__SWIG_0(), true) {
-  }
-  
-  public OESingleConfResultIter(OESingleConfResultIter rhs) : this(OESzybkilibPINVOKE.new_OESingleConfResultIter__SWIG_1(OESingleConfResultIter.getCPtr(rhs)), true) {
-    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
-  }
-  
-  /// <summary>
-  /// Native errors raised by the call are rethrown as managed exceptions.
-  /// </summary>
-  public void Push(OESingleConfResultIter iter) {
-    OESzybkilibPINVOKE.OESingleConfResultIter_Push(swigCPtr, OESingleConfResultIter.getCPtr(iter));
-    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
-  }
-  
-  public void Sort(OEBinarySingleConfResultPred sort_criterion) {
-    OESzybkilibPINVOKE.OESingleConfResultIter_Sort(swigCPtr, OEBinarySingleConfResultPred.getCPtr(sort_criterion));
-    if (OESzybkilibPINVOKE.SWIGPendingException.Pending) throw OESzybkilibPINVOKE.SWIGPendingException.Retrieve();
-  }
-  
-  public void ToFirst() {
-    OESzybkilibPINVOKE.OESingleConfResultIter_ToFirst(swigCPtr);
-  }
-  
-  public void ToLast() {
-    OESzybkilibPINVOKE.OESingleConfResultIter_ToLast(swigCPtr);
-  }
-  
-  public bool IsValid() {
-    bool ret = OESzybkilibPINVOKE.OESingleConfResultIter_IsValid(swigCPtr);
+  public bool SetSaltConcentration(float sc) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetSaltConcentration(swigCPtr, sc);
     return ret;
   }
-  
-  public OESingleConfResult Target() {
-    // The returned result is created with ownership false, so disposing it never deletes the
-    // native object.
-    OESingleConfResult ret = new OESingleConfResult(OESzybkilibPINVOKE.OESingleConfResultIter_Target(swigCPtr), false);
+
+  public float GetSaltConcentration() {
+    float ret = OESzybkilibPINVOKE.OESzybki_GetSaltConcentration(swigCPtr);
     return ret;
   }
-  
-  public void Increment() {
-    OESzybkilibPINVOKE.OESingleConfResultIter_Increment__SWIG_0(swigCPtr);
+
+  public void SetSideChainsFlexibility(double dist) {
+    OESzybkilibPINVOKE.OESzybki_SetSideChainsFlexibility(swigCPtr, dist);
   }
-  
+
+  public void SetPolarHFlexibility(double dist) {
+    OESzybkilibPINVOKE.OESzybki_SetPolarHFlexibility(swigCPtr, dist);
+  }
+
+  public void SetResidueFlexibility(double dist) {
+    OESzybkilibPINVOKE.OESzybki_SetResidueFlexibility(swigCPtr, dist);
+  }
+
+  public double GetSideChainsFlexibility() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetSideChainsFlexibility(swigCPtr);
+    return ret;
+  }
+
+  public double GetPolarHFlexibility() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetPolarHFlexibility(swigCPtr);
+    return ret;
+  }
+
+  public double GetResidueFlexibility() {
+    double ret = OESzybkilibPINVOKE.OESzybki_GetResidueFlexibility(swigCPtr);
+    return ret;
+  }
+
+  public void SetVerbose(bool verb) {
+    OESzybkilibPINVOKE.OESzybki_SetVerbose(swigCPtr, verb);
+  }
+
+  public bool GetVerbose() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetVerbose(swigCPtr);
+    return ret;
+  }
+
+  public void SetCalculateFrozenTerms(bool state) {
+    OESzybkilibPINVOKE.OESzybki_SetCalculateFrozenTerms(swigCPtr, state);
+  }
+
+  public bool GetCalculateFrozenTerms() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetCalculateFrozenTerms(swigCPtr);
+    return ret;
+  }
+
+  public void SetLigandRMSDHeavy(bool state) {
+    OESzybkilibPINVOKE.OESzybki_SetLigandRMSDHeavy(swigCPtr, state);
+  }
+
+  public bool GetLigandRMSDHeavy() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetLigandRMSDHeavy(swigCPtr);
+    return ret;
+  }
+
   /// <summary>
-  /// Advances by i positions in one native call, where the parameterless overload advances by one.
+  /// The return value comes from the native setter and reports acceptance, not the previous state.
   /// </summary>
-  public void Increment(int i) {
-    OESzybkilibPINVOKE.OESingleConfResultIter_Increment__SWIG_1(swigCPtr, i);
-  }
-  
-  public void Decrement() {
-    OESzybkilibPINVOKE.OESingleConfResultIter_Decrement__SWIG_0(swigCPtr);
-  }
-  
-  public void Decrement(int i) {
-    OESzybkilibPINVOKE.OESingleConfResultIter_Decrement__SWIG_1(swigCPtr, i);
+  public bool SetCalculateGradients(bool state) {
+    bool ret = OESzybkilibPINVOKE.OESzybki_SetCalculateGradients(swigCPtr, state);
+    return ret;
   }
 
-}
-
-/// <summary>
-/// Apart from NoSolv, the values are distinct powers of two, so they can be combined with bitwise
-/// OR.
-/// </summary>
-public class OESolventModel {
-    public const uint NoSolv = 0;
-    public const uint Sheffield = 1;
-    public const uint PB = 2;
-    public const uint Cavity = 4;
-    public const uint SheffieldPB = 8;
-  
-  private OESolventModel() {}
+  public bool GetCalculateGradients() {
+    bool ret = OESzybkilibPINVOKE.OESzybki_GetCalculateGradients(swigCPtr);
+    return ret;
+  }
 
 }
 
