@@ -176,7 +176,7 @@ namespace LandaTia.SolneNor {
       // Native code takes ownership of the returned copy; the managed wrapper no longer deletes
       // it.
       OEBondGlyphBase copy = CreateCopy();
-      if ((object) copy != null) copy.ReleaseOwnership();
+      if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
       return OEBondGlyphBase.getCPtr(copy).Handle;
     }
 

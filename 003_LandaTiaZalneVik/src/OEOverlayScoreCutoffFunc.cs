@@ -172,7 +172,7 @@ public class OEOverlayScoreCutoffFunc : IDisposable, IEquatable<OEOverlayScoreCu
     // The native caller receives the raw pointer of the copy and takes ownership of it; the
     // wrapper no longer frees it when disposed or finalized.
     OEOverlayScoreCutoffFunc copy = CreateCopy();
-    if ((object) copy != null) copy.ReleaseOwnership();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
     return LandaTia.ZalneVik.OEOverlayScoreCutoffFunc.getCPtr(copy).Handle;
   }
 

@@ -76,7 +76,7 @@ public class OEMolDepiction : OEImageFileBase {
 		using (SolidBrush brush = MakeBrush(c)) {
 			// Clear fills the size given to the constructor, not the actual bounds of the graphics
 			// surface.
-			graphics.FillRectangle(brush, (float) 0.0, (float) 0.0, width, height);
+			graphics.FillRectangle(brush, 0f, 0f, width, height);
 		}
     }
     

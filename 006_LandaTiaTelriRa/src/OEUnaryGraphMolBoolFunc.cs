@@ -183,7 +183,7 @@ public class OEUnaryGraphMolBoolFunc : System.IDisposable, System.IEquatable<OEU
     // Only the raw handle goes back to native code, so the managed copy gives up ownership of that
     // pointer before it is handed over.
     OEUnaryGraphMolBoolFunc copy = CreateCopy();
-    if ((object)copy != null) copy.ReleaseOwnership();
+    if (!object.ReferenceEquals(copy, null)) copy.ReleaseOwnership();
     return OEUnaryGraphMolBoolFunc.getCPtr(copy).Handle;
   }
 
