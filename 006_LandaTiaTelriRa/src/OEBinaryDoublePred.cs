@@ -75,9 +75,8 @@ public class OEBinaryDoublePred : OEBinaryDoubleBoolFunc, IDisposable, IEquatabl
 
   public override OEBinaryDoubleBoolFunc CreateCopy() {
     global::System.IntPtr cPtr = TelriRaPINVOKE.OEBinaryDoublePred_CreateCopy(swigCPtr);
-    // Returns a base-typed wrapper without ownership; CreatePredicateCopy gives the predicate
-    // type.
-    OEBinaryDoubleBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryDoubleBoolFunc(cPtr, false);
+    // Returns an owned base-typed wrapper; CreatePredicateCopy gives the predicate type.
+    OEBinaryDoubleBoolFunc ret = (cPtr == global::System.IntPtr.Zero) ? null : new OEBinaryDoubleBoolFunc(cPtr, true);
     return ret;
   }
 

@@ -4672,7 +4672,7 @@ internal partial class TelriRaPINVOKE {
   public static extern IntPtr new_oeiofstream__SWIG_1(string jarg1);
 
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_oeiofstream_pread___")]
-  public static extern uint oeiofstream_pread(HandleRef jarg1, string jarg2, uint jarg3, long jarg4);
+  public static extern uint oeiofstream_pread(HandleRef jarg1, byte[] jarg2, uint jarg3, long jarg4);
 
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_delete_OEMatchPairAtomVector___")]
   public static extern void delete_OEMatchPairAtomVector(HandleRef jarg1);
@@ -9691,7 +9691,7 @@ internal partial class TelriRaPINVOKE {
   public static extern int oeistream_peekbyte(HandleRef jarg1);
 
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_oeistream_read__SWIG_0___")]
-  public static extern uint oeistream_read__SWIG_0(HandleRef jarg1, string jarg2, uint jarg3);
+  public static extern uint oeistream_read__SWIG_0(HandleRef jarg1, byte[] jarg2, uint jarg3);
 
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_oeistream_read__SWIG_1___")]
   public static extern uint oeistream_read__SWIG_1(HandleRef jarg1, string jarg2);
@@ -11617,7 +11617,7 @@ internal partial class TelriRaPINVOKE {
   public static extern bool oeifstream_openfd(HandleRef jarg1, int jarg2, bool jarg3);
 
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_oeifstream_pread___")]
-  public static extern uint oeifstream_pread(HandleRef jarg1, string jarg2, uint jarg3, long jarg4);
+  public static extern uint oeifstream_pread(HandleRef jarg1, byte[] jarg2, uint jarg3, long jarg4);
 
   [DllImport("TelriRacsharp", EntryPoint="CSharp_LandaTiafTelriRa_delete_OEStringIter___")]
   public static extern void delete_OEStringIter(HandleRef jarg1);

@@ -99,7 +99,7 @@ namespace LandaTia.TelriRa {
 		/// <summary>
 		/// Reads at an absolute offset; the returned count may be below len.
 		/// </summary>
-		public uint pread(string buffer, uint len, long offset) {
+		public uint pread(byte[] buffer, uint len, long offset) {
 			uint ret = TelriRaPINVOKE.oeifstream_pread(swigCPtr, buffer, len, offset);
 			return ret;
 		}

@@ -63,10 +63,10 @@ namespace LandaTia.TelriRa {
     }
 
     /// <summary>
-    /// The buffer is marshalled as a string, so len and offset are handed to native code as given,
-    /// with no managed bounds check.
+    /// The native code reads into buffer itself; len and offset are handed to it as given, with
+    /// no managed bounds check.
     /// </summary>
-    public uint pread(string buffer, uint len, long offset) {
+    public uint pread(byte[] buffer, uint len, long offset) {
       uint ret = TelriRaPINVOKE.oeiofstream_pread(swigCPtr, buffer, len, offset);
       return ret;
     }

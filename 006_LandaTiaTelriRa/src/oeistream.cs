@@ -117,7 +117,7 @@ namespace LandaTia.TelriRa {
 			return ret;
 		}
 		
-		public uint read(string sbuffer, uint len) {
+		public uint read(byte[] sbuffer, uint len) {
 			uint ret=TelriRaPINVOKE.oeistream_read__SWIG_0(swigCPtr, sbuffer, len);
 			// Native errors are queued during the call and rethrown here, after the native frame
 			// has returned.
